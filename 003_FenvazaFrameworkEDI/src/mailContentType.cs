@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Security.Permissions;
+
+namespace Fenvaza.FrameworkEDI
+{
+	/// <summary>
+	/// Wrapper for a native content type header. Only lifetime management is shown.
+	/// </summary>
+	public class mailContentType : CManagedStub
+	{
+		public mailContentType()
+		{
+		}
+
+		public unsafe override void Dispose()
+		{
+			this.Dispose(true, 1);
+			GC.SuppressFinalize(this);
+		}
+	}
+}

@@ -1,0 +1,127 @@
+using System;
+using System.Windows.Forms;
+
+namespace GALDANEX.ProviderDesktop
+{
+    public partial class ProviderForm : Form
+    {
+        int _providerID;
+        PreferencesPanel _caller;
+
+        #region :: Mutators
+
+        /// <summary>
+        /// Must be set before the form is shown; the Load handler reads it to fetch the provider.
+        /// </summary>
+        public int ProviderID
+        {
+            get { return _providerID; }
+            set { _providerID = value; }
+        }
+
+        /// <summary>
+        /// Must be set before Save is clicked; a missing caller throws after the save and shows the
+        /// error message.
+        /// </summary>
+        public PreferencesPanel Caller
+        {
+            get { return _caller; }
+            set { _caller = value; }
+        }
+        
+        #endregion
+
+        #region :: Constructors
+
+        public ProviderForm()
+        {
+            InitializeComponent();
+        }
+
+        #endregion  
+
+        /// <summary>
+        /// GetDropDowns must run before FillDefaultState, because SelectedValue can only select an
+        /// item once the state list is filled.
+        /// </summary>
+        private void ProviderForm_Load(object sender, EventArgs e)
+        {
+            LoadProvider();
+            GetDropDowns();
+            FillDefaultState();
+        }          
+
+        private void FillDefaultState()
+        {
+            ddlState.SelectedValue = Program.Settings["DefaultState"];
+        }
+
+        private void GetDropDowns()
+        {
+            CommonDdlDao.State(ref ddlState);
+        }
+
+        private void LoadProvider()
+        {
+            Provider provider;
+
+            // Only the first result is used, and an empty result throws at the indexer.
+            provider = ProviderDao.Load(new int[] { _providerID })[0];
+
+            tbLastName.Text = provider.Last;
+            tbProviderMiddleName.Text = provider.Middle;
+            tbFirstName.Text = provider.First;
+            tbSuffix.Text = provider.Suffix;
+            tbAddress.Text = provider.Address;
+            tbAddress2.Text = provider.Address2;
+            ddlState.Text = provider.State;
+            tbZip.Text = provider.Zip;
+            tbCity.Text = provider.City;
+            tbUniqueID.Text = provider.UniqueID;
+
+
+        }
+
+        #region :: Events
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Provider provider = new Provider();
+                
+                provider.ID = _providerID;
+                provider.Last = tbLastName.Text;
+                provider.First = tbFirstName.Text;
+                provider.Middle = tbProviderMiddleName.Text;
+                provider.Suffix = tbSuffix.Text;
+                provider.Address = tbAddress.Text;
+                provider.Address2 = tbAddress2.Text;
+                provider.State = ddlState.Text;
+                provider.Zip = tbZip.Text;
+                provider.City = tbCity.Text;
+                provider.UniqueID = tbUniqueID.Text;
+
+
+                ProviderDao.Save(provider);
+
+                // If this throws, the data is already saved but the form stays open and reports an
+                // error.
+                _caller.RefreshProviders();
+
+                Close();
+            }
+            catch (Exception ex)
+            {
+                // The form stays open with the entered values kept, so the user can retry.
+                MessageBox.Show("There was an error saving the provider information." + Environment.NewLine + ex.Message, "Error Saving");
+            }
+        }
+
+        #endregion
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
