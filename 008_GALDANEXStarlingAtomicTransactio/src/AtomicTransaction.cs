@@ -793,7 +793,7 @@ namespace GALDANEX.Starling.AtomicTransaction{
 			}
 			log.LogEntry("Creating X12Writer");
 			x12Writer = new GALDANEX.FileIO.X12Writer(functionalAcknowledgementFileString);
-			x12Writer.Case = GALDANEX.FileIO.X12Writer.WriteCase.UPPER;
+			x12Writer.Case = GALDANEX.FileIO.X12Writer.WriteCase.Upper;
 			bool loopStarted = false;
 
             openISA = false;

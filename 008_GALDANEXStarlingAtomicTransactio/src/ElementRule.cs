@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using GALDANEX.Starling.FileIO;
 
 
 namespace GALDANEX.Starling.AtomicTransaction
