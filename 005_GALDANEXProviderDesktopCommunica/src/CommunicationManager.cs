@@ -9,6 +9,7 @@ using GALDANEX.ProviderDesktop.Metadata;
 using GALDANEX.ProviderDesktop.CommunicationManager.PIR;
 using System.Xml;
 using GALDANEX.ProviderDesktop.CommunicationManager.Beo;
+using ProxyServerType = GALDANEX.ProviderDesktop.CommunicationManager.Beo.ProxySetting.ProxyType;
 
 namespace GALDANEX.ProviderDesktop.CommunicationManager
 {
@@ -78,9 +79,7 @@ namespace GALDANEX.ProviderDesktop.CommunicationManager
                         // gives the payload path "claim.txt". A directory or base name that itself
                         // contains ".metadata" earlier would be cut at that earlier point.
                         string metadataFile = name.Remove(name.IndexOf(METADATA_FILE_EXTENSION));
-                        // Keeps only the text after the last backslash. Forward-slash paths are
-                        // not split, so the whole string is kept.
-                        file.FilenameOnDisk = metadataFile.Split('\\')[metadataFile.Split('\\').Length - 1];
+                        file.FilenameOnDisk = Path.GetFileName(metadataFile);
 
                         try
                         {
@@ -229,7 +228,7 @@ namespace GALDANEX.ProviderDesktop.CommunicationManager
                     Transmission xmitIn = new Transmission();
 
                     string PathToFile = outFile.FullName;
-                    file.FilenameOnDisk = PathToFile.Split('\\')[PathToFile.Split('\\').Length - 1];
+                    file.FilenameOnDisk = Path.GetFileName(PathToFile);
 
                     string PathToMetadataFile = outFile.FullName + METADATA_FILE_EXTENSION;
 
