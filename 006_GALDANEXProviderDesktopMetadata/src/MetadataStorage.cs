@@ -10,6 +10,12 @@ namespace GALDANEX.ProviderDesktop.Metadata
 {
     public class MetadataStorage
     {
+        /// <summary>Declares the UTF-8 that File.WriteAllText writes, so the file loads back.</summary>
+        private class Utf8StringWriter : StringWriter
+        {
+            public override Encoding Encoding { get { return Encoding.UTF8; } }
+        }
+
         /// <summary>
         /// Fields start empty rather than null, so a value never found in the file stays empty, and
         /// XmlWriter writes it as an empty element.
@@ -54,7 +60,7 @@ namespace GALDANEX.ProviderDesktop.Metadata
             /// </summary>
             public string ToString()
             {
-                StringWriter sw = new StringWriter();
+                StringWriter sw = new Utf8StringWriter();
                 XmlTextWriter tw = new XmlTextWriter(sw);
                 tw.Formatting = Formatting.Indented;
 
@@ -194,9 +200,7 @@ namespace GALDANEX.ProviderDesktop.Metadata
                             md.TransmissionID = nMdElement.InnerText.Trim().Replace(System.Environment.NewLine, "");
                             break;
 
-                        // This label is spelled "transmisson_date", so an element spelled
-                        // transmission_date is ignored and TransmissionDate stays empty.
-                        case "transmisson_date":
+                        case "transmission_date":
                             md.TransmissionDate = nMdElement.InnerText.Trim().Replace(System.Environment.NewLine, "");
                             break;
 
@@ -319,7 +323,7 @@ namespace GALDANEX.ProviderDesktop.Metadata
         /// </summary>
         public void SaveMetadata(string MetadataFilePath, Metadata md)
         {
-            StringWriter sw = new StringWriter();
+            StringWriter sw = new Utf8StringWriter();
             XmlTextWriter tw = new XmlTextWriter(sw);
             tw.Formatting = Formatting.Indented;
 
@@ -355,8 +359,6 @@ namespace GALDANEX.ProviderDesktop.Metadata
 
             tw.WriteEndDocument();
             
-            // StringWriter reports UTF-16, so the XML declaration says encoding="utf-16" while
-            // File.WriteAllText writes UTF-8 bytes.
             File.WriteAllText(MetadataFilePath, sw.ToString());
             sw.Close();
             tw.Close();
