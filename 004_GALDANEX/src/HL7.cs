@@ -89,7 +89,7 @@ namespace GALDANEX
 		}
 		/// <summary>
 		/// The element number is the index after splitting on '|', where index 0 is the segment ID,
-		/// so "OBR-3" is elements[3]. The component number is 1-based, and 0 returns the whole
+		/// so "OBR-3" is elements[3] and "MSH-9" is elements[8]. The component number is 1-based, and 0 returns the whole
 		/// element. Any missing part or parse failure returns an empty string.
 		/// </summary>
 		public string GetValue (string fieldCode) //Ex. OBR-3.2
@@ -101,6 +101,8 @@ namespace GALDANEX
 			try
 			{
 				ParseFieldCode(fieldCode, out segmentID, out elementNumber, out componentNumber);
+				// In MSH the field separator itself is MSH-1, so MSH-n sits at split index n - 1.
+				if (String.Compare(segmentID, HL7_HEADER_SEGMENT_ID, true) == 0) elementNumber--;
 				string segment = Segment(segmentID);
 				string[] elements = Elements(segment);
 				if (elements.Length > elementNumber)

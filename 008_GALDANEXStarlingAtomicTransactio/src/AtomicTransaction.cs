@@ -969,7 +969,7 @@ namespace GALDANEX.Starling.AtomicTransaction{
 									if(timesMatched < ((SegmentRule)rules[key]).MinOccurs){
 										// required element is missing...
 										// add an error message to AK3
-										AK3EventArgs e = new AK3EventArgs(((SegmentRule)rules[key]).Name, x12Reader.SegmentCount - x12Reader.LastST - 2, currentLoop, AtomicTransaction.Errors.MandatorySegmentMissing );
+										AK3EventArgs e = new AK3EventArgs(((SegmentRule)rules[key]).Name, x12Reader.SegmentCount - x12Reader.LastST + 1, currentLoop, AtomicTransaction.Errors.MandatorySegmentMissing );
 										segment.DoAK3(e);
 									}
 									timesRuleMatched[i][key] = -1;
@@ -990,7 +990,7 @@ namespace GALDANEX.Starling.AtomicTransaction{
 					// Check for maxoccurs...
 					if(timesRuleMatchedCurrent >= segment.Rule.MaxOccurs){
 						// TOO MANY Segments!!!
-						AK3EventArgs e = new AK3EventArgs(segment.Rule.Name, x12Reader.SegmentCount - x12Reader.LastST - 2, currentLoop, AtomicTransaction.Errors.SegmentExceedsMaximumUse );
+						AK3EventArgs e = new AK3EventArgs(segment.Rule.Name, x12Reader.SegmentCount - x12Reader.LastST + 1, currentLoop, AtomicTransaction.Errors.SegmentExceedsMaximumUse );
 						segment.DoAK3(e);
 					}
 					
@@ -1134,7 +1134,7 @@ namespace GALDANEX.Starling.AtomicTransaction{
 						}
 						break;
 					}else if(currentRule == SegmentRule.Error || currentRule >= rules.Count) { // Error
-						AK3EventArgs e = new AK3EventArgs(segment[0], x12Reader.SegmentCount - x12Reader.LastST - 2, currentLoop, AtomicTransaction.Errors.UnexpectedSegment );
+						AK3EventArgs e = new AK3EventArgs(segment[0], x12Reader.SegmentCount - x12Reader.LastST + 1, currentLoop, AtomicTransaction.Errors.UnexpectedSegment );
 						segment.DoAK3(e);
 						dw = x12Reader.GetNextSegment();						
 
@@ -1167,11 +1167,11 @@ namespace GALDANEX.Starling.AtomicTransaction{
 			}// End Rules Loop
 			// Write out terminating segments..
 			if(openST) {
-					Write997ST();
+					Write997SE();
 					ackSegCnt++;
 			}
 			if(openGS) {
-				Write997GS();
+				Write997GE();
 			}
 			if(openISA) {
 				Write997TA1();
@@ -1250,7 +1250,7 @@ namespace GALDANEX.Starling.AtomicTransaction{
 				//		AK4 discovered a fault.
 				if(previousAK4SegmentCount != x12Reader.SegmentCount) {
 					// add an error message to AK3
-					AK3EventArgs err = new AK3EventArgs(segment[0], x12Reader.SegmentCount - x12Reader.LastST - 2, currentLoop, AtomicTransaction.Errors.SegmentHasDataElementErrors );
+					AK3EventArgs err = new AK3EventArgs(segment[0], x12Reader.SegmentCount - x12Reader.LastST + 1, currentLoop, AtomicTransaction.Errors.SegmentHasDataElementErrors );
 					segment.DoAK3(err);
 				}
 
@@ -1294,7 +1294,7 @@ namespace GALDANEX.Starling.AtomicTransaction{
 		private void Write997ISA(){
 			try{
 				if(openISA){
-					Write997ISA();
+					Write997IEA();
 				}
 			    if(logValidation) {
 				    log.LogEntry("Writing ISA.");

@@ -217,10 +217,10 @@ namespace GALDANEX.Starling.AtomicTransaction
 							int otherElementNumber = 0;
 							if (otherRememberedName != "")
 							{
-								// Remembered values are searched in slots 1 to 20 and a later slot
-								// overwrites an earlier match, so slot 20 wins; if no slot has the
-								// name the target stays empty.
-								for (int k=1; k <= 20; k++)
+								// Remembered values are searched in slots 1 to 19 and a later slot
+								// overwrites an earlier match, so the deepest slot wins; if no slot
+								// has the name the target stays empty.
+								for (int k=1; k < 20; k++)
 								{
 									if (((AtomicTransaction)this.parent).rememberedValues[k].ContainsKey(otherRememberedName))
 									{

@@ -508,22 +508,22 @@ public string TextFileSpecification
 				ISA = new string(complete200);
 
 				// Fixed ISA offsets: sender 35 and receiver 54, each 15 wide; date 70; time 77;
-				// control number 90, 9 wide; ack flag 101; usage flag 103; composite separator
+				// control number 90, 9 wide; ack flag 100; usage flag 102; composite separator
 				// 104; terminator from 105.
 				tran.senderId = ISA.Substring(35, 15).Trim();
 				tran.recieverId = ISA.Substring(54, 15).Trim();
 				tran.date = ISA.Substring(70, 6).Trim();
 				tran.time = ISA.Substring(77,4).Trim();
 				tran.isaControlNumber = ISA.Substring(90,9).Trim();
-				tran.ackRequested = (ISA[101]).ToString() == "1";
-				tran.testUsage = (ISA[103]).ToString().ToUpper() == "T";
-				// Trailing characters below 'A' are taken to be part of a terminator of up to
-				// three characters; letters from a following "GS" are trimmed off below.
-				if (ISA[ISA.Length-1] < 'A')
+				tran.ackRequested = (ISA[100]).ToString() == "1";
+				tran.testUsage = (ISA[102]).ToString().ToUpper() == "T";
+				// Characters below 'A' at 106 and 107 are taken to be part of a terminator of up
+				// to three characters; letters from a following "GS" are trimmed off below.
+				if (ISA[107] < 'A')
 				{
 					tran.segmentTerminator = ISA.Substring(105,3).Trim();
 				}
-				else if (ISA[ISA.Length-2] < 'A')
+				else if (ISA[106] < 'A')
 				{
 					tran.segmentTerminator = ISA.Substring(105,2).Trim();
 				}
@@ -544,9 +544,9 @@ public string TextFileSpecification
 				depElements = (new string(complete200)).ToString().Substring(107);
 				depElemArray = depElements.Split(tran.elementSeperator.ToCharArray(), 12);
 
-				if (depElemArray[8].IndexOf(tran.segmentTerminator,0) > 11)
+				if (depElemArray[8].IndexOf(tran.segmentTerminator,0) > 12)
 				{
-					k=11;
+					k=12;
 				}
 				else
 				{
@@ -555,7 +555,7 @@ public string TextFileSpecification
 
 				if (k > 0)
 				{
-					tran.version = depElemArray[8].Substring(0,k-1).Trim();
+					tran.version = depElemArray[8].Substring(0,k).Trim();
 				}
 				else
 				{

@@ -166,17 +166,19 @@ namespace GALDANEX
                     SetHeader(l);
                     isFirstLine = false;
                 }
-                // Every line longer than three characters, the header line included, is stored as
-                // a segment; its first three characters are the segment ID.
-                if (l.Length > 3)
+                // A line may hold several segments, each ending with the segment separator. Every
+                // segment longer than three characters, the header included, is stored; its first
+                // three characters are the segment ID.
+                foreach (string seg in l.Split(this.segmentSeparator))
+                if (seg.Length > 3)
                 {
                     segno++;
                     // The key joins the segment ID and a four-digit running number, so "UIH" as
-                    // the second stored line gives "UIH0002". Repeated IDs get distinct keys, and
+                    // the second stored segment gives "UIH0002". Repeated IDs get distinct keys, and
                     // sorting by ID keeps file order within each ID.
-                    string key = l.Substring(0, 3) + string.Format("{0:D4}", segno);
-                    this.segmentIDKeys.Add(key, l.Substring(0, 3));
-                    this.segments.Add(key, l);
+                    string key = seg.Substring(0, 3) + string.Format("{0:D4}", segno);
+                    this.segmentIDKeys.Add(key, seg.Substring(0, 3));
+                    this.segments.Add(key, seg);
                 }
             }
             sr.Close();

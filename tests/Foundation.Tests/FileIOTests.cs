@@ -1,0 +1,50 @@
+using System.IO;
+using GALDANEX.FileIO;
+using Xunit;
+
+public class FileIOTests
+{
+	const string Driver = "009_GALDANEXFileIO/bin/Debug/GALDANEX.FileIO.exe";
+
+	[Fact]
+	public void DriverLogsTheFirstGlanceOfAFile()
+	{
+		string dir = TestRun.TempDir(), output;
+		Assert.Equal(0, TestRun.Mono(Driver, "\"" + TestRun.Data("270.x12") + "\"", dir, out output));
+		string log = File.ReadAllText(Path.Combine(dir, "FileIO log.txt"));
+		Assert.Contains("Transaction Version: 004010X092A1\n", log);
+		Assert.Contains("ISA Control Number: 000000101", log);
+		Assert.Contains("Sender ID: SUBMITTER", log);
+		Assert.Contains("Reciever ID: PAYER", log);
+		Assert.Contains("Segment Terminator: ~\n", log);
+		Assert.Contains("Element Seperator: *", log);
+		Assert.Contains("Subscribers: 2", log);
+		Assert.Contains("Test Complete.", log);
+	}
+
+	[Fact]
+	public void DriverWithoutAFileFails()
+	{
+		string dir = TestRun.TempDir(), output;
+		Assert.NotEqual(0, TestRun.Mono(Driver, "", dir, out output));
+		Assert.Contains("IndexOutOfRangeException", output);
+	}
+
+	[Fact]
+	public void AnalyzeReadsHeaderFlagsAndClaimCounts()
+	{
+		WorkFile wf = new WorkFile(TestRun.Data("270.x12"));
+		wf.Analyze();
+		Assert.True(wf.AckRequested);
+		Assert.True(wf.TestUsage);
+		Assert.Equal(1, wf.Count20);
+		Assert.Equal(1, wf.Count21);
+
+		WorkFile claims = new WorkFile(TestRun.Data("837.x12"));
+		claims.Analyze();
+		Assert.False(claims.AckRequested);
+		Assert.False(claims.TestUsage);
+		Assert.Equal("004010X098A1", claims.TranVersion);
+		Assert.Equal(2, claims.CountCLM);
+	}
+}
