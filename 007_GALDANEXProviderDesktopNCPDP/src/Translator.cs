@@ -111,10 +111,10 @@ namespace GALDANEX.ProviderDesktop.NCPDP
                     }
                     else if (tableData[0] == "UIT")
                     {
-                        // UIT ends the drug loops. bDrugLoopOn is not reset here, so a later DRU
-                        // would close one more element than it opened.
+                        // UIT ends the drug loops.
                         if (bDrugLoopOn)
                             xWriter.WriteEndElement();
+                        bDrugLoopOn = false;
                     }
 
                     // The segment tag must be a valid XML name. XmlTextWriter throws on a tag that
@@ -168,7 +168,7 @@ namespace GALDANEX.ProviderDesktop.NCPDP
                                     //------------------------------------------------
                                     // Write data element
                                     //------------------------------------------------
-                                    xWriter.WriteValue(tableData[ii]);
+                                    xWriter.WriteValue(compositeElement);
                                 }
                             }
                         }
@@ -244,8 +244,7 @@ namespace GALDANEX.ProviderDesktop.NCPDP
             // Open streams for the PDF renderer
             //------------------------------------------------
             StringReader strR = new StringReader(xml);
-            // FileMode.Create overwrites an existing PDF. The stream is never closed here, so the
-            // file handle stays open until the stream is finalized.
+            // FileMode.Create overwrites an existing PDF.
             FileStream outFile = new FileStream(_pdfFileName, FileMode.Create);
 
             //------------------------------------------------
@@ -257,6 +256,7 @@ namespace GALDANEX.ProviderDesktop.NCPDP
             // Make some PDF out of the input XML specified above
             //------------------------------------------------            
             apoc.Render(strR, outFile);
+            outFile.Close();
             strR.Close();
             strR = null;
             
