@@ -7,6 +7,7 @@ namespace Fenvaza.FrameworkEDI
     {
         Cursor_ForwardWrite = 2,
         Cursor_ForwardOnly = 1,
-        Cursor_Dynamic = 0
+        Cursor_Dynamic = 0,
+        ediCursorTypeTree = 3
     }
 }

@@ -19,6 +19,10 @@ namespace Fenvaza.FrameworkEDI
         OptDocument_AutoDetect = 7,
         OptDocument_ServiceSegment = 5,
         OptDocument_BreakOnEmptyTran = 4,
-        OptDocument_LineFeed = 0
+        OptDocument_LineFeed = 0,
+        docOptAutoDetectInputProperties = OptDocument_AutoDetect,
+        docOptAutoDefaultLevelInDefineMap = 15,
+        ediOptionForcestringlengths = 16,
+        ediOptionRaw = 17
     }
 }

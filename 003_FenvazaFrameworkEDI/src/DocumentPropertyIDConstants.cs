@@ -38,6 +38,7 @@ namespace Fenvaza.FrameworkEDI
         Property_TemporaryPath = 3,
         Property_SuppressedErrors = 2,
         Property_ForcedErrors = 1,
-        Property_Version = 0
+        Property_Version = 0,
+        ediPropSegmentBreaks = 15
     }
 }

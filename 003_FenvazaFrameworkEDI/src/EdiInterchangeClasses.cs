@@ -63,7 +63,7 @@ namespace Fenvaza.FrameworkEDI
         }
     }
 
-    public class ediDataSegment : Fenvaza.FrameworkEDI.CManagedStub
+    public partial class ediDataSegment : Fenvaza.FrameworkEDI.CManagedStub
     {
         public ediDataSegment()
             : base()
@@ -394,7 +394,7 @@ namespace Fenvaza.FrameworkEDI
         }
     }
 
-    public class ediDataElement : Fenvaza.FrameworkEDI.CManagedStub
+    public partial class ediDataElement : Fenvaza.FrameworkEDI.CManagedStub
     {
         public ediDataElement()
             : base()
@@ -525,7 +525,7 @@ namespace Fenvaza.FrameworkEDI
         }
     }
 
-    public class ediDataElements : Fenvaza.FrameworkEDI.CManagedStub
+    public partial class ediDataElements : Fenvaza.FrameworkEDI.CManagedStub
     {
         public ediDataElements() : base()
         {
@@ -863,7 +863,7 @@ namespace Fenvaza.FrameworkEDI
         }
     }
 
-    public class ediTransactionSet : Fenvaza.FrameworkEDI.CManagedStub
+    public partial class ediTransactionSet : Fenvaza.FrameworkEDI.CManagedStub
     {
         public ediTransactionSet()
             : base()

@@ -595,7 +595,7 @@ namespace Fenvaza.FrameworkEDI
 	}
 
 
-	public class ediDocument: CManagedStub
+	public partial class ediDocument: CManagedStub
 	{
 		unsafe private CInternalDocument * m_pInternalDocument;
 		private bool m_fDisposed; 
@@ -838,13 +838,13 @@ namespace Fenvaza.FrameworkEDI
         #endregion // Events ediDocument
 
 		/// <summary>
-		/// The finalizer is suppressed first, so the explicit Finalize call runs cleanup once here
-		/// and the GC does not repeat it.
+		/// The finalizer is suppressed first, so its cleanup, Dispose(false), runs once here and the
+		/// GC does not repeat it.
 		/// </summary>
 		public void __dtor()
 		{
 			GC.SuppressFinalize( this);
-			Finalize();
+			Dispose( false);
 		}
 	}
 
@@ -1277,7 +1277,7 @@ namespace Fenvaza.FrameworkEDI
 		#endregion // Property ediPerformance.Count
 	}
 
-	public class ediWarnings: CManagedStub
+	public partial class ediWarnings: CManagedStub
 	{
 		public ediWarnings()
 		{

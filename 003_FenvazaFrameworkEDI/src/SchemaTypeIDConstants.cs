@@ -7,6 +7,7 @@ namespace Fenvaza.FrameworkEDI
     {
         Schema_Standard_Exchange_Format_Buffer = 2,
         Schema_Standard_Reference_Library = 1,
-        Schema_Standard_Exchange_Format = 0
+        Schema_Standard_Exchange_Format = 0,
+        ediOptionIgnoreversions = 3
     }
 }

@@ -16,7 +16,7 @@ namespace Fenvaza.FrameworkEDI
 			{
 				int num;
 				// With no native object attached, the count is 0 rather than an exception.
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					num = 0;
 				}

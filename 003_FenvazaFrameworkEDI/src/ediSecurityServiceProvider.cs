@@ -15,7 +15,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					// -1 means no provider is attached. It stays apart from any real type value.
 					result = -1;
@@ -35,7 +35,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe ediSecurityAlgorithms GetAlgorithms()
 		{
 			ediSecurityAlgorithms ediSecurityAlgorithm = null;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				// The algorithms pointer is stored at +56 from the accessible pointer. A null
 				// there makes the method return null.
@@ -54,7 +54,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe ediSecurityKeyContainers GetKeyContainers()
 		{
 			ediSecurityKeyContainers ediSecurityKeyContainer = null;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				// The key containers pointer is stored at +52. As with algorithms, a null pointer
 				// gives a null result.

@@ -15,7 +15,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					// Detached instances report 0 for every getter and ignore every setter.
 					result = 0;
@@ -40,7 +40,7 @@ namespace Fenvaza.FrameworkEDI
 			}
 			set
 			{
-				if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 					CInternalSmtpCfg* ptr;
@@ -63,7 +63,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					result = 0;
 				}
@@ -87,7 +87,7 @@ namespace Fenvaza.FrameworkEDI
 			}
 			set
 			{
-				if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 					CInternalSmtpCfg* ptr;
@@ -111,7 +111,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					result = 0;
 				}
@@ -138,7 +138,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					result = 0;
 				}
@@ -165,7 +165,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					result = 0;
 				}
@@ -192,7 +192,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					result = 0;
 				}
@@ -217,7 +217,7 @@ namespace Fenvaza.FrameworkEDI
 		[SpecialName]
 		public unsafe void set_Timeout(SmtpTimeoutTypeConstants lTimeoutType, int nSeconds)
 		{
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalSmtpCfg* ptr;
@@ -244,7 +244,7 @@ namespace Fenvaza.FrameworkEDI
 		{
 			set
 			{
-				if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 					CInternalSmtpCfg* ptr;

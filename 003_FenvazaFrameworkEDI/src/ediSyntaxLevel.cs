@@ -19,7 +19,7 @@ namespace Fenvaza.FrameworkEDI
 		/// </summary>
 		public unsafe int ClearRepertoires()
 		{
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				Module.DHIEdifact_CInternalLevelType_ClearRepertoires((CInternalLevelType*)base.m_pAccessibleObject);
 			}
@@ -31,7 +31,7 @@ namespace Fenvaza.FrameworkEDI
 		/// </summary>
 		public unsafe int ApplyDefaultServiceCharacters()
 		{
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				Module.DHIEdifact_CInternalLevelType_ApplyDefaultServiceCharacters((CInternalLevelType*)base.m_pAccessibleObject);
 			}

@@ -15,7 +15,7 @@ namespace Fenvaza.FrameworkEDI
 		{
 			set
 			{
-				if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 					CInternalTransport* ptr;
@@ -46,7 +46,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					result = 0;
 				}
@@ -69,7 +69,7 @@ namespace Fenvaza.FrameworkEDI
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
-				if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 					CInternalTransport* ptr;
@@ -91,7 +91,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					result = 0;
 				}
@@ -113,7 +113,7 @@ namespace Fenvaza.FrameworkEDI
 			}
 			set
 			{
-				if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 					CInternalTransport* ptr;
@@ -140,7 +140,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					result = 0;
 				}
@@ -162,7 +162,7 @@ namespace Fenvaza.FrameworkEDI
 			}
 			set
 			{
-				if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 					CInternalTransport* ptr;
@@ -190,7 +190,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe int SetFTP()
 		{
 			int result = 0;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalTransport* ptr;
@@ -211,7 +211,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe int SetHTTP()
 		{
 			int result = 0;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalTransport* ptr;
@@ -232,7 +232,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe int SetSMTP()
 		{
 			int result = 0;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalTransport* ptr;
@@ -253,7 +253,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe int SetHTTPS()
 		{
 			int result = 0;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalTransport* ptr;
@@ -278,7 +278,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe int Send()
 		{
 			int result = 0;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalTransport* ptr;

@@ -8,14 +8,14 @@ namespace Fenvaza.FrameworkEDI
 	/// Read-only view of a native validation warning. Every field is an int at a fixed offset from
 	/// the object start.
 	/// </summary>
-	public class ediWarning : CManagedStub
+	public partial class ediWarning : CManagedStub
 	{
 		public unsafe int Code
 		{
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					// A detached warning reports 0 for every field, which can't be told apart from
 					// a real zero.
@@ -47,7 +47,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					result = 0;
 				}
@@ -74,7 +74,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					result = 0;
 				}
@@ -101,7 +101,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					result = 0;
 				}
@@ -128,7 +128,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					result = 0;
 				}
@@ -155,7 +155,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					result = 0;
 				}
@@ -182,7 +182,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					result = 0;
 				}

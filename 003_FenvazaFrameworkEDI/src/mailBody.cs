@@ -14,7 +14,7 @@ namespace Fenvaza.FrameworkEDI
 			int result = 0;
 			unsafe
 			{
-				if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 					CInternalMimeBody* ptr;
@@ -45,7 +45,7 @@ namespace Fenvaza.FrameworkEDI
 			int result = 0;
 			unsafe
 			{
-				if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 					CInternalMimeBody* ptr;

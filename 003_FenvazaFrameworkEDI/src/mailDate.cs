@@ -15,7 +15,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					result = 0;
 				}
@@ -38,7 +38,7 @@ namespace Fenvaza.FrameworkEDI
 			}
 			set
 			{
-				if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 					CInternalMimeDate* ptr;
@@ -64,7 +64,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					result = 0;
 				}
@@ -88,7 +88,7 @@ namespace Fenvaza.FrameworkEDI
 			}
 			set
 			{
-				if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 					CInternalMimeDate* ptr;

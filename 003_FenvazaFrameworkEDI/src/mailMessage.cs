@@ -15,7 +15,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					result = 0;
 				}
@@ -49,7 +49,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					result = 0;
 				}
@@ -72,7 +72,7 @@ namespace Fenvaza.FrameworkEDI
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
-				if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 					CInternalMimeMessage* ptr;
@@ -98,7 +98,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int result;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					result = 0;
 				}
@@ -121,7 +121,7 @@ namespace Fenvaza.FrameworkEDI
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
-				if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 					CInternalMimeMessage* ptr;
@@ -145,7 +145,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe int Erase()
 		{
 			int result = 0;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalMimeMessage* ptr;
@@ -172,7 +172,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe int Prepare()
 		{
 			int result = 0;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalMimeMessage* ptr;
@@ -199,7 +199,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe mailBody GetBody()
 		{
 			mailBody ediNETObj = null;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalMimeMessage* ptr;
@@ -229,7 +229,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe int Zip(CompressionMethodConstants lCompressAlgorithm)
 		{
 			int result = 0;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalMimeMessage* ptr;
@@ -258,7 +258,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe int UnZip(CompressionMethodConstants lCompressAlgorithm)
 		{
 			int result = 0;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalMimeMessage* ptr;
@@ -287,7 +287,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe int Process()
 		{
 			int result = 0;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalMimeMessage* ptr;
@@ -315,7 +315,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe int ProcessEdi()
 		{
 			int result = 0;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalMimeMessage* ptr;
@@ -345,7 +345,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe int BuildMDN()
 		{
 			int result = 0;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalMimeMessage* ptr;
@@ -372,7 +372,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe int Canonicalize()
 		{
 			int result = 0;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalMimeMessage* ptr;
@@ -402,7 +402,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe int PrepareTransferEncoding(short lEncodeMechanism)
 		{
 			int result = 0;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalMimeMessage* ptr;
@@ -429,7 +429,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe int PrepareCompressData()
 		{
 			int result = 0;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalMimeMessage* ptr;
@@ -460,7 +460,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe int PrepareMultipartSigned()
 		{
 			int result = 0;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalMimeMessage* ptr;
@@ -487,7 +487,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe int PrepareSignedData()
 		{
 			int result = 0;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalMimeMessage* ptr;
@@ -514,7 +514,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe int PrepareAuthentication()
 		{
 			int result = 0;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalMimeMessage* ptr;
@@ -541,7 +541,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe int PrepareMultipartEncrypted()
 		{
 			int result = 0;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalMimeMessage* ptr;
@@ -571,7 +571,7 @@ namespace Fenvaza.FrameworkEDI
 		public unsafe int PrepareEnvelopedEncrypt()
 		{
 			int result = 0;
-			if (base.m_pAccessibleObject != (CTypeObjAccessible*)nint.Zero)
+			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
 				CInternalMimeMessage* ptr;

@@ -14,7 +14,7 @@ namespace Fenvaza.FrameworkEDI
 			get
 			{
 				int num;
-				if (base.m_pAccessibleObject == (CTypeObjAccessible*)nint.Zero)
+				if (base.m_pAccessibleObject == (CTypeObjAccessible*)IntPtr.Zero)
 				{
 					num = 0;
 				}
