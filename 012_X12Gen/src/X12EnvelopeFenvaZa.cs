@@ -80,8 +80,8 @@ namespace X12Gen
             // A forward-only cursor is enough because only the first three segments are read, each
             // one after the last.
             ediDoc.CursorType = DocumentCursorTypeConstants.Cursor_ForwardOnly;
-            ediDoc.set_Option(DocumentOptionIDConstants.docOptAutoDetectInputProperties, 1);
-            ediDoc.set_Option(DocumentOptionIDConstants.docOptAutoDefaultLevelInDefineMap, 1);
+            ediDoc[DocumentOptionIDConstants.docOptAutoDetectInputProperties] = 1;
+            ediDoc[DocumentOptionIDConstants.docOptAutoDefaultLevelInDefineMap] = 1;
             ediSchemas edischemas = ediDoc.GetSchemas();
             edischemas.EnableStandardReference = true;
             // LoadEdi returns 1 on success. Any other value marks the file as not X12 and skips

@@ -6,7 +6,6 @@ using System.Xml;
 using System.Windows.Forms;
 
 using Fenvaza.FrameworkEDI;
-using X12Gen.Classes.Cex;
 
 namespace X12Gen
 {
