@@ -71,7 +71,7 @@ namespace EdiEngine
 			segment.LoopLevel = frames.Count - 1;
 			segment.LoopID = current.Loop.ID;
 			segment.LoopInstance = current.Instance;
-			segment.LoopSection = current.Loop.FirstSegment;
+			segment.LoopSection = frames.Count > 1 ? current.Loop.FirstSegment : string.Empty;
 		}
 
 		/// <summary>
