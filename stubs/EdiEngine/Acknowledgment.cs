@@ -13,20 +13,13 @@ namespace EdiEngine
 			SegmentTerminator = "~";
 			ElementTerminator = "*";
 			CompositeTerminator = ":";
-			DecimalNotation = ".";
 			Text = string.Empty;
 		}
 
 		public bool FunctionalAcknowledgment { get; set; }
-
-		/// <summary>
-		/// Kept as set; the stand-in builds no TA1.
-		/// </summary>
-		public bool DisableInterchangeAcknowledgment { get; set; }
 		public string SegmentTerminator { get; set; }
 		public string ElementTerminator { get; set; }
 		public string CompositeTerminator { get; set; }
-		public string DecimalNotation { get; set; }
 
 		/// <summary>
 		/// The 997, or empty when no functional acknowledgment is enabled.

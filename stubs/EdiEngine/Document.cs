@@ -239,15 +239,13 @@ namespace EdiEngine
 		}
 	}
 
+	/// <summary>
+	/// The document's schemas. The stand-in reads only the schema file it is given.
+	/// </summary>
 	public class Schemas : EngineObject
 	{
 		public Schemas(Document document) : base(document)
 		{
 		}
-
-		/// <summary>
-		/// Accepted and kept; the stand-in reads only the schema file it is given.
-		/// </summary>
-		public bool StandardReference { get; set; }
 	}
 }

@@ -49,9 +49,11 @@ internal partial class Module
 		return 0;
 	}
 
+	/// <summary>
+	/// The stand-in reads only the schema file it is given, with or without the standard reference.
+	/// </summary>
 	public static unsafe int aag(CInternalSchemas* p0, int enable)
 	{
-		EngineObject.Of<Schemas>(p0).StandardReference = enable != 0;
 		return 0;
 	}
 
@@ -82,9 +84,11 @@ internal partial class Module
 		return 0;
 	}
 
+	/// <summary>
+	/// The stand-in builds no TA1, whatever the flag.
+	/// </summary>
 	public static unsafe int m_backend_SetDisableInterchangeAcknowledgment(CInternalAcknowledgment* p0, int disable)
 	{
-		EngineObject.Of<Acknowledgment>(p0).DisableInterchangeAcknowledgment = disable != 0;
 		return 0;
 	}
 

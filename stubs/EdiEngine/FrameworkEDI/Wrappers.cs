@@ -371,9 +371,12 @@ namespace Fenvaza.FrameworkEDI
 			set { Engine.CompositeTerminator = value; }
 		}
 
+		/// <summary>
+		/// Accepted; a 997 carries no decimal numbers.
+		/// </summary>
 		public string DecimalNotation
 		{
-			set { Engine.DecimalNotation = value; }
+			set { }
 		}
 
 		/// <summary>
