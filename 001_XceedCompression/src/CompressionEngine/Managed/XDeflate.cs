@@ -428,8 +428,8 @@ namespace Xceed.Compression.CompressionEngine.Managed
 				windowBits = -windowBits;
 			}
 
-            // 8 = Z_DEFLATED
-            if (memLevel < 1 || memLevel > 9 || method != 8 || windowBits < 9 || windowBits > 15 || level < 0 || level > 9 ||
+            // 8 = Z_DEFLATED, 9 = Z_DEFLATED64
+            if (memLevel < 1 || memLevel > 9 || (method != 8 && method != 9) || windowBits < 9 || windowBits > 15 || level < 0 || level > 9 ||
 			    (int) strategy < (int) CompressionStrategy.Z_DEFAULT_STRATEGY || (int) strategy > (int) CompressionStrategy.Z_HUFFMAN_ONLY)
                 return ReturnCode.Z_STREAM_ERROR;
 
@@ -464,11 +464,11 @@ namespace Xceed.Compression.CompressionEngine.Managed
 
             s.lit_bufsize = 1U << (memLevel + 6); 
             // pending_buf is four bytes per literal slot. With memLevel 8 it is 65536 bytes:
-            // distances at 8192..40959 and literals at 49152..65535, with the low region free for
+            // distances at 16384..49151 and literals at 49152..65535, with the low region free for
             // compressed output.
             s.pending_buf = new byte[s.lit_bufsize * 4];
             s.pending_buf_size = s.lit_bufsize * 4;
-            s.d_buf = (int)(s.lit_bufsize >> 1);
+            s.d_buf = (int)s.lit_bufsize;
             s.l_buf = (int)(3 * s.lit_bufsize);
 
             s.level = level;

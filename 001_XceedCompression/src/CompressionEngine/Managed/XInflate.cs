@@ -13,14 +13,14 @@ namespace Xceed.Compression.CompressionEngine.Managed
     /// <summary>
     /// Sets up inflation state on z. A negative w selects raw deflate with no zlib header or
     /// trailing check; its magnitude must be 8 to 15 window bits, so a window of 1 &lt;&lt; w
-    /// bytes, from 256 to 32768.
+    /// bytes, from 256 to 32768, or 16 (65536) for Deflate64.
     /// </summary>
     internal static ReturnCode InflateInit(ref z_stream_s z, int method,
                                            int w)
     {
-      // Only method 8 is accepted here. Any other value fails before state is allocated, so
-      // InflateEnd is not needed on this path.
-      if (method != (int)XZLib.Constant.Z_DEFLATED)
+      // Only methods 8 and 9 (Deflate64) are accepted here. Any other value fails before state is
+      // allocated, so InflateEnd is not needed on this path.
+      if (method != (int)XZLib.Constant.Z_DEFLATED && method != (int)XZLib.Constant.Z_DEFLATED64)
       {
         return ReturnCode.Z_STREAM_ERROR;
       }
@@ -37,8 +37,8 @@ namespace Xceed.Compression.CompressionEngine.Managed
         ((internal_state)z.state).nowrap = 1;
       }
 
-      // Set Window Bits 
-      if (w < 8 || w > 15)
+      // Set Window Bits (16 for Deflate64)
+      if (w < 8 || w > (method == (int)XZLib.Constant.Z_DEFLATED64 ? 16 : 15))
       {
         // The state was already allocated, so it is released before failing; z.state is null
         // afterwards.
