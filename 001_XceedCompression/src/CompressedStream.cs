@@ -37,6 +37,7 @@ namespace Xceed.Compression
       if( (int)level > 0x7F )
       {
         useZlibHeadersForLevel = true;
+        this.m_useZlibHeaders = true;
         level = (CompressionLevel)( (int)level - 0x80 );
       }
 
