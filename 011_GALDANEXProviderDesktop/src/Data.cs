@@ -169,7 +169,7 @@ namespace GALDANEX.ProviderDesktop
             return ret;
         }
        
-        public static void ExecuteNonQuery(DataSource ds, string sql)
+        public static void ExecuteNonQuery(DataSource ds, string sql, params object[] values)
         {
             string connstr = GetConnStr(ds);
 
@@ -187,6 +187,7 @@ namespace GALDANEX.ProviderDesktop
                     // Each attempt may wait up to 10 seconds before timing out.
                     dbCmd.CommandTimeout = 10;
                     dbCmd.CommandText = sql;
+                    AddParameters(dbCmd, values);
                     dbConn.Open();
                     dbCmd.ExecuteNonQuery();
                     dbCmd.Dispose();
@@ -218,7 +219,7 @@ namespace GALDANEX.ProviderDesktop
         }
 
         // Takes a datasource and a select statement and returns an open datareader
-        public static DbDataReader ExecuteReader(DataSource ds, string sql)
+        public static DbDataReader ExecuteReader(DataSource ds, string sql, params object[] values)
         {
             string connstr = GetConnStr(ds);
             SQLiteConnection dbConn = new SQLiteConnection(connstr);
@@ -229,6 +230,7 @@ namespace GALDANEX.ProviderDesktop
                 SQLiteCommand dbCmd = dbConn.CreateCommand();
                 dbCmd.CommandType = CommandType.Text;
                 dbCmd.CommandText = sql;
+                AddParameters(dbCmd, values);
                 dbConn.Open();
                 retVal = dbCmd.ExecuteReader();
                 // The connection is left open because the returned reader reads through it. The
@@ -255,6 +257,15 @@ namespace GALDANEX.ProviderDesktop
         #endregion
 
         #region Private methods
+        // Binds the values to @p0, @p1, ... in the order given.
+        private static void AddParameters(SQLiteCommand dbCmd, object[] values)
+        {
+            for (int i = 0; i < values.Length; i++)
+            {
+                dbCmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
+            }
+        }
+
         private static string GetConnStr(DataSource ds)
         {
             switch (ds)

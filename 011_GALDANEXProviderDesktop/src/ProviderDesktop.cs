@@ -582,7 +582,7 @@ namespace GALDANEX.ProviderDesktop.Classes.Helpers
 
                 for (int j = 0; j < dgv.Columns.Count; j++)
                 {
-                    string value = GALDANEX.ProviderDesktop.Classes.Helpers.ControlManip.DataGridGetText(ref dgv, i, dgv.Columns[j].Name);
+                    string value = GALDANEX.ProviderDesktop.ControlManip.DataGridGetText(ref dgv, i, dgv.Columns[j].Name);
                     if (value != string.Empty)
                     {
                         colElement = xmlDoc.CreateElement(XMLSafeNodeName(dgv.Columns[j].Name));
