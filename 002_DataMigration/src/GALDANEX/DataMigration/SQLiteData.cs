@@ -57,7 +57,7 @@ namespace GALDANEX.DataMigration
             return dt;
         }
 
-        public static void ExecuteNonQuery(string connStr, string sql)
+        public static void ExecuteNonQuery(string connStr, string sql, params object[] values)
         {
             SQLiteConnection conn = new SQLiteConnection(connStr);
 
@@ -66,6 +66,7 @@ namespace GALDANEX.DataMigration
                 SQLiteCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
                 cmd.CommandText = sql;
+                AddParameters(cmd, values);
 
                 conn.Open();
                 cmd.ExecuteNonQuery();
@@ -126,6 +127,15 @@ namespace GALDANEX.DataMigration
         public static void CompactDataSource(string connStr)
         {
             ExecuteNonQuery(connStr, "VACUUM;");
+        }
+
+        // Binds the values to @p0, @p1, ... in the order given.
+        private static void AddParameters(SQLiteCommand cmd, object[] values)
+        {
+            for (int i = 0; i < values.Length; i++)
+            {
+                cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
+            }
         }
         #endregion
     }
