@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -8,5 +9,37 @@ namespace GALDANEX.ProviderDesktop.Controls
     {
         /// <summary>The background of an entry field that is not in error.</summary>
         protected Color BackgroundFieldColor = SystemColors.Window;
+
+        /// <summary>A date typed in the DateFormat setting's format as CCYYMMDD; an empty date stays empty.</summary>
+        protected string ConvertToX12Date(string date)
+        {
+            return GALDANEXDateFormatProvider.ConvertToX12Date(date);
+        }
+
+        /// <summary>
+        /// Adds one more repeat of a segment to a loop's table: index goes up by one and each key is
+        /// added as prefix + key + index (e.g. "Claim-2300_RefIdQual1", "Claim-2300_RefId1"). When a
+        /// value is empty nothing is added and index stays, so the repeats are numbered without gaps.
+        /// </summary>
+        protected void AddHashtableLoopSegment(ref Hashtable hashtable, ref int index, string prefix, string key1, string value1, string key2, string value2)
+        {
+            if (value1 != string.Empty && value2 != string.Empty)
+            {
+                index++;
+                hashtable.Add(prefix + key1 + index, value1);
+                hashtable.Add(prefix + key2 + index, value2);
+            }
+        }
+
+        protected void AddHashtableLoopSegment(ref Hashtable hashtable, ref int index, string prefix, string key1, string value1, string key2, string value2, string key3, string value3)
+        {
+            if (value1 != string.Empty && value2 != string.Empty && value3 != string.Empty)
+            {
+                index++;
+                hashtable.Add(prefix + key1 + index, value1);
+                hashtable.Add(prefix + key2 + index, value2);
+                hashtable.Add(prefix + key3 + index, value3);
+            }
+        }
     }
 }

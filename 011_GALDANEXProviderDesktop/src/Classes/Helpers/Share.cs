@@ -1,4 +1,6 @@
 using System;
+using System.Data.Common;
+using System.Drawing;
 using System.Windows.Forms;
 using GALDANEX.ProviderDesktop.CommunicationManager.Beo;
 
@@ -50,6 +52,87 @@ namespace GALDANEX.ProviderDesktop.Classes.Helpers
         public static void InfoMessageBox(IWin32Window owner, string message, string caption)
         {
             MessageBox.Show(owner, message, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        public static void InfoMessageBox(string message, string caption)
+        {
+            MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        public const string CRLF = "\r\n";
+
+        /// <summary>Shows a text (an X12 request, one segment a line) in a read-only window.</summary>
+        public static void TextDisplay(string text, string caption)
+        {
+            using (Form form = new Form())
+            {
+                TextBox textBox = new TextBox();
+                textBox.Multiline = true;
+                textBox.ReadOnly = true;
+                textBox.ScrollBars = ScrollBars.Both;
+                textBox.WordWrap = false;
+                textBox.Font = new Font(FontFamily.GenericMonospace, 9F);
+                textBox.Dock = DockStyle.Fill;
+                textBox.Text = text;
+                form.Controls.Add(textBox);
+                form.Text = MessageBoxCaption(caption);
+                form.Size = new Size(700, 500);
+                form.StartPosition = FormStartPosition.CenterParent;
+                form.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// The position-th part (from 1) of a value made of parts joined by separator, trimmed; e.g.
+        /// "First Plan - 12345" gives "First Plan" for 1 and "12345" for 2, and "" past the last part.
+        /// </summary>
+        public static string GetCompositeValue(string value, char separator, int position)
+        {
+            string[] parts = value.Split(separator);
+            if (position < 1 || position > parts.Length)
+            {
+                return string.Empty;
+            }
+            return parts[position - 1].Trim();
+        }
+
+        /// <summary>The claim control number (ST02) the next claim takes, four digits at least: "0001" first.</summary>
+        public static string GetControlNumber()
+        {
+            DbDataReader reader = Data.ExecuteReader(Data.DataSource.User, "SELECT InterchangeControlNumber FROM ControlNumber ORDER BY pk_ID LIMIT 1");
+            try
+            {
+                string number = reader.Read() ? Data.SafeDbString(reader["InterchangeControlNumber"]) : string.Empty;
+                return (number == string.Empty ? "1" : number).PadLeft(4, '0');
+            }
+            finally
+            {
+                reader.Close();
+            }
+        }
+
+        /// <summary>Moves the claim control number on by one.</summary>
+        public static void IncrementControlNumber()
+        {
+            long next = Convert.ToInt64(GetControlNumber()) + 1;
+            DbDataReader reader = Data.ExecuteReader(Data.DataSource.User, "SELECT pk_ID FROM ControlNumber ORDER BY pk_ID LIMIT 1");
+            bool exists;
+            try
+            {
+                exists = reader.Read();
+            }
+            finally
+            {
+                reader.Close();
+            }
+            if (exists)
+            {
+                Data.ExecuteNonQuery(Data.DataSource.User, "UPDATE ControlNumber SET InterchangeControlNumber = @p0 WHERE pk_ID = (SELECT MIN(pk_ID) FROM ControlNumber)", next.ToString());
+            }
+            else
+            {
+                Data.ExecuteNonQuery(Data.DataSource.User, "INSERT INTO ControlNumber (InterchangeControlNumber) VALUES (@p0)", next.ToString());
+            }
         }
     }
 }
