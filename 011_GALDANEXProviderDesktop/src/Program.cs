@@ -36,7 +36,7 @@ namespace GALDANEX.ProviderDesktop
 
         /// <summary>
         /// Creates each SQLite file named in app.config that does not exist yet from the script of the
-        /// same name in the Data folder (user.sql, data.sql, parameters.sql, taxonomycodes.sql).
+        /// same name in the program's Data folder (user.sql, data.sql, parameters.sql, taxonomycodes.sql).
         /// </summary>
         public static void CreateMissingDataSources()
         {
@@ -47,7 +47,7 @@ namespace GALDANEX.ProviderDesktop
                 if (!File.Exists(file))
                 {
                     Directory.CreateDirectory(Path.GetDirectoryName(file));
-                    Data.ExecuteNonQuery(ds, File.ReadAllText(Path.Combine(Path.Combine(Application.StartupPath, "Data"), key + ".sql")));
+                    Data.ExecuteNonQuery(ds, File.ReadAllText(Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data"), key + ".sql")));
                 }
             }
         }

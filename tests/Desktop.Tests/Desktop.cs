@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using GALDANEX.ProviderDesktop;
+using ServiceStandIn;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// The desktop as Main sets it up: its SQLite files created from the Data scripts in a fresh folder
+/// (app settings data/user/parameters/taxonomycodes pointed there), and the service stand-in on a
+/// free loopback port with its own users file.
+/// </summary>
+public class Desktop : IDisposable
+{
+    public readonly string Dir = Path.Combine(Path.GetTempPath(), "desktop-tests-" + Guid.NewGuid().ToString("N"));
+    public readonly string UsersFile;
+    private StandInServer _server;
+
+    public Desktop()
+    {
+        Directory.CreateDirectory(Dir);
+        Configuration config = ConfigurationManager.OpenMappedExeConfiguration(
+            new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None);
+        foreach (string key in new string[] { "data", "user", "parameters", "taxonomycodes" })
+        {
+            config.AppSettings.Settings[key].Value = Path.Combine(Dir, key + ".db3");
+        }
+        config.Save();
+        ConfigurationManager.RefreshSection("appSettings");
+        Data.Init();
+        Program.CreateMissingDataSources();
+
+        UsersFile = Path.Combine(Dir, "users.txt");
+        File.WriteAllLines(UsersFile, new string[] {
+            "user|test|test|TESTCLINIC|600,811,835,846|" + DateTime.Today.AddDays(100).ToString("yyyy-MM-dd"),
+            "domain|TESTCLINIC|0|Test Clinic|Doe|Jane|1 Main Street||Springfield|IL|62701",
+            "motd|Maintenance on Sunday." });
+        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        Program.BaseUrl = "http://127.0.0.1:" + port;
+        _server = new StandInServer(port, Path.Combine(Dir, "data"), UsersFile);
+        _server.Start();
+    }
+
+    public void Dispose()
+    {
+        _server.Stop();
+    }
+
+    /// <summary>
+    /// Runs a UI action on an STA thread; every message box or dialog it opens is closed and its
+    /// caption recorded.
+    /// </summary>
+    public static List<string> RunUi(Action action)
+    {
+        List<string> captions = new List<string>();
+        Exception error = null;
+        Thread ui = new Thread(() =>
+        {
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer();
+            closer.Interval = 100;
+            closer.Tick += delegate
+            {
+                foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
+                {
+                    if (form.Visible)
+                    {
+                        captions.Add(form.Text);
+                        form.Close();
+                    }
+                }
+            };
+            closer.Start();
+            try { action(); }
+            catch (Exception ex) { error = ex; }
+            closer.Stop();
+        });
+        ui.SetApartmentState(ApartmentState.STA);
+        ui.Start();
+        ui.Join();
+        if (error != null) throw new Exception("UI action failed", error);
+        return captions;
+    }
+
+    public static void Set(object form, string field, string text)
+    {
+        ((Control)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text = text;
+    }
+
+    public static void Click(object form, string handler)
+    {
+        form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+    }
+}
+
+static class FormCollectionExtensions
+{
+    public static IEnumerable<Form> Cast(this FormCollection forms)
+    {
+        foreach (Form form in forms) yield return form;
+    }
+}
+
+[CollectionDefinition("Desktop")]
+public class DesktopCollection : ICollectionFixture<Desktop> { }

@@ -1,0 +1,108 @@
+using System.Collections.Generic;
+using System.IO;
+using GALDANEX.ProviderDesktop;
+using Xunit;
+
+[Collection("Desktop")]
+public class StartTests
+{
+    private Desktop _desktop;
+
+    public StartTests(Desktop desktop)
+    {
+        _desktop = desktop;
+    }
+
+    // Job 1: the sign-in dialog refuses a wrong password and stays; the right one signs in, fills the
+    // privileges, shows the message of the day, and the main window opens for the session.
+    [Fact]
+    public void SignIn_RefusesAWrongPassword_TheRightOneOpensTheMainWindow()
+    {
+        List<string> refused = null, accepted = null;
+        string session = null;
+        refused = Desktop.RunUi(() =>
+        {
+            using (LoginForm login = new LoginForm())
+            {
+                Desktop.Set(login, "tbUserName", "test");
+                Desktop.Set(login, "tbPassword", "wrong");
+                Desktop.Set(login, "tbDomain", "TESTCLINIC");
+                Desktop.Click(login, "btnLogin_Click");
+            }
+        });
+        Assert.Equal(new[] { "Provider Desktop - Login" }, refused);
+
+        accepted = Desktop.RunUi(() =>
+        {
+            using (LoginForm login = new LoginForm())
+            {
+                Desktop.Set(login, "tbUserName", "test");
+                Desktop.Set(login, "tbPassword", "test");
+                Desktop.Set(login, "tbDomain", "TESTCLINIC");
+                Desktop.Click(login, "btnLogin_Click");
+                Assert.Equal(System.Windows.Forms.DialogResult.OK, login.DialogResult);
+            }
+            using (ProviderDesktopForm main = new ProviderDesktopForm())
+            {
+                session = ((System.Windows.Forms.StatusStrip)main.Controls.Find("statusStrip", false)[0]).Items[0].Text;
+            }
+        });
+        Assert.Equal(new[] { "Provider Desktop - Message of the Day" }, accepted);
+        Assert.Equal("test", Program.Username);
+        Assert.Equal("TESTCLINIC", Program.Domain);
+        Assert.True(Program.Privileges.GeneralMaintenance);
+        Assert.True(Program.Privileges.HCFA1500);
+        Assert.True(Program.Privileges.Eligibility_270);
+        Assert.False(Program.Privileges.Dental);
+        Assert.Contains("User: test", session);
+    }
+
+    // Job 2: Change Password from the main window; the next sign-in needs the new password.
+    [Fact]
+    public void ChangePassword_TheNextSignInNeedsTheNewPassword()
+    {
+        File.AppendAllText(_desktop.UsersFile, "user|changer|old|TESTCLINIC|600|\n");
+        Program.Username = "changer";
+        Program.Password = "old";
+        Program.Domain = "TESTCLINIC";
+        Desktop.RunUi(() =>
+        {
+            using (ChangePassword change = new ChangePassword())
+            {
+                Desktop.Set(change, "tbOldPassword", "old");
+                Desktop.Set(change, "tbNewPassword1", "new");
+                Desktop.Set(change, "tbNewPassword2", "new");
+                Desktop.Click(change, "btnChange_Click");
+            }
+        });
+
+        Assert.ThrowsAny<System.Exception>(() => SignIn("changer", "old"));
+        SignIn("changer", "new");
+    }
+
+    private static void SignIn(string user, string password)
+    {
+        new GALDANEX.ProviderDesktop.CommunicationManager.CommunicationManager(Program.BaseUrl, user, password, "TESTCLINIC").Login();
+    }
+
+    // Job 3: settings saved in one run are read back in the next; an unset key gives its app.config
+    // default, or "" when there is none.
+    [Fact]
+    public void Settings_SavedInOneRun_AreThereInTheNext()
+    {
+        Settings first = new Settings();
+        first.Load();
+        first["DateFormat"] = "ccyymmdd";
+        first["DownloadDirectory"] = "/tmp/downloads";
+        first.Save();
+
+        Settings next = new Settings();
+        Assert.Equal("mm/dd/ccyy", next["DateFormat"]);
+        next.Load();
+        Assert.Equal("ccyymmdd", next["DateFormat"]);
+        Assert.Equal("/tmp/downloads", next["DownloadDirectory"]);
+        Assert.Equal(string.Empty, next["Use864Viewer"]);
+        first["DateFormat"] = "mm/dd/ccyy";
+        first.Save();
+    }
+}
