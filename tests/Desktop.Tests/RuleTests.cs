@@ -1,0 +1,110 @@
+using System;
+using System.Data.Common;
+using GALDANEX.ProviderDesktop;
+using GALDANEX.ProviderDesktop.Classes.Helpers;
+using Xunit;
+
+[Collection("Desktop")]
+public class RuleTests
+{
+    public RuleTests(Desktop desktop) { }
+
+    [Theory]
+    [InlineData("mm/dd/ccyy", "03/15/2007")]
+    [InlineData("mm-dd-ccyy", "03-15-2007")]
+    [InlineData("mmddccyy", "03152007")]
+    [InlineData("ccyymmdd", "20070315")]
+    public void DateFormats_ReadAndWriteEachFormat(string format, string text)
+    {
+        DateTime date = GALDANEXDateFormatProvider.ToDateTime(format, text);
+        Assert.Equal(new DateTime(2007, 3, 15), date);
+        Assert.Equal(text, GALDANEXDateFormatProvider.ToString(format, date));
+    }
+
+    [Fact]
+    public void DateFormats_Mismatches_EmptyValues_AndThePreferredFormat()
+    {
+        Assert.Throws<Exception>(() => GALDANEXDateFormatProvider.ToDateTime("mm/dd/ccyy", "2007-03-15"));
+        Assert.Throws<Exception>(() => GALDANEXDateFormatProvider.ToDateTime("mm/dd/ccyy", "13/15/2007"));
+        Assert.Throws<Exception>(() => GALDANEXDateFormatProvider.ToDateTime(string.Empty, "03/15/2007"));
+        Assert.Equal(new DateTime(), GALDANEXDateFormatProvider.ToDateTime("mm/dd/ccyy", string.Empty));
+        Assert.Equal(string.Empty, GALDANEXDateFormatProvider.ToString("mm/dd/ccyy", new DateTime()));
+
+        // The program's DateFormat setting (mm/dd/ccyy by default) is the preferred format.
+        Assert.Equal("20070315", GALDANEXDateFormatProvider.ConvertToX12Date("03/15/2007"));
+        Assert.Equal(string.Empty, GALDANEXDateFormatProvider.ConvertToX12Date(" "));
+        Assert.Equal("03/15/2007", GALDANEXDateFormatProvider.ConvertToPreferDate("ccyymmdd", "20070315"));
+        Assert.Equal("2007-03-15", GALDANEXDateFormatProvider.ConvertToPreferDate("ccyymmdd", "2007-03-15"));
+    }
+
+    [Fact]
+    public void Router_DecodesTheStatusOfAResponse()
+    {
+        Router router = new Router();
+        Assert.Equal("X12 Request upload successful", router.DecodeResponseMessageCode("<r><s>up</s></r>"));
+        Assert.Equal("No route found", router.DecodeResponseMessageCode("<r><m>x</m><s>NRF</s></r>"));
+        Assert.Equal("Router message Code - XYZ", router.DecodeResponseMessageCode("<r><s>XYZ</s></r>"));
+        Assert.Equal("Router message Code - ", router.DecodeResponseMessageCode("<r><s>UP"));
+    }
+
+    [Fact]
+    public void Privileges_GrantOnlyTheListedCodes()
+    {
+        Privileges privileges = new Privileges(new int[] { 811, 820, 846, 600 });
+        Assert.True(privileges.GeneralMaintenance);
+        Assert.True(privileges.PPMEFile);
+        Assert.True(privileges.Eligibility_270);
+        Assert.False(privileges.ClaimStatus_276);
+        Assert.False(privileges.HCFA1500);
+        Assert.False(new Privileges(new int[0]).Monitor);
+    }
+
+    [Fact]
+    public void Data_WritesAndReadsBackOnTheSQLiteFile()
+    {
+        Data.ExecuteNonQuery(Data.DataSource.User, "INSERT INTO AddressBook (Alias, Domain, Name, Location) VALUES (@p0, @p1, @p2, @p3);", "O'Hara", "PAYER01", "First Plan", null);
+        DbDataReader reader = Data.ExecuteReader(Data.DataSource.User, "SELECT Domain, Location FROM AddressBook WHERE Alias = @p0;", "O'Hara");
+        Assert.True(reader.Read());
+        Assert.Equal("PAYER01", Data.SafeDbString(reader["Domain"]));
+        Assert.Equal(string.Empty, Data.SafeDbString(reader["Location"]));
+        reader.Close();
+
+        reader = Data.ExecuteReader(Data.DataSource.Data, "SELECT Name FROM States WHERE Code = 'UT';");
+        Assert.True(reader.Read());
+        Assert.Equal("Utah", reader.GetString(0));
+        reader.Close();
+    }
+
+    [Fact]
+    public void FilesMap_CommitsAndLoadsBackDirectoriesWithTheirExtensions()
+    {
+        FilesDirectories map = new FilesDirectories();
+        map.LoadAllDirectories();
+        FilesDirectory inbox = new FilesDirectory("/tmp/in'box", 0);
+        inbox.Extensions.Add(new FilesExtension(0, ".837", 0, new FilesType(1, "X12")));
+        inbox.Extensions.Add(new FilesExtension(0, ".hl7", 0, new FilesType(3, "HL7")));
+        map.Directories.Add(inbox);
+        map.CommitAll();
+
+        FilesDirectories again = new FilesDirectories();
+        again.LoadAllDirectories();
+        FilesDirectory loaded = again.Directories.Find(d => d.Directory == "/tmp/in'box");
+        Assert.Equal(2, loaded.Extensions.Count);
+        Assert.Equal("X12", loaded.Extensions.Find(e => e.Extension == ".837").fk_type.Type);
+        Assert.Equal(loaded.pk_id, loaded.Extensions[0].fk_directory);
+        DbDataReader backups = Data.ExecuteReader(Data.DataSource.User, "SELECT name FROM sqlite_master WHERE name LIKE 'Files%\_2%' ESCAPE '\\';");
+        Assert.False(backups.Read());
+        backups.Close();
+    }
+
+    [Fact]
+    public void ReportSettings_ReadTheRowOfTheTransaction()
+    {
+        Data.ExecuteNonQuery(Data.DataSource.Parameters, "INSERT INTO X12Parameters VALUES ('997', '004010', '997.sef', 'urn:997', '997.xsl');");
+        string sef, ns, xsl;
+        new ReportSettings().GetSettings("997", "004010", out sef, out ns, out xsl);
+        Assert.Equal("997.sef", sef);
+        Assert.Equal("997.xsl", xsl);
+        Assert.Throws<Exception>(() => new ReportSettings().GetSettings("999", "004010", out sef, out ns, out xsl));
+    }
+}
