@@ -92,7 +92,7 @@ public class RuleTests
         Assert.Equal(2, loaded.Extensions.Count);
         Assert.Equal("X12", loaded.Extensions.Find(e => e.Extension == ".837").fk_type.Type);
         Assert.Equal(loaded.pk_id, loaded.Extensions[0].fk_directory);
-        DbDataReader backups = Data.ExecuteReader(Data.DataSource.User, "SELECT name FROM sqlite_master WHERE name LIKE 'Files%\_2%' ESCAPE '\\';");
+        DbDataReader backups = Data.ExecuteReader(Data.DataSource.User, @"SELECT name FROM sqlite_master WHERE name LIKE 'Files%\_2%' ESCAPE '\';");
         Assert.False(backups.Read());
         backups.Close();
     }
