@@ -48,6 +48,48 @@ public class RuleTests
     }
 
     [Fact]
+    public void Validation_MarksRequiredBadlyFormedAndUnpairedFields()
+    {
+        System.Windows.Forms.TextBox name = new System.Windows.Forms.TextBox(), zip = new System.Windows.Forms.TextBox(),
+            dob = new System.Windows.Forms.TextBox(), count = new System.Windows.Forms.TextBox();
+        System.Windows.Forms.ComboBox period = new System.Windows.Forms.ComboBox();
+        zip.Text = "8411";
+        dob.Text = "03/15/2007";
+        count.Text = "3";
+        ValidateGroup fields = new ValidateGroup(ValidateGroup.ValidationType.ValidateIndividually);
+        fields.Add(new ValidateControl(ref name, "", ValidateControl.Attrib.Required));
+        fields.Add(new ValidateControl(ref zip, "", ValidateControl.Attrib.ZipCode));
+        fields.Add(new ValidateControl(ref dob, "", ValidateControl.Attrib.Required | ValidateControl.Attrib.Date));
+        ValidateGroup pair = new ValidateGroup(ValidateGroup.ValidationType.MutuallyInclusive);
+        pair.Add(new ValidateControl(ref count, "", ValidateControl.Attrib.DigitOnly));
+        pair.Add(new ValidateControl(ref period, "", ValidateControl.Attrib.None));
+        ValidateForm form = new ValidateForm();
+        form.Add(fields);
+        form.Add(pair);
+
+        Assert.False(form.Validate());
+        Assert.Equal(System.Drawing.Color.Red, name.BackColor);
+        Assert.Equal(System.Drawing.Color.Red, zip.BackColor);
+        Assert.NotEqual(System.Drawing.Color.Red, dob.BackColor);
+        Assert.Equal(System.Drawing.Color.Red, period.BackColor);
+
+        name.Text = "DOE";
+        zip.Text = "84111";
+        count.Text = string.Empty;
+        form.Clear();
+        fields = new ValidateGroup(ValidateGroup.ValidationType.ValidateIndividually);
+        fields.Add(new ValidateControl(ref name, "", ValidateControl.Attrib.Required | ValidateControl.Attrib.Alphabetic));
+        fields.Add(new ValidateControl(ref zip, "", ValidateControl.Attrib.ZipCode));
+        pair = new ValidateGroup(ValidateGroup.ValidationType.MutuallyInclusive);
+        pair.Add(new ValidateControl(ref count, "", ValidateControl.Attrib.DigitOnly));
+        pair.Add(new ValidateControl(ref period, "", ValidateControl.Attrib.None));
+        form.Add(fields);
+        form.Add(pair);
+        Assert.True(form.Validate());
+        Assert.False(new ValidateControl("12a", "", ValidateControl.Attrib.Numeric).ValidateString());
+    }
+
+    [Fact]
     public void Privileges_GrantOnlyTheListedCodes()
     {
         Privileges privileges = new Privileges(new int[] { 811, 820, 846, 600 });
