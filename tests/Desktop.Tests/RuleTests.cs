@@ -140,6 +140,20 @@ public class RuleTests
     }
 
     [Fact]
+    public void UsageIndicator_FollowsTheTransactionsTestOrProductionSetting()
+    {
+        string x12 = "ISA*00*          *00*          *ZZ*TESTCLINIC     *ZZ*PAYER01        *070101*1200*U*00401*000000001*0*P*:~GS*HS~";
+        X12Util.SetUsageIndicator(ref x12, "PAYER01", "004010X092A1", "270");
+        Assert.Equal('T', x12[102]);
+
+        Data.ExecuteNonQuery(Data.DataSource.User, "UPDATE Usage SET TransEnvironment = 'production' WHERE TransID = '270';");
+        X12Util.SetUsageIndicator(ref x12, "PAYER01", "004010X092A1", "270");
+        Data.ExecuteNonQuery(Data.DataSource.User, "UPDATE Usage SET TransEnvironment = 'test' WHERE TransID = '270';");
+        Assert.Equal('P', x12[102]);
+        Assert.EndsWith("*P*:~GS*HS~", x12);
+    }
+
+    [Fact]
     public void ReportSettings_ReadTheRowOfTheTransaction()
     {
         Data.ExecuteNonQuery(Data.DataSource.Parameters, "INSERT INTO X12Parameters VALUES ('997', '004010', '997.sef', 'urn:997', '997.xsl');");
