@@ -5,10 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data.SQLite;
 using System.Xml.XPath;
-using FenvaZa.FrameworkEDI.NET;
 using GALDANEX.ProviderDesktop.CommunicationManager;
-using GALDANEX.ProviderDesktop.CommonUtilities;
-using GALDANEX.ProviderDesktop.BusinessLayer;
 
 namespace GALDANEX.ProviderDesktop
 {

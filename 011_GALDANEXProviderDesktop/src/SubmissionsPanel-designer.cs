@@ -7,12 +7,8 @@ namespace GALDANEX.ProviderDesktop
 
     using GALDANEX.ProviderDesktop.Metadata;
 
-    using FenvaZa.FrameworkEDI.NET;
 
-    using TMGDevelopment.Shared;
-    using TMGDevelopment.Utilities;
 
-    using Chive.Apoc;
 
     partial class SubmissionsPanel
     {

@@ -4,32 +4,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using TMG.Shared;
-using TMG.EDI.Submissions.Utility;
-using TMG.EDI.Submissions.Framework.Interfaces;
-using TMG.EDI.Submissions;
-using TMG.Shared.Utility;
-using TMG.NonDisclosure;
 using GALDANEX.ProviderDesktop.Controls;
 using GALDANEX.ProviderDesktop.Metadata;
 using GALDANEX.ProviderDesktop.CommunicationManager;
-using GALDANEX.ProviderDesktop.Framework;
-using GALDANEX.ProviderDesktop.Reports;
-using GALDANEX.ProviderDesktop.Typewriter;
-using GALDANEX.ProviderDesktop.Bootstrap;
-using C1.C1Preview;
-using Microsoft.Practices.Unity;
 
-using S837;
-using HIPAATypes;
-using NCPDPBatch;
 using X12Gen;
-using FenvaZa.FrameworkEDI.NET;
-using GALDANEX.ProviderDesktop.Lucius;
-using TMGDevelopment.Shared;
-using GALDANEX.ProviderDesktop.Staging;
-using Chive.Apoc;
-using GALDANEX.ProviderDesktop.GALDANEXPersistence;
 namespace GALDANEX.ProviderDesktop
 {
     public partial class SubmissionsPanel : ProviderDesktopUserControl

@@ -5,12 +5,9 @@ using System.Xml.Xsl;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 
-using FenvaZa.FrameworkEDI.NET;
 
 using GALDANEX.ProviderDesktop;
 using GALDANEX.ProviderDesktop.Controls;
-using GALDANEX.Metadata;
-using NCPDP = GALDANEX.ProviderDesktop.NCPDP;
 
 namespace GALDANEX.ProviderDesktop
 {

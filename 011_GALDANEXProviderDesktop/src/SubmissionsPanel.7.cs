@@ -6,18 +6,11 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Xml.Xsl;
-using TMGDevelopment.Shared;
 using X12Gen;
 using GALDANEX.ProviderDesktop.Controls;
-using TMGDevelopment.RulesEngine;
-using TMGDevelopment.PrintForm;
-using GALDANEX.Providers;
 using GALDANEX.ProviderDesktop.Metadata;
-using Atomicsoft.POSAtomic.BusinessLogic;
 
-using NCPDP;
 
-using Atomicsoft.POSAtomic.DataAccess.BusinessObjects;
 
 
 

@@ -6,15 +6,7 @@ using System.IO.Ports;
 using System.Net.Mail;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using GALDANEX.Components;
-using GALDANEX.Components.ComplexUI;
-using GALDANEX.Components.Entities;
-using GALDANEX.Components.Events;
-using GALDANEX.Components.ORM.NHibernate;
-using GALDANEX.ProviderDesktop.ClaimsFileHandling;
 using GALDANEX.ProviderDesktop.Controls;
-using GALDANEX.ProviderDesktop.SmartCards;
-using TMGDevelopment.Shared.WinForms.LookAndFeel;
 
 namespace GALDANEX.ProviderDesktop
 {

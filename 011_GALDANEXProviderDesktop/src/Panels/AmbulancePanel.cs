@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using GALDANEX.ProviderDesktop.Classes.Helpers;
-using FormPanel;
 
 namespace GALDANEX.ProviderDesktop.Panels {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
 
-using GALDANEX.ProviderDesktop.DataAccess;
 
 namespace GALDANEX.ProviderDesktop.Panels
 {

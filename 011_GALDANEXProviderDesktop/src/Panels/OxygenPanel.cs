@@ -2,8 +2,6 @@
 
 using System;
 using System.Windows.Forms;
-using ProviderDesktop;
-using ProviderDesktop.Objects;
 
 #endregion
 
