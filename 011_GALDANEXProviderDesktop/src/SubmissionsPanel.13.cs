@@ -13,7 +13,6 @@ using System.Drawing.Printing;
 
 using System.Net.NetworkInformation;
 
-using GALDANEX.ProviderDesktop.NCPDP;
 
 namespace GALDANEX.ProviderDesktop
 {
@@ -409,6 +408,7 @@ namespace GALDANEX.ProviderDesktop
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.SubmissionsTabs);
             this.Name = "SubmissionsPanel";
+            this.Size = new System.Drawing.Size(686, 524);
             this.VisibleChanged += new System.EventHandler(this.SubmissionsPanel_VisibleChanged);
             this.Leave += new System.EventHandler(this.SubmissionsPanel_Leave);
             this.SubmissionsTabs.ResumeLayout(false);

@@ -1,19 +1,12 @@
 using System;
 using System.Windows.Forms;
-using FenvaZa.FrameworkEDI.NET;
 using GALDANEX.ProviderDesktop.Classes.Helpers;
 using System.Text;
-using GALDANEX.ProviderDesktop.HCFA1500;
 using GALDANEX.ProviderDesktop.Metadata;
 using GALDANEX.ProviderDesktop.Controls;
-using TMGDevelopment.PrintForm;
-using ListView = GALDANEX.ProviderDesktop.Controls.ListView;
 using MenuItem = System.Windows.Forms.MenuItem;
-using Panel = GALDANEX.ProviderDesktop.Controls.Panel;
 using TreeNode = System.Windows.Forms.TreeNode;
 using SelectionMode = System.Windows.Forms.SelectionMode;
-using GALDANEX.ProviderDesktop.NCPDP;
-using GALDANEX.ProviderDesktop.Metadata.Dentrix;
 
 namespace GALDANEX.ProviderDesktop 
 {
@@ -42,11 +35,11 @@ namespace GALDANEX.ProviderDesktop
 			Submitter oSubmitter = SubmitterDao.Load();
 			if (oSubmitter.Last.Trim() == string.Empty)
 			{
-				sbMsg.Append("The submitter LAST NAME must be filled out in the Preferences->Submitter section.");
+				sbMsg.AppendLine("The submitter LAST NAME must be filled out in the Preferences->Submitter section.");
 			}
 			if (oSubmitter.SenderID.Trim() == string.Empty)
 			{
-				sbMsg.Append("The submitter FIRST NAME must be filled out in the Preferences->Submitter section.");
+				sbMsg.AppendLine("The submitter SENDER ID must be filled out in the Preferences->Submitter section.");
 			}
 
 			// Filling in any other-insured field, or checking COB, makes the whole other-insured
@@ -286,7 +279,7 @@ namespace GALDANEX.ProviderDesktop
 					}
 					if (dtServiceDateFrom.CompareTo(System.DateTime.Today) > 0)
 					{
-						DataGridSetFormError(ref dgv24HCFA1500, iServiceCount, HCFA1500_SERVICE_LINE_COL_SERVICEDATEFROM, "Service End Date is greater than today.");
+						DataGridSetFormError(ref dgv24HCFA1500, iServiceCount, HCFA1500_SERVICE_LINE_COL_SERVICEDATEFROM, "Service Begin Date is greater than today.");
 						bReturn = false;
 					}
 				}
@@ -520,6 +513,13 @@ namespace GALDANEX.ProviderDesktop
 			bPassAllValidation = oValidateForm.Validate();
 			// The form is disposed once its result is captured. It is not used after this.
 			oValidateForm.Dispose();
+
+			// A submitter without its last name or sender id refuses the claim, with the reason.
+			if (sbMsg.Length > 0)
+			{
+				Share.InfoMessageBox(this, sbMsg.ToString(), Share.MessageBoxCaption(this.Name));
+				bReturn = false;
+			}
 
 			if (bPassAllValidation == true)
 			{

@@ -4,8 +4,6 @@ using System.Text.RegularExpressions;
 using System.Collections;
 using GALDANEX.ProviderDesktop.Classes;
 using GALDANEX.ProviderDesktop.Classes.Helpers;
-using GALDANEX.ProviderDesktop.Classes.ManageData;
-using GALDANEX.ProviderDesktop.Controls.PayerList;
 
 #region User Control Classes
 namespace GALDANEX.ProviderDesktop
@@ -862,7 +860,7 @@ private void BuildProfessionalHashtable(ref Hashtable mainHash)
                 // Each per-line table is created with the default comparer, so its keys are
                 // case-sensitive, unlike the envelope and claim tables.
                 arrServiceLines[intI] = new Hashtable();
-                arrServiceLines[intI].Add(hashPrefix + "LineNumber"           , this.DataGridGetValue(ref this.dgv24HCFA1500, intI, HCFA1500_SERVICE_LINE_COL_TOS));
+                arrServiceLines[intI].Add(hashPrefix + "LineNumber"           , (intI + 1).ToString());
                 arrServiceLines[intI].Add(hashPrefix + DENTAL_SERVICE_LINE_COL_PROCEDURECODE, this.DataGridGetValue(ref this.dgv24HCFA1500, intI, HCFA1500_SERVICE_LINE_COL_PROCEDURE));
                 arrServiceLines[intI].Add(hashPrefix + "ProcedureModifier1"   , this.DataGridGetValue(ref this.dgv24HCFA1500, intI, HCFA1500_SERVICE_LINE_COL_MODIFIER1));
                 arrServiceLines[intI].Add(hashPrefix + "ProcedureModifier2"   , this.DataGridGetValue(ref this.dgv24HCFA1500, intI, HCFA1500_SERVICE_LINE_COL_MODIFIER2));
