@@ -38,20 +38,6 @@ namespace GALDANEX.ProviderDesktop
         public ValidateControl(ref ComboBox ctrl, string message, Attrib attrib) : this(ctrl, ctrl.Text, message, attrib) { }
         public ValidateControl(string value, string message, Attrib attrib) : this(null, value, message, attrib) { }
 
-        /// <summary>The flags given one by one: required, alphabetic, numeric (and alphanumeric, date).</summary>
-        public ValidateControl(ref TextBox ctrl, string message, bool required, bool alphabetic, bool numeric)
-            : this(ctrl, ctrl.Text, message, Flags(required, alphabetic, numeric, false, false)) { }
-        public ValidateControl(ref TextBox ctrl, string message, bool required, bool alphabetic, bool numeric, bool alphaNumeric, bool date)
-            : this(ctrl, ctrl.Text, message, Flags(required, alphabetic, numeric, alphaNumeric, date)) { }
-        public ValidateControl(ref ComboBox ctrl, string message, bool required, bool alphabetic, bool numeric, bool alphaNumeric, bool date)
-            : this(ctrl, ctrl.Text, message, Flags(required, alphabetic, numeric, alphaNumeric, date)) { }
-
-        private static Attrib Flags(bool required, bool alphabetic, bool numeric, bool alphaNumeric, bool date)
-        {
-            return (required ? Attrib.Required : Attrib.None) | (alphabetic ? Attrib.Alphabetic : Attrib.None) | (numeric ? Attrib.Numeric : Attrib.None)
-                | (alphaNumeric ? Attrib.AlphaNumeric : Attrib.None) | (date ? Attrib.Date : Attrib.None);
-        }
-
         private ValidateControl(Control control, string value, string message, Attrib attrib)
         {
             _control = control;
