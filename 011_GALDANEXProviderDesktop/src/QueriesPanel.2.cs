@@ -2,54 +2,14 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-
-using FenvaZa.FrameworkEDI.NET.X12.Loops;
-using FenvaZa.FrameworkEDI.NET.X12.TestSegments;
-using FenvaZa.FrameworkEDI.NET.X12.TestDataGrids;
-
-using GALDANEX.ProviderDesktop.Components;
 using GALDANEX.ProviderDesktop.CommunicationManager;
-using GALDANEX.ProviderDesktop.CommunicationManager.Request;
-using GALDANEX.ProviderDesktop.CommunicationManager.Response;
 
-using GALDANEX.ProviderDesktop.Printing;
-using GALDANEX.ProviderDesktop.Utility.Manager;
 using GALDANEX.ProviderDesktop.Metadata;
-using GALDANEX.ProviderDesktop.Metadata.Model;
 
 using GALDANEX.ProviderDesktop.Controls;
-using GALDANEX.ProviderDesktop.Data;
-using GALDANEX.ProviderDesktop.Data.Filter;
-using GALDANEX.ProviderDesktop.Communication;
-using System.Windows.Forms.DataVisualization.Charting;
-using TMG.Print;
 
-using TMG.Core;
-using GALDANEX.ProviderDesktop.Tools;
-
-using TMG.Core.Extension;
-using GALDANEX.ProviderDesktop.UI.Forms;
-using GALDANEX.ProviderDesktop.Utility.CommunicationMonitor;
-using GALDANEX.ProviderDesktop.UI.Forms.SelectProvider;
-using GALDANEX.ProviderDesktop.UI.Manager;
-using GALDANEX.ProviderDesktop.Metadata.Model.Services.PlaceOfServiceCode;
-using GALDANEX.ProviderDesktop.Metadata.Model.Services.TypeOfService;
-
-using GALDANEX.ProviderDesktop.PracticeMgmtSys;
-
-using HL7;
-using NCPDP;
-
-using GALDANEX.ProviderDesktop.UI;
 using System.Drawing.Printing;
-using GALDANEX.ProviderDesktop.Injection;
 
-using GALDANEX.ProviderDesktop.Attachments;
-
-using FenvaZa.FrameworkEDI.NET;
-
-using GALDANEX.ProviderDesktop.UI.MDIChildForm.AddOns.PartnerInputPanel;
-using GALDANEX.ProviderDesktop.Utility;
 namespace GALDANEX.ProviderDesktop
 {
     #region Member        

@@ -3,20 +3,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using FenvaZa.FrameworkEDI.NET;
 using GALDANEX.ProviderDesktop.CommunicationManager;
 using GALDANEX.ProviderDesktop.Controls;
-using GALDANEX.ProviderDesktop.Helper;
 using GALDANEX.ProviderDesktop.Metadata;
-using GALDANEX.ProviderDesktop.NCPDP;
-using GALDANEX.ProviderDesktop.Shared;
-using TMGDevelopment.PrintForm;
-using TMGDevelopment.Shared;
 using X12Gen;
-using X12Gen.Interfaces;
-using GALDANEXAtomicTransaction;
-using Chive.Apoc;
-using Chive.Apoc.QaApoc;
 
 namespace GALDANEX.ProviderDesktop {
 	public partial class QueriesPanel : ProviderDesktopUserControl {

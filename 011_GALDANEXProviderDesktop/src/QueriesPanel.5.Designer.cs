@@ -1,10 +1,5 @@
 using GALDANEX.ProviderDesktop.Controls;
-using TMGDevelopment.PrintForm;
-using TMGDevelopment.Data;
-using TMGDevelopment.Shared;
-using ProviderDesktop.Properties;
 using GALDANEX.ProviderDesktop.Metadata;
-using GALDANEX.ProviderDesktop.NCPDP;
 using System;
 using System.Windows.Forms;
 

@@ -41,5 +41,20 @@ namespace GALDANEX.ProviderDesktop.Controls
                 hashtable.Add(prefix + key3 + index, value3);
             }
         }
+
+        /// <summary>
+        /// The columns of the claim status service-line grid, each name also its header; the quantity
+        /// caption labels other quantity fields too.
+        /// </summary>
+        public const string DATAGRID_276_EXTENDED_COLUMN_TYPE_OF_CODE = "Type of Code";
+        public const string DATAGRID_276_EXTENDED_COLUMN_SERVICE_CODE = "Service Code";
+        public const string DATAGRID_276_EXTENDED_COLUMN_MOD1 = "Mod 1";
+        public const string DATAGRID_276_EXTENDED_COLUMN_MOD2 = "Mod 2";
+        public const string DATAGRID_276_EXTENDED_COLUMN_MOD3 = "Mod 3";
+        public const string DATAGRID_276_EXTENDED_COLUMN_MOD4 = "Mod 4";
+        public const string DATAGRID_276_EXTENDED_COLUMN_LINE_REM_CHARGE = "Line Charge";
+        public const string DATAGRID_276_EXTENDED_COLUMN_QUANTITY = "Quantity";
+        public const string DATAGRID_276_EXTENDED_COLUMN_FROM_DATE = "From Date";
+        public const string DATAGRID_276_EXTENDED_COLUMN_TO_DATE = "To Date";
     }
 }
