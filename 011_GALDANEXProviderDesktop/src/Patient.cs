@@ -141,7 +141,7 @@ namespace GALDANEX.ProviderDesktop
             _patientRecordType = recordType;
         }
 		public Patient(int pk_id, String LastName, String FirstName, String MiddleName, String SuffixName, 
-			String DateOfBirth, String Gender, String Address, String City, String State, String Zip, String MemberID, 
+			String DateOfBirth, String Gender, String SSN, String Address, String City, String State, String Zip, String MemberID, 
 			RecordType PatientRecordType)
         {
             _pk_id = pk_id;
@@ -157,8 +157,6 @@ namespace GALDANEX.ProviderDesktop
 				_dob = tryParse;
 			}
             _gender = Gender;
-            // SSN here is the property, not a parameter, so this assigns _ssn to itself; this
-            // constructor never sets the SSN.
             _ssn = SSN;
             _address = Address;
             _city = City;

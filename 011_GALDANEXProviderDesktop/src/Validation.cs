@@ -37,6 +37,12 @@ namespace GALDANEX.ProviderDesktop
         public ValidateControl(ref TextBox ctrl, string message, Attrib attrib) : this(ctrl, ctrl.Text, message, attrib) { }
         public ValidateControl(ref ComboBox ctrl, string message, Attrib attrib) : this(ctrl, ctrl.Text, message, attrib) { }
         public ValidateControl(string value, string message, Attrib attrib) : this(null, value, message, attrib) { }
+        public ValidateControl(ref TextBox ctrl, string message, bool required, bool date, bool numeric)
+            : this(ctrl, ctrl.Text, message, Flags(required, date, numeric, false, false)) { }
+        public ValidateControl(ref TextBox ctrl, string message, bool required, bool date, bool numeric, bool alphaNumeric, bool zipCode)
+            : this(ctrl, ctrl.Text, message, Flags(required, date, numeric, alphaNumeric, zipCode)) { }
+        public ValidateControl(ref ComboBox ctrl, string message, bool required, bool date, bool numeric, bool alphaNumeric, bool zipCode)
+            : this(ctrl, ctrl.Text, message, Flags(required, date, numeric, alphaNumeric, zipCode)) { }
 
         private ValidateControl(Control control, string value, string message, Attrib attrib)
         {
@@ -44,6 +50,13 @@ namespace GALDANEX.ProviderDesktop
             _value = (value ?? string.Empty).Trim();
             _message = message;
             _attrib = attrib;
+        }
+
+        /// <summary>The flags the older yes/no overloads stand for, in their order.</summary>
+        private static Attrib Flags(bool required, bool date, bool numeric, bool alphaNumeric, bool zipCode)
+        {
+            return (required ? Attrib.Required : Attrib.None) | (date ? Attrib.Date : Attrib.None) | (numeric ? Attrib.Numeric : Attrib.None)
+                | (alphaNumeric ? Attrib.AlphaNumeric : Attrib.None) | (zipCode ? Attrib.ZipCode : Attrib.None);
         }
 
         public bool HasValue { get { return _value != string.Empty; } }
