@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using GALDANEX.ProviderDesktop.DataAccess;
-using GALDANEX.ProviderDesktop.Otd.Db;
 
 namespace GALDANEX.ProviderDesktop
 {
