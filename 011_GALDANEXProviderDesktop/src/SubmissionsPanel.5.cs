@@ -193,7 +193,7 @@ private void BuildProfessionalHashtable(ref Hashtable mainHash)
             hashTransaction.Add(hashPrefix + "AddressLine1", this.tbInsuredAddressHCFA1500.Text);
             hashTransaction.Add(hashPrefix + "AddressLine2", "");
             hashTransaction.Add(hashPrefix + "City", this.tbInsuredCityHCFA1500.Text);
-            hashTransaction.Add(hashPrefix + "State", this.ddlPatientStateHCFA1500.Text);
+            hashTransaction.Add(hashPrefix + "State", this.ddlInsuredStateHCFA1500.Text);
             hashTransaction.Add(hashPrefix + "PostalCode", this.tbInsuredZipHCFA1500.Text);
 
             // Payer 2010BB loop
@@ -514,7 +514,7 @@ private void BuildProfessionalHashtable(ref Hashtable mainHash)
                 hashTransaction.Add(hashPrefix + "Unit", this._HomeHealthPanelHCFA1500.ddlHomeHealthFreqPeriod.SelectedValue.ToString());
                 hashTransaction.Add(hashPrefix + "Quantity", this._HomeHealthPanelHCFA1500.tbHomeHealthFrequency.Text);
                 hashTransaction.Add(hashPrefix + "DurationUnit", this._HomeHealthPanelHCFA1500.ddlHomeHealthDurationPeriod.SelectedValue.ToString());
-                hashTransaction.Add(hashPrefix + "NumberOfPeriods", this._HomeHealthPanelHCFA1500.tbHomeHealthFrequency.Text);
+                hashTransaction.Add(hashPrefix + "NumberOfPeriods", this._HomeHealthPanelHCFA1500.tbHomeHealthDuration.Text);
                 hashTransaction.Add(hashPrefix + "PatternCode", this._HomeHealthPanelHCFA1500.ddlHomeHealthCalPattern.SelectedValue.ToString());
                 hashTransaction.Add(hashPrefix + "PatternTimeCode", this._HomeHealthPanelHCFA1500.ddlHomeHealthTimePattern.SelectedValue.ToString());
             }
