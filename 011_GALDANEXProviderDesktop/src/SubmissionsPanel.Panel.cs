@@ -27,6 +27,8 @@ namespace GALDANEX.ProviderDesktop
 		public SubmissionsPanel()
 		{
 			InitializeComponent();
+			// A click on a column's head raises CellClick on .NET but not on Mono: the head's own event adds lines.
+			dgv24HCFA1500.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(dgv24HCFA1500_ColumnHeaderMouseClick);
 			// Each claim form and the monitor is open to the users with its privilege.
 			MonitorTab.Enabled = Program.Privileges.Monitor;
 			HCFA1500Tab.Enabled = Program.Privileges.HCFA1500;

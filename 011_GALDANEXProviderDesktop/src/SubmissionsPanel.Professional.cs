@@ -247,26 +247,23 @@ namespace GALDANEX.ProviderDesktop
 			row.Cells[HCFA1500_SERVICE_LINE_COL_NATIONAL_DRUG_CODE].Value = new ArrayList();
 		}
 
-		/// <summary>
-		/// The Add column's head adds a line and a line's Del removes it; Pwk and NDC open the
-		/// line's paperwork and drug codes.
-		/// </summary>
+		/// <summary>The Add column's head adds a line.</summary>
+		private void dgv24HCFA1500_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+		{
+			if (dgv24HCFA1500.Columns[e.ColumnIndex].Name == HCFA1500_SERVICE_LINE_COL_ADD)
+			{
+				AddServiceLineHcfa1500();
+			}
+		}
+
+		/// <summary>A line's Del removes it; Pwk and NDC open the line's paperwork and drug codes.</summary>
 		private void dgv24HCFA1500_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
-			if (e.ColumnIndex < 0)
+			if (e.ColumnIndex < 0 || e.RowIndex < 0)
 			{
 				return;
 			}
-			string column = dgv24HCFA1500.Columns[e.ColumnIndex].Name;
-			if (e.RowIndex < 0)
-			{
-				if (column == HCFA1500_SERVICE_LINE_COL_ADD)
-				{
-					AddServiceLineHcfa1500();
-				}
-				return;
-			}
-			switch (column)
+			switch (dgv24HCFA1500.Columns[e.ColumnIndex].Name)
 			{
 				case HCFA1500_SERVICE_LINE_COL_ADD:
 					dgv24HCFA1500.Rows.RemoveAt(e.RowIndex);
