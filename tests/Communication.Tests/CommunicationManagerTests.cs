@@ -211,7 +211,7 @@ public class CommunicationManagerTests : IClassFixture<StandIn>
     [Fact]
     public void ChangePassword_TheNextLoginNeedsTheNewPassword()
     {
-        Assert.Equal("OK: Password changed.", Manager("changer", "old", "TESTCLINIC").ChangePassword("new"));
+        Assert.Equal("S11: Password changed.", Manager("changer", "old", "TESTCLINIC").ChangePassword("new"));
 
         Manager("changer", "new", "TESTCLINIC").Login();
         Assert.ThrowsAny<Exception>(() => Manager("changer", "old", "TESTCLINIC").Login());

@@ -1,6 +1,6 @@
 // Stand-in for the gateway's user maintenance (UMS) service: sign-in, privileges, domain and payer
 // information, message of the day, password change and expiry. Everything comes from a plain users
-// file (see users.txt) read at each call; ChangePassword rewrites the user's line in it.
+// file (see users.txt) read at each call; ChangePassword rewrites the user's line in it and answers S11, the code the desktop takes as done.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -150,7 +150,7 @@ namespace ServiceStandIn
                             }
                         }
                         File.WriteAllLines(_usersFile, lines);
-                        return StandInServer.Response(ns, operation, Message(ns, "OK", "Password changed."));
+                        return StandInServer.Response(ns, operation, Message(ns, "S11", "Password changed."));
                     }
                 case "GetUser":
                     {
