@@ -518,7 +518,7 @@ namespace GALDANEX.ProviderDesktop
             {
                 if (InDataGridView.Rows[RowNumber].Cells[Key] != null)
                 {
-                    return InDataGridView.Rows[RowNumber].Cells[Key].Value.ToString();
+                    return DataGridComboBoxValue(InDataGridView.Rows[RowNumber].Cells[Key]).ToString();
                 }
             }
             catch
@@ -547,6 +547,48 @@ namespace GALDANEX.ProviderDesktop
             }
 
             return string.Empty;
+        }
+
+        /// <summary>
+        /// A cell's value; for a combo box cell bound to a table, the ValueMember value of the item
+        /// chosen. Mono's grid keeps the chosen item itself (its DataRowView, or the text shown) in
+        /// the cell.
+        /// </summary>
+        public static object DataGridComboBoxValue(DataGridViewCell cell)
+        {
+            DataGridViewComboBoxCell comboBox = cell as DataGridViewComboBoxCell;
+            if (comboBox == null || cell.Value == null)
+            {
+                return cell.Value;
+            }
+            // The list is the cell's own, or its column's.
+            DataGridViewComboBoxColumn column = comboBox.OwningColumn as DataGridViewComboBoxColumn;
+            DataTable items = (comboBox.DataSource ?? (column == null ? null : column.DataSource)) as DataTable;
+            string valueMember = comboBox.ValueMember != string.Empty || column == null ? comboBox.ValueMember : column.ValueMember;
+            string displayMember = comboBox.DisplayMember != string.Empty || column == null ? comboBox.DisplayMember : column.DisplayMember;
+            if (items == null)
+            {
+                return cell.Value;
+            }
+            if (cell.Value is DataRowView)
+            {
+                return ((DataRowView)cell.Value)[valueMember];
+            }
+            foreach (DataRow item in items.Rows)
+            {
+                if (Convert.ToString(item[valueMember]) == cell.Value.ToString())
+                {
+                    return cell.Value;
+                }
+            }
+            foreach (DataRow item in items.Rows)
+            {
+                if (Convert.ToString(item[displayMember]) == cell.Value.ToString())
+                {
+                    return item[valueMember];
+                }
+            }
+            return cell.Value;
         }
 
         public static void SetDataGridColor(ref System.Windows.Forms.DataGridView dataGrid, int rowIndex, string columnName, bool validData, string toolTipMessage)

@@ -227,7 +227,7 @@ namespace GALDANEX.ProviderDesktop
 		public string GetDataGridValue(string columnName, int rowIndex)
 		{
 			try 
-			{ return dgvMainPaperwork.Rows[rowIndex].Cells[columnName].Value.ToString(); }
+			{ return ControlManip.DataGridComboBoxValue(dgvMainPaperwork.Rows[rowIndex].Cells[columnName]).ToString(); }
             catch
 			{ return "";}
 		}
