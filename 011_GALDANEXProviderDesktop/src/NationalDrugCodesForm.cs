@@ -119,7 +119,12 @@ namespace GALDANEX.ProviderDesktop
 			string[] value = {"F2", "GR", "ME", "ML", "UN"};
 			string[] choice = {"F2 - International Unit", "GR - Gram", "ME - Milligram", "ML - Milliliter", "UN - Unit"};
 			
-			ControlManip.DataBindDDLColumn(column, choice, value);
+			// Mono's grid keeps the text "System.Data.DataRowView" for an item chosen from a list bound
+			// to a table: the list holds the codes themselves, their meaning in the column's tool tip.
+			column.DisplayMember = string.Empty;
+			column.ValueMember = string.Empty;
+			column.Items.AddRange(value);
+			column.ToolTipText = string.Join(", ", choice);
 		}//BindUnitOfMeasurement
 
 
@@ -129,7 +134,12 @@ namespace GALDANEX.ProviderDesktop
 			string[] value = { "XZ", "VY"};
 			string[] choice = { "XZ - Prescription Number", "VY - Link Sequence Number"};
 			
-			ControlManip.DataBindDDLColumn(column, choice, value);
+			// Mono's grid keeps the text "System.Data.DataRowView" for an item chosen from a list bound
+			// to a table: the list holds the codes themselves, their meaning in the column's tool tip.
+			column.DisplayMember = string.Empty;
+			column.ValueMember = string.Empty;
+			column.Items.AddRange(value);
+			column.ToolTipText = string.Join(", ", choice);
 		}//BindType
 
 

@@ -182,10 +182,10 @@ namespace GALDANEX.ProviderDesktop
 			unitType.Name = HCFA1500_SERVICE_LINE_COL_UNITTYPE;
 			unitType.HeaderText = HCFA1500_SERVICE_LINE_COL_UNITTYPE;
 			unitType.FillWeight = 45;
-			ControlManip.DataBindDDLColumn(unitType, new string[] { "MJ - Minutes", "UN - Unit" }, new string[] { "MJ", "UN" });
+			unitType.Items.AddRange("MJ", "UN");
 			dgv24HCFA1500.Columns.Add(unitType);
-			AddCheckColumnHcfa1500(HCFA1500_SERVICE_LINE_COL_FAMILYPLAN, "H EPSDT");
-			AddCheckColumnHcfa1500(HCFA1500_SERVICE_LINE_COL_EMG, "I EMG");
+			AddYesColumnHcfa1500(HCFA1500_SERVICE_LINE_COL_FAMILYPLAN, "H EPSDT");
+			AddYesColumnHcfa1500(HCFA1500_SERVICE_LINE_COL_EMG, "I EMG");
 			AddTextColumnHcfa1500(HCFA1500_SERVICE_LINE_COL_TAX_AMOUNT, "Tax", 40);
 			DataGridViewButtonColumn paperwork = new DataGridViewButtonColumn();
 			paperwork.Name = HCFA1500_SERVICE_LINE_COL_PAPERWORK;
@@ -224,14 +224,13 @@ namespace GALDANEX.ProviderDesktop
 			return column;
 		}
 
-		/// <summary>A yes-only box (EPSDT, emergency): checked is "Y", unchecked nothing.</summary>
-		private void AddCheckColumnHcfa1500(string name, string headerText)
+		/// <summary>A yes-only choice (EPSDT, emergency): "Y" or nothing.</summary>
+		private void AddYesColumnHcfa1500(string name, string headerText)
 		{
-			DataGridViewCheckBoxColumn column = new DataGridViewCheckBoxColumn();
+			DataGridViewComboBoxColumn column = new DataGridViewComboBoxColumn();
 			column.Name = name;
 			column.HeaderText = headerText;
-			column.TrueValue = "Y";
-			column.FalseValue = string.Empty;
+			column.Items.AddRange("", "Y");
 			column.FillWeight = 35;
 			dgv24HCFA1500.Columns.Add(column);
 		}
