@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data.Common;
 
 namespace GALDANEX.ProviderDesktop
@@ -17,6 +18,37 @@ namespace GALDANEX.ProviderDesktop
             {
                 reader.Close();
             }
+        }
+
+        /// <summary>Every transaction's usage, in table order (bound to the Testing grid).</summary>
+        public static List<Usage> LoadAll()
+        {
+            List<Usage> usages = new List<Usage>();
+            DbDataReader reader = Data.ExecuteReader(Data.DataSource.User, "SELECT pk_ID, TransDescription, TransEnvironment, TransVersion, TransComment FROM Usage ORDER BY pk_ID;");
+            try
+            {
+                while (reader.Read())
+                {
+                    Usage usage = new Usage();
+                    usage.ID = Data.SafeDbInt(reader["pk_ID"]);
+                    usage.TransDescription = Data.SafeDbString(reader["TransDescription"]);
+                    usage.TransEnvironment = Data.SafeDbString(reader["TransEnvironment"]);
+                    usage.TransVersion = Data.SafeDbString(reader["TransVersion"]);
+                    usage.TransComment = Data.SafeDbString(reader["TransComment"]);
+                    usages.Add(usage);
+                }
+            }
+            finally
+            {
+                reader.Close();
+            }
+            return usages;
+        }
+
+        /// <summary>Stores the usage's test/production setting.</summary>
+        public static void Save(Usage usage)
+        {
+            Data.ExecuteNonQuery(Data.DataSource.User, "UPDATE Usage SET TransEnvironment = @p0 WHERE pk_ID = @p1;", usage.TransEnvironment, usage.ID);
         }
     }
 }
