@@ -246,7 +246,12 @@ namespace GALDANEX.ProviderDesktop
         {
             // RowEnter runs before CellClick, so the selected subscriber is known before
             // dependents load or a save runs.
-            _currentSubscriberPkID = int.Parse(ControlManip.DataGridGetValue(ref dgvSubscriber, e.RowIndex, "subscriberPkID"));
+            // Mono also enters a row while it is being added, before its values are set.
+            string subscriberPkID = ControlManip.DataGridGetValue(ref dgvSubscriber, e.RowIndex, "subscriberPkID");
+            if (subscriberPkID != string.Empty)
+            {
+                _currentSubscriberPkID = int.Parse(subscriberPkID);
+            }
         }
 
         private void dgvSubscriber_CellClick(object sender, DataGridViewCellEventArgs e)
