@@ -4,8 +4,6 @@ using System.Text.RegularExpressions;
 using System.Collections;
 using GALDANEX.ProviderDesktop.Classes;
 using GALDANEX.ProviderDesktop.Classes.Helpers;
-using GALDANEX.ProviderDesktop.Classes.ManageData;
-using GALDANEX.ProviderDesktop.Controls.PayerList;
 
 #region User Control Classes
 namespace GALDANEX.ProviderDesktop
@@ -195,7 +193,7 @@ private void BuildProfessionalHashtable(ref Hashtable mainHash)
             hashTransaction.Add(hashPrefix + "AddressLine1", this.tbInsuredAddressHCFA1500.Text);
             hashTransaction.Add(hashPrefix + "AddressLine2", "");
             hashTransaction.Add(hashPrefix + "City", this.tbInsuredCityHCFA1500.Text);
-            hashTransaction.Add(hashPrefix + "State", this.ddlPatientStateHCFA1500.Text);
+            hashTransaction.Add(hashPrefix + "State", this.ddlInsuredStateHCFA1500.Text);
             hashTransaction.Add(hashPrefix + "PostalCode", this.tbInsuredZipHCFA1500.Text);
 
             // Payer 2010BB loop
@@ -516,7 +514,7 @@ private void BuildProfessionalHashtable(ref Hashtable mainHash)
                 hashTransaction.Add(hashPrefix + "Unit", this._HomeHealthPanelHCFA1500.ddlHomeHealthFreqPeriod.SelectedValue.ToString());
                 hashTransaction.Add(hashPrefix + "Quantity", this._HomeHealthPanelHCFA1500.tbHomeHealthFrequency.Text);
                 hashTransaction.Add(hashPrefix + "DurationUnit", this._HomeHealthPanelHCFA1500.ddlHomeHealthDurationPeriod.SelectedValue.ToString());
-                hashTransaction.Add(hashPrefix + "NumberOfPeriods", this._HomeHealthPanelHCFA1500.tbHomeHealthFrequency.Text);
+                hashTransaction.Add(hashPrefix + "NumberOfPeriods", this._HomeHealthPanelHCFA1500.tbHomeHealthDuration.Text);
                 hashTransaction.Add(hashPrefix + "PatternCode", this._HomeHealthPanelHCFA1500.ddlHomeHealthCalPattern.SelectedValue.ToString());
                 hashTransaction.Add(hashPrefix + "PatternTimeCode", this._HomeHealthPanelHCFA1500.ddlHomeHealthTimePattern.SelectedValue.ToString());
             }
@@ -862,7 +860,7 @@ private void BuildProfessionalHashtable(ref Hashtable mainHash)
                 // Each per-line table is created with the default comparer, so its keys are
                 // case-sensitive, unlike the envelope and claim tables.
                 arrServiceLines[intI] = new Hashtable();
-                arrServiceLines[intI].Add(hashPrefix + "LineNumber"           , this.DataGridGetValue(ref this.dgv24HCFA1500, intI, HCFA1500_SERVICE_LINE_COL_TOS));
+                arrServiceLines[intI].Add(hashPrefix + "LineNumber"           , (intI + 1).ToString());
                 arrServiceLines[intI].Add(hashPrefix + DENTAL_SERVICE_LINE_COL_PROCEDURECODE, this.DataGridGetValue(ref this.dgv24HCFA1500, intI, HCFA1500_SERVICE_LINE_COL_PROCEDURE));
                 arrServiceLines[intI].Add(hashPrefix + "ProcedureModifier1"   , this.DataGridGetValue(ref this.dgv24HCFA1500, intI, HCFA1500_SERVICE_LINE_COL_MODIFIER1));
                 arrServiceLines[intI].Add(hashPrefix + "ProcedureModifier2"   , this.DataGridGetValue(ref this.dgv24HCFA1500, intI, HCFA1500_SERVICE_LINE_COL_MODIFIER2));
