@@ -24,6 +24,7 @@ namespace GALDANEX.ProviderDesktop
             lblSession.Text = "User: " + Program.Username + "   TPN: " + Program.Domain;
             // Each panel joins here with one AddPanel line, enabled by its privileges.
             AddPanel("Submissions", new SubmissionsPanel(), Program.Privileges.Monitor || Program.Privileges.HCFA1500 || Program.Privileges.UB92 || Program.Privileges.Dental);
+            AddPanel("Queries", new QueriesPanel(), Program.Privileges.Eligibility_270 || Program.Privileges.ClaimStatus_276);
         }
 
         void AddPanel(string title, Control panel, bool enabled)

@@ -644,14 +644,16 @@ namespace GALDANEX.ProviderDesktop
 
         /// <summary>
         /// Offers the IDs on file for the chosen provider, each shown as "type [ID]" with its type
-        /// as the value; no provider chosen leaves only the blank choice.
+        /// as the value; no provider chosen (or the list still being bound, its value not yet a
+        /// key) leaves only the blank choice.
         /// </summary>
         private void BindProviderIds(ref ComboBox providerList, ref ComboBox idList)
         {
             string providerPkID = ControlManip.GetSafeSelectedValueString(ref providerList);
             List<string> choices = new List<string>();
             List<string> values = new List<string>();
-            if (providerPkID != string.Empty)
+            int pk;
+            if (int.TryParse(providerPkID, out pk))
             {
                 foreach (string idType in PROVIDER_ID_TYPES)
                 {
