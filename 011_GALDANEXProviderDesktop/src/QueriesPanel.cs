@@ -605,7 +605,8 @@ namespace GALDANEX.ProviderDesktop
         private PaperworkAttachmentForm _frmPaperworkService278;
         private PaperworkAttachmentForm _frmPaperworkPatient278;
         private PaperworkAttachmentForm _frmPaperworkSubscriber278;
-        // The payer and provider lists are read again each time a tab is entered after it was left.
+        // The payer and provider lists are read again when a tab is entered after another Queries tab
+        // was chosen (Mono also raises Leave and Enter for clicks inside a tab).
         private bool _eligibilityListsLoaded;
         private bool _claimStatusListsLoaded;
         private bool _servicesListsLoaded;
@@ -754,7 +755,7 @@ namespace GALDANEX.ProviderDesktop
 
         #region Eligibility (270)
 
-        /// <summary>Reads the payers and providers the first time in, and again after the tab was left.</summary>
+        /// <summary>Reads the payers and providers the first time in, and again after another tab was chosen.</summary>
         private void EligibilityTab_Enter(object sender, EventArgs e)
         {
             if (!_eligibilityListsLoaded)
@@ -770,7 +771,7 @@ namespace GALDANEX.ProviderDesktop
 
         private void EligibilityTab_Leave(object sender, EventArgs e)
         {
-            _eligibilityListsLoaded = false;
+            _eligibilityListsLoaded = this.QueriesTabs.SelectedTab == this.EligibilityTab;
         }
 
         /// <summary>The code lists of the standard tab, bound once.</summary>
@@ -1115,8 +1116,8 @@ namespace GALDANEX.ProviderDesktop
         #region Claim Status (276)
 
         /// <summary>
-        /// Reads the payers and providers the first time in, and again after the tab was left; the
-        /// code lists are bound once, and a trace number is drawn for the next inquiry.
+        /// Reads the payers and providers the first time in, and again after another tab was chosen;
+        /// the code lists are bound once, and a trace number is drawn for the next inquiry.
         /// </summary>
         private void ClaimStatusTab_Enter(object sender, EventArgs e)
         {
@@ -1142,7 +1143,7 @@ namespace GALDANEX.ProviderDesktop
 
         private void ClaimStatusTab_Leave(object sender, EventArgs e)
         {
-            _claimStatusListsLoaded = false;
+            _claimStatusListsLoaded = this.QueriesTabs.SelectedTab == this.ClaimStatusTab;
         }
 
         /// <summary>The service dates belong to the sub-tab shown.</summary>
@@ -1397,8 +1398,8 @@ namespace GALDANEX.ProviderDesktop
         #region Services (278)
 
         /// <summary>
-        /// Reads the payers and providers the first time in, and again after the tab was left; the
-        /// code lists of the request and its six sub-tabs are bound once.
+        /// Reads the payers and providers the first time in; the code lists of the request and its six
+        /// sub-tabs are bound once.
         /// </summary>
         private void ServicesTab_Enter(object sender, EventArgs e)
         {
