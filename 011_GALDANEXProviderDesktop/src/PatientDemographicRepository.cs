@@ -836,6 +836,18 @@ namespace GALDANEX.ProviderDesktop
         }
 
         /// <summary>
+        /// Mono raises no CellClick for a column header (.NET does, with RowIndex -1), so there the
+        /// header's click is passed on as one.
+        /// </summary>
+        private void dgvAssociatedSubscribers_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                dgvAssociatedSubscribers_CellClick(sender, new DataGridViewCellEventArgs(e.ColumnIndex, -1));
+            }
+        }
+
+        /// <summary>
         /// The patient is stored first if it has no ID, so the new pairing has a patient key. ID is
         /// then reset to 0 and a blank subscriber is attached, so the panel starts a new pairing
         /// rather than editing the current one.
@@ -1673,6 +1685,7 @@ namespace GALDANEX.ProviderDesktop
             this.dgvAssociatedSubscribers.TabIndex = 9;
             this.dgvAssociatedSubscribers.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvAssociatedSubscribers_CellDoubleClick);
             this.dgvAssociatedSubscribers.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvAssociatedSubscribers_CellClick);
+            this.dgvAssociatedSubscribers.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvAssociatedSubscribers_ColumnHeaderMouseClick);
             // 
             // addRemove
             // 

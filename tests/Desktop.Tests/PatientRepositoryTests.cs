@@ -27,7 +27,7 @@ public class PatientRepositoryTests
             PatientDemographicRepository pdr = Open();
             EnterPatient(pdr, "Lindqvist", "Astrid", "03/04/2011");
             Set(pdr, "tbPatientSSN", "987654321");
-            Call(pdr, "dgvAssociatedSubscribers_CellClick", new DataGridViewCellEventArgs(0, -1));
+            AddSubscriber(pdr);
             Assert.Equal(1, Grid(pdr, "dgvAssociatedSubscribers").Rows.Count);
             Assert.Equal("Spouse", Grid(pdr, "dgvAssociatedSubscribers").Rows[0].Cells["subscriberRelationship"].Value);
             Call(pdr, "btnSave_Click");
@@ -85,7 +85,7 @@ public class PatientRepositoryTests
             Call(pdr, "btnPatientSearch_Click");
             _press = "btnMakeNew";
             Call(pdr, "btnPatientSearch_Click");
-            Call(pdr, "dgvAssociatedSubscribers_CellClick", new DataGridViewCellEventArgs(0, -1));
+            AddSubscriber(pdr);
             Call(pdr, "btnSave_Click");
             List<int> ids = new List<int>();
             foreach (PatientSubscriberRelationship found in PatientSubscriberRelationshipDao.Load("Okafor", "Chidi", "", ""))
@@ -164,7 +164,7 @@ public class PatientRepositoryTests
         {
             PatientDemographicRepository pdr = Open();
             EnterPatient(pdr, "", "Noor", "31/12/1999");
-            Call(pdr, "dgvAssociatedSubscribers_CellClick", new DataGridViewCellEventArgs(0, -1));
+            AddSubscriber(pdr);
             Call(pdr, "btnSave_Click");
             lastNameRed = Get(pdr, "tbPatientLastName").BackColor == System.Drawing.Color.Red;
             birthdateRed = Get(pdr, "tbPatientBirthdate").BackColor == System.Drawing.Color.Red;
@@ -323,6 +323,12 @@ public class PatientRepositoryTests
         Set(pdr, "tbPatientFirstName", first);
         Set(pdr, "tbPatientBirthdate", birthdate);
         ((ComboBox)Get(pdr, "ddlPatientGender")).SelectedValue = "F";
+    }
+
+    /// <summary>A click on the subscribers grid's "Add" header, as Mono reports it.</summary>
+    private static void AddSubscriber(PatientDemographicRepository pdr)
+    {
+        Call(pdr, "dgvAssociatedSubscribers_ColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(0, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
     }
 
     /// <summary>A patient and its subscriber stored as the forms store them.</summary>
