@@ -150,7 +150,11 @@ namespace GALDANEX.ProviderDesktop
         private void PatientDemographicRepository_Load(object sender, EventArgs e)
         {
             FillDateFormats();
-            FillDefaultState();
+            // A stored patient opened by its pairing keeps its own state; the default is for a new one.
+            if (_currentPatientSubscriber.Patient.ID == 0)
+            {
+                FillDefaultState();
+            }
         }
 
         private void btnPatientSearch_Click(object sender, EventArgs e)

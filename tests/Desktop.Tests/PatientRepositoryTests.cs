@@ -154,6 +154,27 @@ public class PatientRepositoryTests
         Assert.Equal(2, PatientSubscriberRelationshipDao.LoadDependentsBySubscriber(covered.Subscriber).Length);
     }
 
+    // Job 1 from the patient list: the repository opened for a stored pairing shows and saves the
+    // patient's own state, not the default one.
+    [Fact]
+    public void Repository_OpenedForAPairing_SavesThePatientsOwnState()
+    {
+        PatientSubscriberRelationship stored = StorePair("Nakamura", "Yui", "NA-2", "19");
+        stored.Patient.State = "UT";
+        PatientDao.Save(stored.Patient);
+        string shown = null;
+        Run(() =>
+        {
+            PatientDemographicRepository edit = new PatientDemographicRepository(stored.ID);
+            edit.Show();
+            shown = Convert.ToString(((ComboBox)Get(edit, "ddlPatientState")).SelectedValue);
+            Call(edit, "btnSaveContinue_Click");
+        }, Answer);
+
+        Assert.Equal("UT", shown);
+        Assert.Equal("UT", PatientDao.Load(stored.Patient.ID).State);
+    }
+
     // Job 3: a required field left empty (or a badly written date) is refused by the form's own
     // validation, marked red, and nothing is stored.
     [Fact]
