@@ -35,3 +35,5 @@ CREATE TABLE ControlNumber (pk_ID INTEGER PRIMARY KEY AUTOINCREMENT, SubmitterID
 CREATE TABLE Patient (pk_ID INTEGER PRIMARY KEY AUTOINCREMENT, Last TEXT, First TEXT, Middle TEXT, Suffix TEXT, DOB TEXT, Gender TEXT, SSN TEXT,
     Address TEXT, City TEXT, State TEXT, Zip TEXT, MemberID TEXT, RecordType INTEGER);
 CREATE TABLE PatientSubscriber (pk_ID INTEGER PRIMARY KEY AUTOINCREMENT, fk_patient INTEGER, fk_subscriber INTEGER, RelationshipCode TEXT);
+-- The file type of the clinical upload folders: files already wrapped for sending.
+INSERT INTO FilesTypes (Type) VALUES ('Prewrapped');

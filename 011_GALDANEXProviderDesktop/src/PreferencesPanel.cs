@@ -2,14 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Chive.Apoc;
 using GALDANEX.ProviderDesktop.CommunicationManager;
 using GALDANEX.ProviderDesktop.Controls;
-using GALDANEX.ProviderDesktop.Classes.DbDao;
-using GALDANEX.ProviderDesktop.Classes.DbObj;
 using GALDANEX.ProviderDesktop.Classes.Helpers;
 using GALDANEX.ProviderDesktop.Metadata;
-using TMGDevelopment.Shared.Delegates;
 
 namespace GALDANEX.ProviderDesktop
 {
@@ -284,6 +280,7 @@ namespace GALDANEX.ProviderDesktop
         public PreferencesPanel()
         {
             InitializeComponent();
+            ApplyPrivileges();
 
             // The tab controls are switched to owner-drawn fixed-size tabs, so their headers are
             // painted by the DrawItem handlers attached here.

@@ -41,14 +41,18 @@ namespace GALDANEX.ProviderDesktop
         #endregion  
 
         /// <summary>
-        /// GetDropDowns must run before FillDefaultState, because SelectedValue can only select an
-        /// item once the state list is filled.
+        /// GetDropDowns must run before LoadProvider and FillDefaultState, because an item can only
+        /// be selected once the state list is filled. A stored provider shows its own state, a new
+        /// one (ID 0) the default state.
         /// </summary>
         private void ProviderForm_Load(object sender, EventArgs e)
         {
-            LoadProvider();
             GetDropDowns();
-            FillDefaultState();
+            LoadProvider();
+            if (_providerID == 0)
+            {
+                FillDefaultState();
+            }
         }          
 
         private void FillDefaultState()
