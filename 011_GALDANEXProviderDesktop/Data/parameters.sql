@@ -1,2 +1,8 @@
 -- parameters.db3: per X12 transaction (P_ReportID) and version, the files of its HTML report, relative to Reports\.
 CREATE TABLE X12Parameters (P_ReportID TEXT, P_Version TEXT, P_SEFLocation TEXT, P_Namespace TEXT, P_XSLTransformation TEXT);
+-- The reports the desktop shows: schema (for the 835 the AtomicTransaction rule file), exported segments and stylesheet.
+INSERT INTO X12Parameters VALUES ('997', '004010', '997.sef', 'ALLELEMENTS', 'X12.xsl');
+INSERT INTO X12Parameters VALUES ('271', '004010X092A1', '271.sef', 'ALLELEMENTS', 'X12.xsl');
+INSERT INTO X12Parameters VALUES ('277', '004010X093A1', '277.sef', 'ALLELEMENTS', 'X12.xsl');
+INSERT INTO X12Parameters VALUES ('835', '004010X091A1', '835_004010X091A1.txt', 'ALLELEMENTS', 'X12.xsl');
+INSERT INTO X12Parameters VALUES ('864', '004010', '864.sef', 'ALLELEMENTS', 'X12.xsl');

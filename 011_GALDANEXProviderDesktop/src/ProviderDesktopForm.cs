@@ -23,6 +23,7 @@ namespace GALDANEX.ProviderDesktop
             InitializeComponent();
             lblSession.Text = "User: " + Program.Username + "   TPN: " + Program.Domain;
             // Each panel joins here with one AddPanel line, enabled by its privileges.
+            AddPanel("Reports", new ReportsPanel(), true);
         }
 
         void AddPanel(string title, Control panel, bool enabled)

@@ -3,7 +3,6 @@ using System.IO;
 using System.Drawing;
 using System.Windows.Forms;
 using X12Gen;
-using GALDANEX.ProviderDesktop.Data;
 using GALDANEX.ProviderDesktop;
 
 namespace GALDANEX.ProviderDesktop

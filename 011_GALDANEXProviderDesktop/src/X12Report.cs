@@ -285,8 +285,8 @@ namespace GALDANEX.ProviderDesktop
             // The document is opened raw with forced string lengths and a tree cursor so that
             // LoopLevel, LoopInstance and LoopSection are filled for each segment, which
             // BuildXmlDoc depends on.
-            _ediDoc.set_Option(DocumentOptionIDConstants.ediOptionForcestringlengths, (short)1);
-            _ediDoc.set_Option(DocumentOptionIDConstants.ediOptionRaw, (short)1);
+            _ediDoc[DocumentOptionIDConstants.ediOptionForcestringlengths] = (short)1;
+            _ediDoc[DocumentOptionIDConstants.ediOptionRaw] = (short)1;
 
             _ediDoc.CursorType = DocumentCursorTypeConstants.ediCursorTypeTree;
             _ediSegment = null;
