@@ -761,9 +761,8 @@ namespace GALDANEX.ProviderDesktop
             P_Namespace = string.Empty;
             try
             {
-                // Fields are read without calling Read, so this depends on how the reader from
-                // Data.ExecuteReader is positioned. Only one row is used.
-                if (dr.HasRows)
+                // Only the first row is used.
+                if (dr.Read())
                 {
                     P_SEFLocation = Data.SafeDbString(dr["P_SEFLocation"]);
                     P_Namespace = Data.SafeDbString(dr["P_Namespace"]);
