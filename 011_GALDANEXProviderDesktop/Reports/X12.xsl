@@ -4,7 +4,7 @@
 <xsl:stylesheet version="1.0" xmlns:xsl="http://www.w3.org/1999/XSL/Transform">
   <xsl:output method="html" encoding="utf-8" indent="yes"/>
 
-  <xsl:template match="/GALDANEXEdiRoot">
+  <xsl:template match="/GALDANEXEdiRoot" priority="1">
     <html>
       <head>
         <title>X12 <xsl:value-of select="@TranType|.//ST/@ST01_TransactionSetIdentifierCode"/> report</title>
@@ -27,13 +27,11 @@
 
   <!-- A segment: its ID and the elements that have a value. -->
   <xsl:template match="*[not(*)]">
-    <table border="1" cellpadding="2">
-      <tr>
-        <th><xsl:value-of select="name()"/></th>
-        <xsl:for-each select="@*[name() != 'GUID' and normalize-space(.) != '']">
-          <td><xsl:value-of select="name()"/>: <b><xsl:value-of select="."/></b></td>
-        </xsl:for-each>
-      </tr>
-    </table>
+    <div>
+      <b><xsl:value-of select="name()"/></b>
+      <xsl:for-each select="@*[name() != 'GUID' and normalize-space(.) != '']">
+        <xsl:text>&#160;&#160;</xsl:text><xsl:value-of select="name()"/>: <b><xsl:value-of select="."/></b>
+      </xsl:for-each>
+    </div>
   </xsl:template>
 </xsl:stylesheet>

@@ -465,6 +465,9 @@ namespace GALDANEX.ProviderDesktop
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             this.dgvReport.DefaultCellStyle = dataGridViewCellStyle2;
             this.dgvReport.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
+            // Mono begins an edit on a click whatever the EditMode, and raises no CellContentDoubleClick:
+            // the grid is read-only and the report opens on CellDoubleClick.
+            this.dgvReport.ReadOnly = true;
             this.dgvReport.Location = new System.Drawing.Point(6, 35);
             this.dgvReport.MultiSelect = false;
             this.dgvReport.Name = "dgvReport";
@@ -482,7 +485,7 @@ namespace GALDANEX.ProviderDesktop
             this.dgvReport.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvReport.Size = new System.Drawing.Size(666, 455);
             this.dgvReport.TabIndex = 10;
-            this.dgvReport.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvReport_CellContentDoubleClick);
+            this.dgvReport.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvReport_CellContentDoubleClick);
             // 
             // label1
             // 

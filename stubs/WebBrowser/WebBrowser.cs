@@ -39,7 +39,7 @@ namespace System.Windows.Forms
 		public void Navigate(string urlString)
 		{
 			string path = urlString.StartsWith("file:") ? new Uri(urlString).LocalPath : urlString;
-			ProcessStartInfo w3m = new ProcessStartInfo("w3m", "-dump -T text/html -O UTF-8 -cols 160 \"" + Path.GetFullPath(path) + "\"");
+			ProcessStartInfo w3m = new ProcessStartInfo("w3m", "-dump -T text/html -O UTF-8 -cols 120 \"" + Path.GetFullPath(path) + "\"");
 			w3m.UseShellExecute = false;
 			w3m.RedirectStandardOutput = true;
 			w3m.StandardOutputEncoding = System.Text.Encoding.UTF8;
