@@ -51,5 +51,50 @@ namespace GALDANEX.ProviderDesktop.Classes.Helpers
         {
             MessageBox.Show(owner, message, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
+
+        /// <summary>A ccyymmdd date in the DateFormat setting; "" stays "".</summary>
+        public static string ConvertX12DateToPreferredDate(string x12Date)
+        {
+            if (x12Date == string.Empty)
+            {
+                return string.Empty;
+            }
+            return GALDANEXDateFormatProvider.ConvertToPreferDate("ccyymmdd", x12Date);
+        }
+
+        /// <summary>"Last, First Middle", leaving out the parts that are empty.</summary>
+        public static string FormatName(string last, string first, string middle)
+        {
+            string given = (first.Trim() + " " + middle.Trim()).Trim();
+            return given == string.Empty ? last.Trim() : last.Trim() + ", " + given;
+        }
+
+        /// <summary>The description of a router message code, e.g. "NR".</summary>
+        public static string RouterUploadStatusDecode(string messageCode)
+        {
+            return new Router().DecodeResponseMessageCode("<response><s>" + messageCode + "</s></response>");
+        }
+
+        /// <summary>Opens an HTML file in a browser window of its own.</summary>
+        public static void LaunchBrowserWindow(string htmlFile)
+        {
+            new GALDANEX.ProviderDesktop.HTMLPanel(htmlFile).Show();
+        }
+
+        /// <summary>Shows an HTML file under a title, as a dialog when modal.</summary>
+        public static void HTMLPanel(string htmlFile, string title, bool modal)
+        {
+            GALDANEX.ProviderDesktop.HTMLPanel panel = new GALDANEX.ProviderDesktop.HTMLPanel(htmlFile);
+            panel.Text = title;
+            if (modal)
+            {
+                panel.ShowDialog();
+                panel.Dispose();
+            }
+            else
+            {
+                panel.Show();
+            }
+        }
     }
 }
