@@ -9,9 +9,7 @@ using GALDANEX.ProviderDesktop.CommunicationManager;
 using GALDANEX.ProviderDesktop;
 using GALDANEX.ProviderDesktop.Classes;
 using GALDANEX.ProviderDesktop.Classes.Helpers;
-using GALDANEX.ProviderDesktop.Classes.Security;
 using GALDANEX.ProviderDesktop.Controls;
-using GALDANEX.ProviderDesktop.Daos;
 using GALDANEX.ProviderDesktop.Metadata;
 
 namespace GALDANEX.ProviderDesktop

@@ -4,12 +4,8 @@ using X12Gen;
 using System.IO;
 using GALDANEX.ProviderDesktop;
 
-using NCPDP;
-using NCPDP.v5_1;
 using GALDANEX.ProviderDesktop.Classes.Helpers;
 using GALDANEX.ProviderDesktop.Classes.Dao;
-using GALDANEXConstants;
-using TMGCollections;
 using GALDANEX.ProviderDesktop.Metadata;
 using System.Configuration;
 

@@ -15,8 +15,6 @@ using GALDANEX.ProviderDesktop.Metadata;			// metadata
 
 using GALDANEX.ProviderDesktop.CommunicationManager;		// used for sending files
 
-using HL7;
-using X12.Reports;
 using GALDANEX.ProviderDesktop.NCPDP;
 
 namespace GALDANEX.ProviderDesktop

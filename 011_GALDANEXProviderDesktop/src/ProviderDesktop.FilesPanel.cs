@@ -10,12 +10,8 @@ using System.Text;
 using System.Windows.Forms;
 using GALDANEX.ProviderDesktop.Classes;
 using GALDANEX.ProviderDesktop.Classes.Helpers;
-using GALDANEX.ProviderDesktop.CommunicationManager.Classes;
 using GALDANEX.ProviderDesktop.Controls;
-using TMGDevelopment.Print;
 using GALDANEX.ProviderDesktop.Metadata;
-using FenvaZa.FrameworkEDI.Validators;
-using GALDANEXProtocolSDK;
 
 namespace GALDANEX.ProviderDesktop
 {
