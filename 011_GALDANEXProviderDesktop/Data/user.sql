@@ -37,3 +37,5 @@ CREATE TABLE Patient (pk_ID INTEGER PRIMARY KEY AUTOINCREMENT, Last TEXT, First 
 CREATE TABLE PatientSubscriber (pk_ID INTEGER PRIMARY KEY AUTOINCREMENT, fk_patient INTEGER, fk_subscriber INTEGER, RelationshipCode TEXT);
 -- The file type of the clinical upload folders: files already wrapped for sending.
 INSERT INTO FilesTypes (Type) VALUES ('Prewrapped');
+-- The Testing grid shows TransComment as the transaction type.
+UPDATE Usage SET TransComment = TransID || ' ' || TransDescription;
