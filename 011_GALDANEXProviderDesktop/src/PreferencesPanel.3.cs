@@ -27,6 +27,7 @@ namespace GALDANEX.ProviderDesktop
             new ContactDetailType(1, "TE"), new ContactDetailType(2, "FX"), new ContactDetailType(3, "EM") };
         private static readonly string[] CONTACT_DETAIL_HEADERS = new string[] { "Telephone", "Fax", "Email" };
 
+        private TabPage _enteredTab;
         private AddressBook _addressBook = new AddressBook();
         private bool _addressBookAdding = false;
         private bool _addressBookEditing = false;
@@ -65,6 +66,22 @@ namespace GALDANEX.ProviderDesktop
             }
         }
 
+        /// <summary>
+        /// Mono raises a tab's Enter again on clicks inside it; a tab loads once each time it is
+        /// chosen, so that what is being typed in it stays.
+        /// </summary>
+        private bool EnteredAgain(TabPage tab)
+        {
+            bool again = _enteredTab == tab;
+            _enteredTab = tab;
+            return again;
+        }
+
+        private void ConfigurationTabs_Deselecting(object sender, TabControlCancelEventArgs e)
+        {
+            _enteredTab = null;
+        }
+
         /// <summary>Leaving the panel with changes not applied offers to apply them.</summary>
         private void ConfigurationTabs_Leave(object sender, EventArgs e)
         {
@@ -82,10 +99,10 @@ namespace GALDANEX.ProviderDesktop
             saveButton.Enabled = true;
         }
 
-        /// <summary>A button that can be clicked is shown bold.</summary>
+        /// <summary>A button that can be clicked shows its text in blue, else in grey.</summary>
         private void saveButton_EnabledChanged(object sender, EventArgs e)
         {
-            saveButton.Font = new Font(saveButton.Font, saveButton.Enabled ? FontStyle.Bold : FontStyle.Regular);
+            saveButton.ForeColor = saveButton.Enabled ? Color.Blue : SystemColors.GrayText;
         }
 
         /// <summary>Enables Save when the loaded preferences are in place and the value differs from the stored setting.</summary>
@@ -480,6 +497,10 @@ namespace GALDANEX.ProviderDesktop
         /// </summary>
         private void SubmitterTab_Enter(object sender, EventArgs e)
         {
+            if (EnteredAgain(SubmitterTab))
+            {
+                return;
+            }
             Submitter submitter = SubmitterDao.Load();
             _entityID = submitter.ID;
             ShowSubmitter(submitter);
@@ -556,7 +577,7 @@ namespace GALDANEX.ProviderDesktop
 
         private void btnUpdateSubmitter_EnabledChanged(object sender, EventArgs e)
         {
-            btnUpdateSubmitter.Font = new Font(btnUpdateSubmitter.Font, btnUpdateSubmitter.Enabled ? FontStyle.Bold : FontStyle.Regular);
+            btnUpdateSubmitter.ForeColor = btnUpdateSubmitter.Enabled ? Color.Blue : SystemColors.GrayText;
         }
 
         /// <summary>One row per contact of the submitter: its name, telephone, fax and email, and a Save button.</summary>
@@ -661,6 +682,10 @@ namespace GALDANEX.ProviderDesktop
         #region Providers
         private void ProviderTab_Enter(object sender, EventArgs e)
         {
+            if (EnteredAgain(ProviderTab))
+            {
+                return;
+            }
             RefreshProviders();
         }
 
@@ -745,6 +770,10 @@ namespace GALDANEX.ProviderDesktop
         /// <summary>Stores the router's payers (new TPNs added, known ones updated) and lists the stored payers.</summary>
         private void PayerTab_Enter(object sender, EventArgs e)
         {
+            if (EnteredAgain(PayerTab))
+            {
+                return;
+            }
             try
             {
                 CommunicationManager.CommunicationManager cm = new CommunicationManager.CommunicationManager(Program.BaseUrl, Program.Username, Program.Password, Program.Domain);
@@ -778,7 +807,7 @@ namespace GALDANEX.ProviderDesktop
         #region Address book
         private void AddressBookTab_Enter(object sender, EventArgs e)
         {
-            if (!_addressBookAdding && !_addressBookEditing)
+            if (!EnteredAgain(AddressBookTab) && !_addressBookAdding && !_addressBookEditing)
             {
                 refreshButton_Click(sender, e);
             }
@@ -1010,6 +1039,10 @@ namespace GALDANEX.ProviderDesktop
         #region Patient list
         private void PDRTab_Enter(object sender, EventArgs e)
         {
+            if (EnteredAgain(PDRTab))
+            {
+                return;
+            }
             RefreshPatients();
         }
 

@@ -289,6 +289,7 @@ namespace GALDANEX.ProviderDesktop
 
             tcGenMaint.DrawMode = TabDrawMode.OwnerDrawFixed;
             tcGenMaint.DrawItem += new DrawItemEventHandler(tcGenMaint_DrawItem);
+            ConfigurationTabs.Deselecting += new TabControlCancelEventHandler(ConfigurationTabs_Deselecting);
         }
 
         #endregion
