@@ -73,6 +73,8 @@ public class ReportsPanelTests : IDisposable
         Data.ExecuteNonQuery(Data.DataSource.User, insert, Sample("271.x12"), "271.x12", "20240112000000", "271", "004010X092A1");
 
         List<string> rows = new List<string>();
+        // The main window reads the signed-in user's privileges, as after a sign-in.
+        Program.Privileges = new Privileges(new int[0]);
         List<string> shown = Desktop.RunUi(() =>
         {
             using (ProviderDesktopForm main = new ProviderDesktopForm())
