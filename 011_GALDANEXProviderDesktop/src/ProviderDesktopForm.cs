@@ -25,6 +25,8 @@ namespace GALDANEX.ProviderDesktop
             // Each panel joins here with one AddPanel line, enabled by its privileges.
             AddPanel("Submissions", new SubmissionsPanel(), Program.Privileges.Monitor || Program.Privileges.HCFA1500 || Program.Privileges.UB92 || Program.Privileges.Dental);
             AddPanel("Reports", new ReportsPanel(), true);
+            AddPanel("Preferences", new PreferencesPanel(), Program.Privileges.GeneralMaintenance || Program.Privileges.SubmitterMaintenance || Program.Privileges.ProviderMaintenance
+                || Program.Privileges.PayerMaintenance || Program.Privileges.AddressBook || Program.Privileges.PatientDemographicRespository);
         }
 
         void AddPanel(string title, Control panel, bool enabled)
