@@ -1,24 +1,8 @@
-using GALDANEX.Base;
-using GALDANEX.Base.Dao;
 using GALDANEX.ProviderDesktop.Classes;
 using GALDANEX.ProviderDesktop.Classes.Beo;
 using GALDANEX.ProviderDesktop.Classes.Dao;
 using GALDANEX.ProviderDesktop.Classes.Helpers;
-using GALDANEX.ProviderDesktop.Classes.Manager;
-using GALDANEX.ProviderDesktop.Classes.Parser;
-using GALDANEX.ProviderDesktop.Classes.Utility;
-using GALDANEX.ProviderDesktop.Classes.Validation;
 using GALDANEX.ProviderDesktop.Controls;
-using GALDANEX.ProviderDesktop.Licensing;
-using GALDANEX.ProviderDesktop.Logging;
-using GALDANEX.ProviderDesktop.PaperworkClaim;
-using GALDANEX.ProviderDesktop.SummaryClaim;
-using GALDANEX.ProviderDesktop.UtilControls;
-using GALDANEX.Shared;
-using GALDANEX.Base.Controls;
-using GALDANEX.ProviderDesktop.COB;
-using GALDANEX.ProviderDesktop.Interface.Ledger;
-using GALDANEX.ProviderDesktop.Interface.View;
 using System;
 using System.Collections;
 using System.Data.OleDb;
@@ -237,10 +221,11 @@ namespace GALDANEX.ProviderDesktop
             if (relationshipCode == "0")
                 submitterHashtable.Add((hashName + "RelationshipCode"),
                                     ControlManip.GetSafeSelectedValueString(ref ddlPatientRelationshipUB92));
-            // The group-name box goes into InsurancePolicyNumber and the group-number box into
-            // InsurancePlanName. Both texts are copied as typed.
-            submitterHashtable.Add((hashName + "InsurancePolicyNumber"), tbGroupNameUB92.Text);
-            submitterHashtable.Add((hashName + "InsurancePlanName"), tbInsuranceGroupNoUB92.Text);
+            // The group number goes into InsurancePolicyNumber (SBR03) and the group name into
+            // InsurancePlanName (SBR04), as the professional builder sends them. Both texts are
+            // copied as typed.
+            submitterHashtable.Add((hashName + "InsurancePolicyNumber"), tbInsuranceGroupNoUB92.Text);
+            submitterHashtable.Add((hashName + "InsurancePlanName"), tbGroupNameUB92.Text);
             submitterHashtable.Add((hashName + "InsuranceTypeCode"), "");
             submitterHashtable.Add((hashName + "ClaimFilingInd"),
                                     ControlManip.GetSafeSelectedValueString(ref ddlClaimFilingUB92));
@@ -1535,8 +1520,8 @@ namespace GALDANEX.ProviderDesktop
                                         ref k,
                                         hashName,
                                         "RefIdQual",
-                                        "RefIdQual",
-                                        "RefId" + k.ToString(),
+                                        ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobClaimAmtPayerAuth),
+                                        "RefId",
                                         _cobUb92.tbCobClaimAmtPayerAuthID.Text);
 
                 //OtherPayerPatientInformation-2330C NM1/REF
@@ -1557,8 +1542,7 @@ namespace GALDANEX.ProviderDesktop
                                         ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubPayerAttendingProvType));
                 submitterHashtable.Add((hashName + "RefIdQual"),
                                         ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubPayerAttendingProvIdType));
-                submitterHashtable.Add((hashName + "RefId"),
-                                        ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubPayerAttendingProvIdType));
+                submitterHashtable.Add((hashName + "RefId"), _cobUb92.tbCobOtherInsSubPayerAttendingProvId.Text);
 
                 //OtherPayerOperatingPhysician-2330E NM1/REF
                 hashName = "OtherPayerOperatingProvider-2330E_";

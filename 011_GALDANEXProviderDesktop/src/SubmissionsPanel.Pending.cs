@@ -45,10 +45,6 @@ namespace GALDANEX.ProviderDesktop
 
 		#region Institutional and dental
 
-		private void AttendingPhysicianSecondaryIDRequired(object sender, EventArgs e)
-		{
-		}
-
 		private void CSZ1DentalRequired(object sender, EventArgs e)
 		{
 		}
@@ -77,14 +73,6 @@ namespace GALDANEX.ProviderDesktop
 		{
 		}
 
-		private void ProviderNoUB92Required(object sender, EventArgs e)
-		{
-		}
-
-		private void RemarksUB92Required(object sender, EventArgs e)
-		{
-		}
-
 		private void SSNEINDentalRequired(object sender, EventArgs e)
 		{
 		}
@@ -93,23 +81,7 @@ namespace GALDANEX.ProviderDesktop
 		{
 		}
 
-		private void TreatmentCodesUB92Required(object sender, EventArgs e)
-		{
-		}
-
-		private void UB92Tab_Enter(object sender, EventArgs e)
-		{
-		}
-
-		private void UB92Tab_Leave(object sender, EventArgs e)
-		{
-		}
-
 		private void btnClearDental_Click(object sender, EventArgs e)
-		{
-		}
-
-		private void btnClearUB92_Click(object sender, EventArgs e)
 		{
 		}
 
@@ -125,35 +97,11 @@ namespace GALDANEX.ProviderDesktop
 		{
 		}
 
-		private void btnPaperworkClaimUB92_Click(object sender, EventArgs e)
-		{
-		}
-
 		private void btnPrintDental_Click(object sender, EventArgs e)
 		{
 		}
 
-		private void btnPrintUB92_Click(object sender, EventArgs e)
-		{
-		}
-
 		private void btnSubmitDental_Click(object sender, EventArgs e)
-		{
-		}
-
-		private void btnSubmitUB92_Click(object sender, EventArgs e)
-		{
-		}
-
-		private void cbCOBInstitutional_CheckedChanged(object sender, EventArgs e)
-		{
-		}
-
-		private void ddlAttendingPhysLastInstitutional_SelectedIndexChanged(object sender, EventArgs e)
-		{
-		}
-
-		private void ddlAttendingPhysicianIDUB92_SelectedIndexChanged(object sender, EventArgs e)
 		{
 		}
 
@@ -189,19 +137,7 @@ namespace GALDANEX.ProviderDesktop
 		{
 		}
 
-		private void ddlFedTaxIDUB92_SelectedIndexChanged(object sender, EventArgs e)
-		{
-		}
-
-		private void ddlOtherPhysicianIDUB92_SelectedIndexChanged(object sender, EventArgs e)
-		{
-		}
-
 		private void ddlPatientStateDental_SelectedIndexChanged(object sender, EventArgs e)
-		{
-		}
-
-		private void ddlPayerUB92_SelectedIndexChanged(object sender, EventArgs e)
 		{
 		}
 
@@ -213,26 +149,6 @@ namespace GALDANEX.ProviderDesktop
 		{
 		}
 
-		private void ddlProviderLastNameUB92_SelectedIndexChanged(object sender, EventArgs e)
-		{
-		}
-
-		private void ddlServiceFacilityIdTypeUB92_SelectedIndexChanged(object sender, EventArgs e)
-		{
-		}
-
-		private void ddlSpecialtyUB92_SelectedIndexChanged(object sender, EventArgs e)
-		{
-		}
-
-		private void ddlSurgeonIDUB92_SelectedIndexChanged(object sender, EventArgs e)
-		{
-		}
-
-		private void dgv42to48UB92_CellClick(object sender, DataGridViewCellEventArgs e)
-		{
-		}
-
 		private void dgv59Dental_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
 		}
@@ -241,19 +157,7 @@ namespace GALDANEX.ProviderDesktop
 		{
 		}
 
-		private void linkSpecialtyCode_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-		{
-		}
-
 		private void rbBillingFormOptionCOB_CheckedChanged(object sender, EventArgs e)
-		{
-		}
-
-		private void rbBillingFormOptionHomeHealthUB92_CheckedChanged(object sender, EventArgs e)
-		{
-		}
-
-		private void rbBillingFormOptionRegularUB92_CheckedChanged(object sender, EventArgs e)
 		{
 		}
 
@@ -293,15 +197,7 @@ namespace GALDANEX.ProviderDesktop
 		{
 		}
 
-		private void tbBillTypeUB92_TextChanged(object sender, EventArgs e)
-		{
-		}
-
 		private void tbCertifyRenderingIDDental_TextChanged(object sender, EventArgs e)
-		{
-		}
-
-		private void tbEstAmountDue1UB92_TextChanged(object sender, EventArgs e)
 		{
 		}
 
