@@ -3,32 +3,8 @@ using System.Resources;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using GALDANEX.ProviderDesktop;
-using ELNERO;
-using Microsoft.VisualC.StlClr;
-using GALDANEXAtomicTransaction;
-using ELNEROTransactions;
-using ELNEROWebUtilityGALDANEX;
-using ELNEROTransactionLogging;
-using ProvWebRequest;
-using GALDANEX.ProviderDesktop.NPPESService;
-using ELNERO.Hippocrates.BLL;
 using System.CodeDom;
-using CMG.FrameworkOBF.GALDANEX;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
-using ELNERO.Hippocrates.ClaimLogic;
-using ELNERO.Hippocrates.Controllers;
-using ELNERO.ProviderDesktop.Classes.Helpers;
-using ELNERODevelopment;
-using Chive.Apoc;
-using ELNERO.Hippocrates.Models;
-using GALDANEX.ProviderDesktop.NCPDP;
-using ELNERO.DataAccessLayer;
 using GALDANEX.ProviderDesktop.CommunicationManager;
-using ELNERO.Hippocrates;
-using ELNERO.HSS;
-using ELNERO.Hippocrates.Controls;
-using ProviderDesktop;
 
 namespace GALDANEX.ProviderDesktop
 {
