@@ -640,12 +640,14 @@ namespace GALDANEX.ProviderDesktop
 		{
 			try
 			{
+				string serviceLineXml = string.Empty;
 				string claimAdjustmentXml = string.Empty;
 				if (cbCOBInstitutional.Checked)
 				{
+					serviceLineXml = XMLHelper.GenerateInstitutionalServiceLineXml(_cobUb92);
 					claimAdjustmentXml = XMLHelper.GenerateClaimAdjustmentXml(_cobUb92.ClaimAdjustmentPanel.AdjustmentEntries);
 				}
-				string report = PrintFormControl.GenerateReportHTML(pnlUB92, false, string.Empty, claimAdjustmentXml);
+				string report = PrintFormControl.GenerateReportHTML(pnlUB92, false, serviceLineXml, claimAdjustmentXml);
 				System.Diagnostics.Process.Start(report);
 			}
 			catch (Exception ex)
@@ -663,6 +665,12 @@ namespace GALDANEX.ProviderDesktop
 			_frmPaperworkClaimUb92 = null;
 			btnPaperworkClaimUB92.Text = string.Format(PAPERWORK_BUTTON_LABEL_FORMAT, 0);
 			_cobUb92.ClearServiceLines();
+		}
+
+		/// <summary>The "Fill Test Data" button of the institutional form.</summary>
+		private void btnFillTestDataUB92_Click(object sender, EventArgs e)
+		{
+			FillInstitutionalTestData();
 		}
 
 		/// <summary>The claim's paperwork (2300 PWK); the button counts the attachments.</summary>

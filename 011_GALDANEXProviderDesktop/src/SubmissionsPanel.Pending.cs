@@ -89,10 +89,6 @@ namespace GALDANEX.ProviderDesktop
 		{
 		}
 
-		private void btnFillTestDataUB92_Click(object sender, EventArgs e)
-		{
-		}
-
 		private void btnPaperworkClaimDental_Click(object sender, EventArgs e)
 		{
 		}
