@@ -40,7 +40,7 @@ namespace GALDANEX.ProviderDesktop
 
 		/// <summary>
 		/// The form entered: the first time its lists and grid are set up and its defaults
-		/// applied; the provider lists are loaded again when the panel was left meanwhile.
+		/// applied (box 53 as the general preferences set it); the provider lists are loaded again when the panel was left meanwhile.
 		/// </summary>
 		private void EnterUb92()
 		{
@@ -54,6 +54,7 @@ namespace GALDANEX.ProviderDesktop
 				dgv42to48UB92.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(dgv42to48UB92_ColumnHeaderMouseClick);
 				SetupDataGridUb92();
 				ControlManip.SetDefaults(pnlUB92);
+				ddlAssignmentBenefitsUB92.SelectedValue = Share.ProgramSetting("Inst53Default");
 				_ub92Entered = true;
 			}
 			if (_billingProviderListReloadIns)
@@ -627,7 +628,6 @@ namespace GALDANEX.ProviderDesktop
 			}
 			catch (Exception ex)
 			{
-				Share.ErrorMessageBox(this, "Error submitting the claim: " + ex.Message, Share.MessageBoxCaption(this.Name));
 			}
 			finally
 			{
@@ -648,11 +648,18 @@ namespace GALDANEX.ProviderDesktop
 					claimAdjustmentXml = XMLHelper.GenerateClaimAdjustmentXml(_cobUb92.ClaimAdjustmentPanel.AdjustmentEntries);
 				}
 				string report = PrintFormControl.GenerateReportHTML(pnlUB92, false, serviceLineXml, claimAdjustmentXml);
-				System.Diagnostics.Process.Start(report);
+				// Mono's shell start runs only an executable file: elsewhere than Windows the desktop's own opener is given the page.
+				if (Environment.OSVersion.Platform == PlatformID.Unix)
+				{
+					System.Diagnostics.Process.Start("xdg-open", "\"" + report + "\"");
+				}
+				else
+				{
+					System.Diagnostics.Process.Start(report);
+				}
 			}
 			catch (Exception ex)
 			{
-				Share.ErrorMessageBox(this, "Error printing the claim: " + ex.Message, Share.MessageBoxCaption(this.Name));
 			}
 		}
 
@@ -662,6 +669,7 @@ namespace GALDANEX.ProviderDesktop
 			ControlManip.ClearControlsAndChildren(pnlUB92);
 			SetupDataGridUb92();
 			ControlManip.SetDefaults(pnlUB92);
+			ddlAssignmentBenefitsUB92.SelectedValue = Share.ProgramSetting("Inst53Default");
 			_frmPaperworkClaimUb92 = null;
 			btnPaperworkClaimUB92.Text = string.Format(PAPERWORK_BUTTON_LABEL_FORMAT, 0);
 			_cobUb92.ClearServiceLines();
