@@ -367,3 +367,15 @@ INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('Othe
 INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('OtherPayerSecondaryIdQual', 'FY', 'Claim Office Number', 3);
 INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('OtherPayerSecondaryIdQual', 'NF', 'National Association of Insurance Commissioners (NAIC) Code', 4);
 INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('OtherPayerSecondaryIdQual', 'TJ', 'Federal Taxpayer''s Identification Number', 5);
+-- The dental claim's lists (ADA form, its COB service lines).
+INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('RelatedCauses', 'AA', 'Auto Accident', 1);
+INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('RelatedCauses', 'AP', 'Another Party Responsible', 2);
+INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('RelatedCauses', 'EM', 'Employment', 3);
+INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('RelatedCauses', 'OA', 'Other Accident', 4);
+INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('DentalPlaceOfTreatment', '11', 'Office', 1);
+INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('DentalPlaceOfTreatment', '12', 'Home', 2);
+INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('DentalPlaceOfTreatment', '21', 'Inpatient Hospital', 3);
+INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('DentalPlaceOfTreatment', '22', 'Outpatient Hospital', 4);
+INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('DentalPlaceOfTreatment', '31', 'Skilled Nursing Facility', 5);
+INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('DentalPlaceOfTreatment', '99', 'Other', 6);
+INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('ProductServiceIdQual', 'AD', 'American Dental Association Codes', 4);

@@ -2,3 +2,5 @@
 CREATE TABLE X12Parameters (P_ReportID TEXT, P_Version TEXT, P_SEFLocation TEXT, P_Namespace TEXT, P_XSLTransformation TEXT);
 -- The professional claim form printed (P_ReportID and P_Version are the printed panel's name).
 INSERT INTO X12Parameters VALUES ('pnlHCFA1500', 'pnlHCFA1500', '', '', 'CMS1500.xsl');
+-- The dental claim form printed.
+INSERT INTO X12Parameters VALUES ('pnlDental', 'pnlDental', '', '', 'ADA.xsl');

@@ -201,6 +201,9 @@ namespace GALDANEX.ProviderDesktop
 			{
 				switch (tranVersion)
 				{
+					case TRAN_VERSION_837_DENT:
+						this.BuildDentalHashtable(ref mainHash);
+						break;
 					case TRAN_VERSION_837_INST:
 						this.BuildInstitutionalHashtable(ref mainHash);
 						break;
