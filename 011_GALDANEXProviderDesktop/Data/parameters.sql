@@ -8,3 +8,7 @@ INSERT INTO X12Parameters VALUES ('835', '004010X091A1', '835_004010X091A1.txt',
 INSERT INTO X12Parameters VALUES ('864', '004010', '864.sef', 'ALLELEMENTS', 'X12.xsl');
 -- The professional claim form printed (P_ReportID and P_Version are the printed panel's name).
 INSERT INTO X12Parameters VALUES ('pnlHCFA1500', 'pnlHCFA1500', '', '', 'CMS1500.xsl');
+-- The institutional claim form printed.
+INSERT INTO X12Parameters VALUES ('pnlUB92', 'pnlUB92', '', '', 'UB92.xsl');
+-- The dental claim form printed.
+INSERT INTO X12Parameters VALUES ('pnlDental', 'pnlDental', '', '', 'ADA.xsl');
