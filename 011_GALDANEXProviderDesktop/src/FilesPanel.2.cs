@@ -395,11 +395,14 @@ namespace GALDANEX.ProviderDesktop
                             galdanexLogger.AddLine("Created directory successfully: " + Program.Settings["TransFileDir"]);
                         }
 
-                        galdanexLogger.AddLine("Moving file: \"" + Path.Combine(finalSendDir, fileEntry.FilenameOnDisk) + "\" to location: \"" + Path.Combine(Program.Settings["TransFileDir"], fileEntry.FilenameOnDisk) + "\".");
+                        // The copy is kept under the file's own name, the name the database keeps
+                        // and the status renames and the report view look for.
+                        fileEntry.FileName = Path.Combine(Program.Settings["TransFileDir"], Path.GetFileName(fileEntry.FileName));
+                        galdanexLogger.AddLine("Moving file: \"" + Path.Combine(finalSendDir, fileEntry.FilenameOnDisk) + "\" to location: \"" + fileEntry.FileName + "\".");
                         // File.Move throws if the target name already exists there; the exception
                         // ends the whole worker and is shown by RunWorkerCompleted.
-                        File.Move(Path.Combine(finalSendDir, fileEntry.FilenameOnDisk), Path.Combine(Program.Settings["TransFileDir"], fileEntry.FilenameOnDisk));
-                        galdanexLogger.AddLine("File moved successfully: " + Path.Combine(Program.Settings["TransFileDir"], fileEntry.FilenameOnDisk));
+                        File.Move(Path.Combine(finalSendDir, fileEntry.FilenameOnDisk), fileEntry.FileName);
+                        galdanexLogger.AddLine("File moved successfully: " + fileEntry.FileName);
                     }
                     else // move "FAILURE" files to the exceptions directory
                     {
@@ -490,6 +493,10 @@ namespace GALDANEX.ProviderDesktop
         {
             try
             {
+                _userid = Program.Username;
+                _password = Program.Password;
+                _domain = Program.Domain;
+
                 // The list is loaded only on the first visit; later visits keep the current grid
                 // and use Refresh to reload.
                 if (!TransmittedFilesEntered)
@@ -651,11 +658,9 @@ namespace GALDANEX.ProviderDesktop
                     filesDataGridView.Rows.Clear();
                     filesDataGridView.Columns.Clear();
                     filesDataGridView.Columns.Add("filename", "File Name");
-                    // Cell index 6 counts only the selected cells, not grid columns, so it depends
-                    // on which cells are selected.
-                    if (File.Exists(sentFilesDGV.SelectedCells[6].Value.ToString()))
+                    if (File.Exists(sentFilesDGV.SelectedCells[sentFilesDGV.Columns[DATAGRID_SENDFILE_COLUMN_FILEPATH].Index].Value.ToString()))
                     {
-                        filesDataGridView.Rows.Add(sentFilesDGV.SelectedCells[6].Value.ToString());
+                        filesDataGridView.Rows.Add(sentFilesDGV.SelectedCells[sentFilesDGV.Columns[DATAGRID_SENDFILE_COLUMN_FILEPATH].Index].Value.ToString());
                     }
                     else
                     {
@@ -672,7 +677,7 @@ namespace GALDANEX.ProviderDesktop
                         }
                     }
 
-                    tbAddressSend.Text = sentFilesDGV.SelectedCells[4].Value.ToString();
+                    tbAddressSend.Text = sentFilesDGV.SelectedCells[sentFilesDGV.Columns[DATAGRID_SENDFILE_COLUMN_RECEIVERID].Index].Value.ToString();
                 }
                 else
                 {

@@ -108,10 +108,8 @@ namespace GALDANEX.ProviderDesktop
                     }
                     else if( fileName.EndsWith( ".htm" ) || fileName.EndsWith( ".html" ) )
                     {
-                        // Keeps only the part after the last backslash for the panel title; a path
-                        // without a backslash is used whole.
-                        string[] fileNameParts = fileName.Split( '\\' );
-                        string shortFileName = fileNameParts[fileNameParts.GetUpperBound( 0 )];
+                        // The file's name is the panel title.
+                        string shortFileName = Path.GetFileName( fileName );
                         Share.HTMLPanel( fileName, shortFileName, false );
                     }
                     else
@@ -158,7 +156,7 @@ namespace GALDANEX.ProviderDesktop
                 // Reads from SelectedCells, not from e.RowIndex, so the file opened depends on the
                 // current selection.
                 string fileName = sentFilesDGV.SelectedCells[
-                    sentFilesDGV.Columns["filename"].Index].Value.ToString();
+                    sentFilesDGV.Columns[DATAGRID_SENDFILE_COLUMN_FILENAME].Index].Value.ToString();
                 string path = System.IO.Path.Combine(
                     Program.Settings["TransFileDir"].ToString(), fileName );
 

@@ -117,10 +117,12 @@ namespace GALDANEX.ProviderDesktop
             this.FilesTabs.Controls.Add(this.LocalClinicalFilesTab);
             this.FilesTabs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.FilesTabs.Name = "FilesTabs";
+            this.FilesTabs.Size = new System.Drawing.Size(986, 600);
             // 
             // LocalFilesTab
             // 
             this.LocalFilesTab.Name = "LocalFilesTab";
+            this.LocalFilesTab.Size = new System.Drawing.Size(978, 574);
             this.LocalFilesTab.Text = "Local Files";
             this.LocalFilesTab.UseVisualStyleBackColor = true;
             this.LocalFilesTab.Enter += new System.EventHandler(this.LocalFilesTab_Enter);
@@ -128,6 +130,7 @@ namespace GALDANEX.ProviderDesktop
             // SendFilesTab
             // 
             this.SendFilesTab.Name = "SendFilesTab";
+            this.SendFilesTab.Size = new System.Drawing.Size(978, 574);
             this.SendFilesTab.Text = "Send Files";
             this.SendFilesTab.UseVisualStyleBackColor = true;
             this.SendFilesTab.Enter += new System.EventHandler(this.SendFilesTab_Enter);
@@ -135,6 +138,7 @@ namespace GALDANEX.ProviderDesktop
             // TransmittedFilesTab
             // 
             this.TransmittedFilesTab.Name = "TransmittedFilesTab";
+            this.TransmittedFilesTab.Size = new System.Drawing.Size(978, 574);
             this.TransmittedFilesTab.Text = "Transmitted Files";
             this.TransmittedFilesTab.UseVisualStyleBackColor = true;
             this.TransmittedFilesTab.Enter += new System.EventHandler(this.TransmittedFilesTab_Enter);
@@ -142,6 +146,7 @@ namespace GALDANEX.ProviderDesktop
             // LocalClinicalFilesTab
             // 
             this.LocalClinicalFilesTab.Name = "LocalClinicalFilesTab";
+            this.LocalClinicalFilesTab.Size = new System.Drawing.Size(978, 574);
             this.LocalClinicalFilesTab.Text = "Clinical Files";
             this.LocalClinicalFilesTab.UseVisualStyleBackColor = true;
             this.LocalClinicalFilesTab.Enter += new System.EventHandler(this.ClinicalFilesTab_Enter);
@@ -211,7 +216,7 @@ namespace GALDANEX.ProviderDesktop
             // 
             this.filesDataGridView.AllowUserToAddRows = false;
             this.filesDataGridView.AllowUserToDeleteRows = false;
-            this.filesDataGridView.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.filesDataGridView.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.filesDataGridView.Location = new System.Drawing.Point(170, 70);
             this.filesDataGridView.Size = new System.Drawing.Size(520, 80);
             this.filesDataGridView.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;

@@ -431,6 +431,10 @@ namespace GALDANEX.ProviderDesktop
         {
             try
             {
+                _userid = Program.Username;
+                _password = Program.Password;
+                _domain = Program.Domain;
+
 
                 // Aliases and date-format labels are refreshed on every entry. The other setup
                 // runs only on the first entry, guarded by SendFilesEntered.

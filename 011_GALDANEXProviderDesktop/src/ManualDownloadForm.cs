@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using System.Xml;
 using GALDANEX.ProviderDesktop.Classes.Helpers;
 using GALDANEX.ProviderDesktop.CommunicationManager;
 
@@ -12,7 +13,7 @@ namespace GALDANEX.ProviderDesktop
     /// Download from the router: lists the files waiting in the user's inbox and downloads the
     /// chosen ones, each with its .metadata, into the download folder (X12) or the clinical
     /// download folder (other standards), recording them in DownloadedFiles; when the app setting
-    /// "archive" is on, each downloaded file is archived on the router. With the AutoDown setting
+    /// "archive" is on, each downloaded file is archived on the router (and its metadata says so). With the AutoDown setting
     /// on, every file not yet downloaded is fetched every DownloadFrequency minutes.
     /// </summary>
     public class ManualDownloadForm : Form
@@ -36,11 +37,13 @@ namespace GALDANEX.ProviderDesktop
         }
 
         /// <summary>
-        /// Starts the check for new files, every DownloadFrequency minutes while AutoDown is on.
+        /// Starts the check for new files, every DownloadFrequency minutes while AutoDown is on, for
+        /// as long as the main window is open.
         /// </summary>
-        public static void StartAutoDownload()
+        public static void StartAutoDownload(Form mainWindow)
         {
             _autoDownloadTimer = new Timer();
+            mainWindow.FormClosed += delegate { _autoDownloadTimer.Dispose(); };
             _autoDownloadTimer.Interval = Math.Max(1, Convert.ToInt32(Share.ProgramSetting("DownloadFrequency"))) * 60000;
             _autoDownloadTimer.Tick += delegate
             {
@@ -95,9 +98,18 @@ namespace GALDANEX.ProviderDesktop
             cm.GetFile(ref entry, folder);
 
             bool archived = false;
-            if (bool.Parse(ConfigurationManager.AppSettings["archive"]))
+            string archive = ConfigurationManager.AppSettings["archive"];
+            if (archive != null && bool.Parse(archive))
             {
                 archived = cm.ArchiveFile(entry).Contains("AR");
+                string metadataFile = Path.Combine(folder, entry.FilenameOnDisk + ".metadata");
+                if (archived && File.Exists(metadataFile))
+                {
+                    XmlDocument metadata = new XmlDocument();
+                    metadata.Load(metadataFile);
+                    CommunicationManager.CommunicationManager.SetOrInsertNodeValue(metadata, "//metadata", "archived", "true");
+                    metadata.Save(metadataFile);
+                }
             }
             DownloadedFileDao.Insert(new DownloadedFile(0, Path.GetFullPath(Path.Combine(folder, entry.FilenameOnDisk)), entry.RsFilename, entry.TransmissionID,
                 archived ? "1" : "0", "0", DateTime.Now.ToString("yyyyMMddHHmmss"), entry.Size, entry.Standard, entry.Type, entry.Version,
