@@ -24,7 +24,12 @@ namespace GALDANEX.ProviderDesktop
             lblSession.Text = "User: " + Program.Username + "   TPN: " + Program.Domain;
             // Each panel joins here with one AddPanel line, enabled by its privileges.
             AddPanel("Submissions", new SubmissionsPanel(), Program.Privileges.Monitor || Program.Privileges.HCFA1500 || Program.Privileges.UB92 || Program.Privileges.Dental);
+            AddPanel("Files", new FilesPanel(), true);
             AddPanel("Reports", new ReportsPanel(), true);
+            ToolStripMenuItem downloadMenuItem = new ToolStripMenuItem("&Download Files...");
+            downloadMenuItem.Click += delegate { using (ManualDownloadForm download = new ManualDownloadForm()) { download.ShowDialog(this); } };
+            fileMenu.DropDownItems.Insert(0, downloadMenuItem);
+            ManualDownloadForm.StartAutoDownload(this);
         }
 
         void AddPanel(string title, Control panel, bool enabled)

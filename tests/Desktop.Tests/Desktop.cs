@@ -26,6 +26,7 @@ public class Desktop : IDisposable
 
     public Desktop()
     {
+        StartUiThread();
         Directory.CreateDirectory(Dir);
         Configuration config = ConfigurationManager.OpenMappedExeConfiguration(
             new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None);
@@ -55,6 +56,40 @@ public class Desktop : IDisposable
     public void Dispose()
     {
         _server.Stop();
+    }
+
+    private static Control _uiThread;
+
+    /// <summary>
+    /// Mono hands every BackgroundWorker's progress and completion to the thread that made the
+    /// process's first control: that is this thread, which keeps pumping messages for the whole
+    /// run; OnUiThread runs an action on it.
+    /// </summary>
+    private static void StartUiThread()
+    {
+        ManualResetEvent started = new ManualResetEvent(false);
+        Thread ui = new Thread(() =>
+        {
+            _uiThread = new Control();
+            _uiThread.CreateControl();
+            started.Set();
+            Application.Run();
+        });
+        ui.IsBackground = true;
+        ui.SetApartmentState(ApartmentState.STA);
+        ui.Start();
+        started.WaitOne();
+    }
+
+    public static void OnUiThread(Action action)
+    {
+        Exception error = null;
+        _uiThread.Invoke(new MethodInvoker(() =>
+        {
+            try { action(); }
+            catch (Exception ex) { error = ex; }
+        }));
+        if (error != null) throw new Exception("UI action failed", error);
     }
 
     /// <summary>

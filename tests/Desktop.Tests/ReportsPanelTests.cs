@@ -24,21 +24,29 @@ public class ReportsPanelTests : IDisposable
 
     /// <summary>
     /// X12Report reads its report files from, and writes the reports into, Reports beside the
-    /// program, here the test host: the files are put there for a test and removed after it.
+    /// program, and the clinical views read their stylesheets from Data there; here the program is
+    /// the test host: the files are put there for a test and removed after it.
     /// </summary>
     public static void CopyReports()
     {
-        string reports = Path.Combine(Application.StartupPath, "Reports");
-        Directory.CreateDirectory(reports);
-        foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports")))
+        foreach (string folder in new string[] { "Reports", "Data" })
         {
-            File.Copy(file, Path.Combine(reports, Path.GetFileName(file)), true);
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, folder));
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder), folder == "Data" ? "*.xsl" : "*"))
+            {
+                File.Copy(file, Path.Combine(Path.Combine(Application.StartupPath, folder), Path.GetFileName(file)), true);
+            }
         }
     }
 
     public static void RemoveReports()
     {
-        Directory.Delete(Path.Combine(Application.StartupPath, "Reports"), true);
+        if (Directory.Exists(Path.Combine(Application.StartupPath, "Reports")))
+            Directory.Delete(Path.Combine(Application.StartupPath, "Reports"), true);
+        foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data"), "*.xsl"))
+        {
+            File.Delete(Path.Combine(Path.Combine(Application.StartupPath, "Data"), Path.GetFileName(file)));
+        }
     }
 
     public static string Sample(string name)
@@ -73,6 +81,8 @@ public class ReportsPanelTests : IDisposable
         Data.ExecuteNonQuery(Data.DataSource.User, insert, Sample("271.x12"), "271.x12", "20240112000000", "271", "004010X092A1");
 
         List<string> rows = new List<string>();
+        // The main window reads the signed-in user's privileges, as after a sign-in.
+        Program.Privileges = new Privileges(new int[0]);
         List<string> shown = Desktop.RunUi(() =>
         {
             using (ProviderDesktopForm main = new ProviderDesktopForm())
