@@ -11,38 +11,6 @@ namespace GALDANEX.ProviderDesktop
 	/// </summary>
 	public partial class SubmissionsPanel : GALDANEX.ProviderDesktop.Controls.ProviderDesktopUserControl
 	{
-		#region Monitor
-
-		private void MonitorTab_Enter(object sender, EventArgs e)
-		{
-		}
-
-		private void bgwMonitor_DoWork(object sender, DoWorkEventArgs e)
-		{
-		}
-
-		private void bgwMonitor_ProgressChanged(object sender, ProgressChangedEventArgs e)
-		{
-		}
-
-		private void bgwMonitor_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-		{
-		}
-
-		private void btnStartMonitor_Click(object sender, EventArgs e)
-		{
-		}
-
-		private void btnStopMonitor_Click(object sender, EventArgs e)
-		{
-		}
-
-		private void btnViewLogMonitor_Click(object sender, EventArgs e)
-		{
-		}
-
-		#endregion
-
 		#region Institutional and dental
 
 		private void AttendingPhysicianSecondaryIDRequired(object sender, EventArgs e)
