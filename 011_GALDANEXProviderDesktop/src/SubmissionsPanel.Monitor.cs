@@ -169,7 +169,7 @@ namespace GALDANEX.ProviderDesktop
 				}
 				else
 				{
-					bgwMonitor.ReportProgress(0, "Not sent " + Path.GetFileName(file) + ": " + fileEntry.MessageCode + " " + fileEntry.Message + fileEntry.Exception
+					bgwMonitor.ReportProgress(0, "Not sent " + Path.GetFileName(file) + ": " + fileEntry.MessageCode + " - " + fileEntry.Message + fileEntry.Exception
 						+ "; moved to " + fileEntry.FileName);
 				}
 			}
