@@ -156,9 +156,9 @@ public class RuleTests
     [Fact]
     public void ReportSettings_ReadTheRowOfTheTransaction()
     {
-        Data.ExecuteNonQuery(Data.DataSource.Parameters, "INSERT INTO X12Parameters VALUES ('997', '004010', '997.sef', 'urn:997', '997.xsl');");
+        Data.ExecuteNonQuery(Data.DataSource.Parameters, "INSERT INTO X12Parameters VALUES ('997', '003070', '997.sef', 'urn:997', '997.xsl');");
         string sef, ns, xsl;
-        new ReportSettings().GetSettings("997", "004010", out sef, out ns, out xsl);
+        new ReportSettings().GetSettings("997", "003070", out sef, out ns, out xsl);
         Assert.Equal("997.sef", sef);
         Assert.Equal("997.xsl", xsl);
         Assert.Throws<Exception>(() => new ReportSettings().GetSettings("999", "004010", out sef, out ns, out xsl));
