@@ -20,6 +20,7 @@ public class MonitorTests
 {
 	private Desktop _desktop;
 	private string _watched;
+	private long _logStart;
 
 	public MonitorTests(Desktop desktop)
 	{
@@ -41,7 +42,17 @@ public class MonitorTests
 		Data.ExecuteNonQuery(Data.DataSource.User, "DELETE FROM FilesExtensions; DELETE FROM FilesDirectories;");
 		Data.ExecuteNonQuery(Data.DataSource.User, "INSERT INTO FilesDirectories (pk_ID, Directory) VALUES (1, @p0);", _watched);
 		Data.ExecuteNonQuery(Data.DataSource.User, "INSERT INTO FilesExtensions (Extension, fk_directory, fk_type) VALUES ('x12', 1, (SELECT pk_ID FROM FilesTypes WHERE Type = 'X12'));");
-		File.Delete(LogFile());
+		_logStart = File.Exists(LogFile()) ? new FileInfo(LogFile()).Length : 0;
+	}
+
+	/// <summary>What the test wrote to the day's log (a folder the other test runs here share).</summary>
+	string NewLog()
+	{
+		using (FileStream log = File.OpenRead(LogFile()))
+		{
+			log.Seek(_logStart, SeekOrigin.Begin);
+			return new StreamReader(log).ReadToEnd();
+		}
 	}
 
 	static string LogFile()
@@ -168,11 +179,11 @@ public class MonitorTests
 		Assert.Equal(Claim("0101", "PAYER01"), File.ReadAllText(Path.Combine(Program.Settings["TransFileDir"], "claim_a.x12")));
 		Assert.Equal(new[] { "claim_a.x12 UP PAYER01 837", "claim_b.x12 UP PAYER01 837" }, Uploads().Where(u => u.StartsWith("claim_a") || u.StartsWith("claim_b")).OrderBy(u => u));
 		Assert.Contains("Sent claim_a.x12: UP", messages);
-		string log = File.ReadAllText(LogFile());
+		string log = NewLog();
 		Assert.Contains("Monitor started.", log);
 		Assert.Contains("Sending " + Path.Combine(_watched, "claim_b.x12") + " (837 004010X098A1) to PAYER01.", log);
 		Assert.Contains("Sent claim_b.x12: UP", log);
-		Assert.EndsWith("Monitor stopped." + Environment.NewLine, log);
+		Assert.Contains("Monitor stopped.", log);
 	}
 
 	// Job 2: View Log gives today's log to the desktop's opener (here a stand-in xdg-open first on the PATH).
@@ -265,6 +276,6 @@ public class MonitorTests
 		Assert.True(startEnabled);
 		Assert.True(File.Exists(Path.Combine(_watched, "claim_d.x12")));
 		Assert.Equal(before, Payloads().Length);
-		Assert.EndsWith("Monitor stopped." + Environment.NewLine, File.ReadAllText(LogFile()));
+		Assert.Contains("Monitor stopped.", NewLog());
 	}
 }
