@@ -25,9 +25,14 @@ namespace GALDANEX.ProviderDesktop
             // Each panel joins here with one AddPanel line, enabled by its privileges.
             AddPanel("Submissions", new SubmissionsPanel(), Program.Privileges.Monitor || Program.Privileges.HCFA1500 || Program.Privileges.UB92 || Program.Privileges.Dental);
             AddPanel("Queries", new QueriesPanel(), Program.Privileges.Eligibility_270 || Program.Privileges.ClaimStatus_276);
+            AddPanel("Files", new FilesPanel(), true);
             AddPanel("Reports", new ReportsPanel(), true);
             AddPanel("Preferences", new PreferencesPanel(), Program.Privileges.GeneralMaintenance || Program.Privileges.SubmitterMaintenance || Program.Privileges.ProviderMaintenance
                 || Program.Privileges.PayerMaintenance || Program.Privileges.AddressBook || Program.Privileges.PatientDemographicRespository);
+            ToolStripMenuItem downloadMenuItem = new ToolStripMenuItem("&Download Files...");
+            downloadMenuItem.Click += delegate { using (ManualDownloadForm download = new ManualDownloadForm()) { download.ShowDialog(this); } };
+            fileMenu.DropDownItems.Insert(0, downloadMenuItem);
+            ManualDownloadForm.StartAutoDownload(this);
         }
 
         void AddPanel(string title, Control panel, bool enabled)
