@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using GALDANEX.ProviderDesktop;
 using Xunit;
@@ -31,35 +30,36 @@ public class QueriesPanelTests : IDisposable
         Data.ExecuteNonQuery(Data.DataSource.User, "DELETE FROM Submitter; DELETE FROM Payer WHERE Domain = 'PAYER01'; DELETE FROM Provider WHERE pk_ID = 901; DELETE FROM ProviderID WHERE fk_provider = 901;"
             + "INSERT INTO Submitter (SenderID, Organization, Last, First) VALUES ('TESTCLINIC', 'Test Clinic', 'Doe', 'Jane');"
             + "INSERT INTO Payer (Domain, Name) VALUES ('PAYER01', 'First Test Health Plan');"
-            + "INSERT INTO Provider (pk_ID, Last, First, Address, City, State, Zip) VALUES (901, 'Welby', 'Marcus', '1 Main Street', 'Springfield', 'IL', '62701');"
+            + "INSERT INTO Provider (pk_ID, Last, First, Address, City, State, Zip) VALUES (901, 'Casey', 'Ben', '1 Main Street', 'Springfield', 'IL', '62701');"
             + "INSERT INTO ProviderID (fk_provider, IdType, ID) VALUES (901, 'XX', '1234567893');");
         Program.Username = "test";
         Program.Password = "test";
         Program.Domain = "TESTCLINIC";
         Program.Privileges = new Privileges(new int[] { 842, 846 });
         Program.Settings["RequestX12"] = "false";
+        Program.Settings["DownloadFrequency"] = "15";
     }
 
     public void Dispose()
     {
         Directory.Delete(Templates, true);
+        Data.ExecuteNonQuery(Data.DataSource.User, "DELETE FROM Provider WHERE pk_ID = 901; DELETE FROM ProviderID WHERE fk_provider = 901;");
     }
 
-    // Runs the action on the main window's Queries panel; every window it opens is closed, and
-    // its caption and its text boxes' text are returned.
+    // Runs the action on the main window's Queries panel, on the UI thread; every window it opens
+    // is closed, and its caption and its text boxes' text are returned.
     private static List<string> OnPanel(Action<QueriesPanel> action)
     {
         List<string> shown = new List<string>();
-        Exception error = null;
-        Thread ui = new Thread(() =>
+        Desktop.OnUiThread(() =>
         {
             System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer();
-            closer.Interval = 100;
+            closer.Interval = 50;
             closer.Tick += delegate
             {
                 foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
                 {
-                    if (form.Visible)
+                    if (form.Visible && !(form is ProviderDesktopForm))
                     {
                         string text = form.Text;
                         foreach (Control control in form.Controls)
@@ -79,13 +79,11 @@ public class QueriesPanelTests : IDisposable
                     action((QueriesPanel)main.Controls.Find("QueriesPanel", true)[0]);
                 }
             }
-            catch (Exception ex) { error = ex; }
-            closer.Stop();
+            finally
+            {
+                closer.Stop();
+            }
         });
-        ui.SetApartmentState(ApartmentState.STA);
-        ui.Start();
-        ui.Join();
-        if (error != null) throw new Exception("UI action failed", error);
         return shown;
     }
 
@@ -159,7 +157,7 @@ public class QueriesPanelTests : IDisposable
 
         string answer = Answer(shown, "Response X12");
         Assert.Contains("ST*271*0001~", answer);
-        Assert.Contains("NM1*1P*1*WELBY*MARCUS****XX*1234567893~", answer);
+        Assert.Contains("NM1*1P*1*CASEY*BEN****XX*1234567893~", answer);
         Assert.Contains("HL*3*2*22*1~\nNM1*IL*1*DOE*JANE****MI*W123456789~\nDMG*D8*19700115~\nHL*4*3*23*0~\nTRN*2*", answer);
         Assert.Contains("NM1*03*1*DOE*JIM~\nDMG*D8*20050302~\nEB*1**30~", answer);
     }
@@ -220,7 +218,7 @@ public class QueriesPanelTests : IDisposable
         string answer = Answer(shown, "Response X12");
         Assert.Contains("ST*277*0001~", answer);
         Assert.Contains("NM1*PR*2*FIRST TEST HEALTH PLAN*****PI*PAYER01~", answer);
-        Assert.Contains("HL*3*2*19*1~\nNM1*1P*1*WELBY*MARCUS****XX*1234567893~\nHL*4*3*22*0~\nDMG*D8*19700115*F~\nNM1*QC*1*DOE*JANE****MI*W123456789~\nTRN*2*", answer);
+        Assert.Contains("HL*3*2*19*1~\nNM1*1P*1*CASEY*BEN****XX*1234567893~\nHL*4*3*22*0~\nDMG*D8*19700115*F~\nNM1*QC*1*DOE*JANE****MI*W123456789~\nTRN*2*", answer);
         Assert.Contains("STC*A1:20*", answer);
         Assert.Contains("REF*1K*CLM123~\nDTP*232*RD8*20260105-20260106~", answer);
     }
@@ -252,7 +250,7 @@ public class QueriesPanelTests : IDisposable
 
         string answer = Answer(shown, "Response X12");
         Assert.Contains("ST*277*0001~", answer);
-        Assert.Contains("NM1*1P*1*WELBY*MARCUS****XX*1234567893~", answer);
+        Assert.Contains("NM1*1P*1*CASEY*BEN****XX*1234567893~", answer);
         Assert.Contains("HL*4*3*22*1~\nNM1*IL*1*DOE*JANE****MI*W123456789~\nHL*5*4*23*0~\nDMG*D8*20050302*M~\nNM1*QC*1*DOE*JIM", answer);
         Assert.Contains("REF*1K*PCN999~\nAMT*T3*125~\nSVC*HC:99213*125***1~\nREF*FJ*1~\nDTP*472*RD8*20260105-20260105~", answer);
     }
@@ -385,7 +383,7 @@ public class QueriesPanelTests : IDisposable
         detail = (Hashtable)extended["detail"];
         Assert.Equal("LU", detail["ClaimSubmitterTrace-2200D_RefIdQual1"]);
         Assert.Equal("EA", detail["ClaimSubmitterTrace-2200E_RefIdQual1"]);
-        Assert.Equal("Marcus", detail["ServiceProviderName-2100C_FirstName"]);
+        Assert.Equal("Ben", detail["ServiceProviderName-2100C_FirstName"]);
         Hashtable lines = (Hashtable)extended["serviceline"];
         Assert.Equal(2, lines.Count);
         Assert.Equal("2", ((Hashtable)lines["2"])["ServiceLine-2210_RefId"]);
