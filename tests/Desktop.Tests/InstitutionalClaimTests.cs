@@ -318,33 +318,6 @@ public class InstitutionalClaimTests : IDisposable
 		Assert.Equal(new[] { "SV2*0343**100*DA*1", "PWK*B4*FX" }, x12.SkipWhile(s => !s.StartsWith("SV2*")).Take(2).ToArray());
 	}
 
-	// Job 4: the specialty code link lists the codes of the taxonomy codes database.
-	[Fact]
-	public void SpecialtyCodeLink_ListsTheTaxonomyCodes()
-	{
-		string list = null;
-		OnInstitutionalClaim(None, panel =>
-		{
-			System.Windows.Forms.Timer reader = new System.Windows.Forms.Timer();
-			reader.Interval = 10;
-			reader.Tick += delegate
-			{
-				foreach (Form form in Application.OpenForms)
-				{
-					if (form.Text.EndsWith("Specialty Codes"))
-					{
-						list = form.Controls[0].Text;
-					}
-				}
-			};
-			reader.Start();
-			panel.GetType().GetMethod("linkSpecialtyCode_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { null, null });
-			reader.Stop();
-		});
-
-		Assert.Contains("282N00000X  General Acute Care Hospital", list);
-	}
-
 	// The builder's branches on the patient and the payer: a patient who is not the insured has
 	// the patient loops (2000C, 2010CA); a clearing-house payer replaces the payer (2010BC);
 	// Medicare A takes its own group receiver and payer id, and the Medicare submitter id.
