@@ -163,7 +163,7 @@ public class MonitorTests
 	[Fact]
 	public void Monitor_SendsTheClaimsDroppedInAWatchedFolder()
 	{
-		int before = Payloads().Length;
+		string[] payloadsBefore = Payloads();
 		string messages = OnMonitor((panel, worker) =>
 		{
 			File.WriteAllText(Path.Combine(_watched, "claim_a.x12"), Claim("0101", "PAYER01"));
@@ -171,8 +171,9 @@ public class MonitorTests
 			Until(() => Get<TextBox>(panel, "tbMessagesMonitor").Text.Contains("Sent claim_b.x12") && Get<TextBox>(panel, "tbMessagesMonitor").Text.Contains("Sent claim_a.x12"));
 		});
 
-		string[] sent = Payloads().Skip(before).Select(p => File.ReadAllText(p)).ToArray();
-		Assert.Equal(2, sent.Length);
+		// Other tests' transmissions in the same stand-in may be routed meanwhile: the claims are
+		// looked for among the payloads that came since the start.
+		string[] sent = Payloads().Where(p => !payloadsBefore.Contains(p)).Select(p => File.ReadAllText(p)).ToArray();
 		Assert.Contains(Claim("0101", "PAYER01"), sent);
 		Assert.Contains(Claim("0102", "PAYER01"), sent);
 		Assert.Empty(Directory.GetFiles(_watched));
@@ -192,6 +193,7 @@ public class MonitorTests
 	{
 		string bin = Path.Combine(_desktop.Dir, "bin");
 		string opened = Path.Combine(_desktop.Dir, "opened.txt");
+		File.Delete(opened);
 		Directory.CreateDirectory(bin);
 		File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > '" + opened + "'\n");
 		Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();

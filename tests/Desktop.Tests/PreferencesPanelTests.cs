@@ -292,6 +292,8 @@ public class PreferencesPanelTests
     public void Providers_AddedEditedFilteredAndRemoved()
     {
         Program.Settings["DefaultState"] = "IL";
+        // The claim tests of the same desktop store providers too.
+        Data.ExecuteNonQuery(Data.DataSource.User, "DELETE FROM Provider");
         WithPanel(panel =>
         {
             using (ProviderForm form = new ProviderForm())
