@@ -532,7 +532,15 @@ namespace GALDANEX.ProviderDesktop
 					claimAdjustmentXml = XMLHelper.GenerateClaimAdjustmentXml(_cobDental.ClaimAdjustmentPanel.AdjustmentEntries);
 				}
 				string report = PrintFormControl.GenerateReportHTML(pnlDental, false, serviceLineXml, claimAdjustmentXml);
-				System.Diagnostics.Process.Start(report);
+				// Mono's shell start runs only an executable file: elsewhere than Windows the desktop's own opener is given the page.
+				if (Environment.OSVersion.Platform == PlatformID.Unix)
+				{
+					System.Diagnostics.Process.Start("xdg-open", "\"" + report + "\"");
+				}
+				else
+				{
+					System.Diagnostics.Process.Start(report);
+				}
 			}
 			catch (Exception ex)
 			{

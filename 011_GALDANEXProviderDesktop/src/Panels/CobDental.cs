@@ -181,13 +181,13 @@ namespace GALDANEX.ProviderDesktop.Panels
             return tb;
         }
 
-        static GroupBox NewGroup(Control parent, string name, string text, int y, int height)
+        static GroupBox NewGroup(Control parent, string name, string text, int y, int width, int height)
         {
             GroupBox gb = new GroupBox();
             gb.ForeColor = System.Drawing.Color.Maroon;
             gb.Location = new System.Drawing.Point(6, y);
             gb.Name = name;
-            gb.Size = new System.Drawing.Size(631, height);
+            gb.Size = new System.Drawing.Size(width, height);
             gb.TabStop = false;
             gb.Text = text;
             parent.Controls.Add(gb);
@@ -197,12 +197,12 @@ namespace GALDANEX.ProviderDesktop.Panels
         void InitializeComponent()
         {
             this.SuspendLayout();
-            this.gbCobOption = NewGroup(this, "gbCobOption", "Coordination of Benefits Option", 3, 570);
+            this.gbCobOption = NewGroup(this, "gbCobOption", "Coordination of Benefits Option", 3, 631, 610);
             this.gbCobOption.BackColor = System.Drawing.Color.White;
             // 
             // gbCobClaimAmt: the other payer's claim adjudication
             // 
-            this.gbCobClaimAmt = NewGroup(this.gbCobOption, "gbCobClaimAmt", "Claim Level Adjudication Information", 16, 210);
+            this.gbCobClaimAmt = NewGroup(this.gbCobOption, "gbCobClaimAmt", "Claim Level Adjudication Information", 16, 619, 245);
             NewLabel(this.gbCobClaimAmt, "Adjudication Date", 6, 19);
             this.tbCobClaimAdjudicationDate = NewBox(this.gbCobClaimAmt, "tbCobClaimAdjudicationDate", 110, 16, 80);
             NewLabel(this.gbCobClaimAmt, "Payer Paid", 210, 19);
@@ -219,7 +219,7 @@ namespace GALDANEX.ProviderDesktop.Panels
             // 
             // gbCobLineAdj: the other payer's adjudication of one service line
             // 
-            this.gbCobLineAdj = NewGroup(this.gbCobOption, "gbCobLineAdj", "Line Level Adjudication Information", 232, 330);
+            this.gbCobLineAdj = NewGroup(this.gbCobOption, "gbCobLineAdj", "Line Level Adjudication Information", 267, 619, 330);
             NewLabel(this.gbCobLineAdj, "Service Line #", 6, 19);
             this.tbServiceLineNumber = NewBox(this.gbCobLineAdj, "tbServiceLineNumber", 110, 16, 41);
             this.tbServiceLineNumber.Leave += new System.EventHandler(this.tbServiceLineNumber_Leave);
@@ -265,7 +265,7 @@ namespace GALDANEX.ProviderDesktop.Panels
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "CobDental";
-            this.Size = new System.Drawing.Size(643, 576);
+            this.Size = new System.Drawing.Size(643, 616);
             this.ResumeLayout(false);
         }
 
