@@ -42,13 +42,5 @@ namespace GALDANEX.ProviderDesktop
 		}
 
 		#endregion
-
-		#region Institutional and dental
-
-		private void btnFillTestDataUB92_Click(object sender, EventArgs e)
-		{
-		}
-
-		#endregion
 	}
 }
