@@ -150,7 +150,11 @@ namespace GALDANEX.ProviderDesktop
         private void PatientDemographicRepository_Load(object sender, EventArgs e)
         {
             FillDateFormats();
-            FillDefaultState();
+            // A stored patient opened by its pairing keeps its own state; the default is for a new one.
+            if (_currentPatientSubscriber.Patient.ID == 0)
+            {
+                FillDefaultState();
+            }
         }
 
         private void btnPatientSearch_Click(object sender, EventArgs e)
@@ -832,6 +836,18 @@ namespace GALDANEX.ProviderDesktop
                 // The grid is reloaded from the store after every add or remove, so it never keeps
                 // rows the store lacks.
                 LoadAssociatedSubscriber();
+            }
+        }
+
+        /// <summary>
+        /// Mono raises no CellClick for a column header (.NET does, with RowIndex -1), so there the
+        /// header's click is passed on as one.
+        /// </summary>
+        private void dgvAssociatedSubscribers_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                dgvAssociatedSubscribers_CellClick(sender, new DataGridViewCellEventArgs(e.ColumnIndex, -1));
             }
         }
 
@@ -1673,6 +1689,7 @@ namespace GALDANEX.ProviderDesktop
             this.dgvAssociatedSubscribers.TabIndex = 9;
             this.dgvAssociatedSubscribers.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvAssociatedSubscribers_CellDoubleClick);
             this.dgvAssociatedSubscribers.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvAssociatedSubscribers_CellClick);
+            this.dgvAssociatedSubscribers.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvAssociatedSubscribers_ColumnHeaderMouseClick);
             // 
             // addRemove
             // 
