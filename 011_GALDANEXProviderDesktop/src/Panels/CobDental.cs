@@ -246,7 +246,7 @@ namespace GALDANEX.ProviderDesktop.Panels
             this.tbCobLineAdjProcMod3 = NewBox(this.gbCobLineAdj, "tbCobLineAdjProcMod3", 182, 94, 30);
             this.tbCobLineAdjProcMod4 = NewBox(this.gbCobLineAdj, "tbCobLineAdjProcMod4", 218, 94, 30);
             NewLabel(this.gbCobLineAdj, "Description", 6, 123);
-            this.tbCobLineAdjProcDesc = NewBox(this.gbCobLineAdj, "tbCobLineAdjProcDesc", 110, 120, 510);
+            this.tbCobLineAdjProcDesc = NewBox(this.gbCobLineAdj, "tbCobLineAdjProcDesc", 110, 120, 500);
             NewLabel(this.gbCobLineAdj, "Line Adjustments", 6, 150);
             this.lineAdjustmentPanel = new CASPanel();
             this.lineAdjustmentPanel.Location = new System.Drawing.Point(8, 168);
