@@ -218,13 +218,37 @@ public class DentalClaimTests : IDisposable
 		Assert.Equal("LX*2", line[3]);
 	}
 
-	// Job 4: Print writes the claim as a page, its lines and the COB adjudication included.
+	// Job 4: Print writes the claim as a page, its lines and the COB adjudication included, and
+	// gives it to the desktop's opener (here a stand-in xdg-open first on the PATH).
 	[Fact]
 	public void Print_WritesTheClaimPage()
 	{
-		OnDentalClaim(true, panel => Desktop.Click(panel, "btnPrintDental_Click"));
+		string bin = Path.Combine(_desktop.Dir, "bin");
+		string opened = Path.Combine(_desktop.Dir, "opened.txt");
+		Directory.CreateDirectory(bin);
+		File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > '" + opened + "'\n");
+		System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+		string path = Environment.GetEnvironmentVariable("PATH");
+		Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+		List<string> captions;
+		try
+		{
+			File.Delete(opened);
+			captions = OnDentalClaim(true, panel => Desktop.Click(panel, "btnPrintDental_Click"));
+			for (int wait = 0; wait < 50 && !File.Exists(opened); wait++)
+			{
+				System.Threading.Thread.Sleep(100);
+			}
+		}
+		finally
+		{
+			Environment.SetEnvironmentVariable("PATH", path);
+		}
 
-		string page = File.ReadAllText(Path.Combine(Application.StartupPath, "Reports/Temp/rpt_pnlDental.html"));
+		string report = Path.Combine(Application.StartupPath, "Reports/Temp/rpt_pnlDental.html");
+		Assert.Empty(captions);
+		Assert.Equal(report, File.ReadAllText(opened).Trim());
+		string page = File.ReadAllText(report);
 		Assert.Contains("Jones, James W", page);
 		Assert.Contains("<td>D0140</td>", page);
 		Assert.Contains("73783892", page);
