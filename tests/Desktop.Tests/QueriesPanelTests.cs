@@ -37,7 +37,6 @@ public class QueriesPanelTests : IDisposable
         Program.Domain = "TESTCLINIC";
         Program.Privileges = new Privileges(new int[] { 842, 846 });
         Program.Settings["RequestX12"] = "false";
-        Program.Settings["DownloadFrequency"] = "15";
     }
 
     public void Dispose()
