@@ -133,6 +133,8 @@ public class FilesPanelTests : IDisposable
     [Fact]
     public void LocalFiles_ListTheDownloadFolder_AndOpenX12AndHtml()
     {
+        // The sender shows as its address-book name when other tests of the same desktop stored one.
+        Data.ExecuteNonQuery(Data.DataSource.User, "DELETE FROM AddressBook");
         string download = Program.Settings["DownloadDirectory"];
         File.Copy(ReportsPanelTests.Sample("835.x12"), Path.Combine(download, "835.x12"));
         File.WriteAllText(Path.Combine(download, "note.html"), "<html><body><p>Remittance note</p></body></html>");
