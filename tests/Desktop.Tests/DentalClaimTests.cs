@@ -26,8 +26,6 @@ public class DentalClaimTests : IDisposable
 		Program.Domain = "TESTCLINIC";
 		Program.Privileges = new Privileges(new int[] { 837 });
 		Program.Settings["RequestX12"] = "false";
-		// The main window starts the router's auto-download timer from this setting (as the program's config gives it).
-		Program.Settings["DownloadFrequency"] = "15";
 		CopyBesideTheProgram("Template");
 		CopyBesideTheProgram("Reports");
 		// The submitter, its contact and the payers, as the Preferences panel keeps them.
@@ -41,8 +39,6 @@ public class DentalClaimTests : IDisposable
 
 	public void Dispose()
 	{
-		// The payers go again, as the other panels' tests expect none they did not enter.
-		Data.ExecuteNonQuery(Data.DataSource.User, "DELETE FROM Payer;");
 		foreach (string folder in new[] { "Template", "Reports" })
 		{
 			if (Directory.Exists(Path.Combine(Application.StartupPath, folder)))
