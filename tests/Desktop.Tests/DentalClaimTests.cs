@@ -28,12 +28,13 @@ public class DentalClaimTests : IDisposable
 		Program.Settings["RequestX12"] = "false";
 		CopyBesideTheProgram("Template");
 		CopyBesideTheProgram("Reports");
-		// The submitter, its contact and the payers, as the Preferences panel keeps them.
+		// The submitter, its contact and the payers, as the Preferences panel keeps them; a dental
+		// plan of their own, as the other panels' tests look at PAYER01 and its inbox.
 		Data.ExecuteNonQuery(Data.DataSource.User, "DELETE FROM Submitter; DELETE FROM Contact; DELETE FROM ContactDetail; DELETE FROM Payer; DELETE FROM ClearinghousePayer;");
 		Data.ExecuteNonQuery(Data.DataSource.User, "INSERT INTO Submitter (SenderID, Organization, Last, First) VALUES ('TESTCLINIC', 'Test Clinic', 'Doe', 'Jane');"
 			+ "INSERT INTO Contact (pk_ID, Name, Type, fk_id) VALUES (1, 'Billing Office', 1, 1);"
 			+ "INSERT INTO ContactDetail (fk_contact, fk_type, Value, ContactText, ValueType) VALUES (1, 1, '801-555-0142', 'Front desk', 'TE');"
-			+ "INSERT INTO Payer (Domain, Name, Address, City, State, Zip) VALUES ('PAYER01', 'First Test Health Plan', '100 Plan Way', 'Springfield', 'IL', '62702');"
+			+ "INSERT INTO Payer (Domain, Name, Address, City, State, Zip) VALUES ('DENTAL01', 'First Test Dental Plan', '100 Plan Way', 'Springfield', 'IL', '62702');"
 			+ "INSERT INTO Payer (Domain, Name, Address, City, State, Zip) VALUES ('HT000012-001', 'Medicare Part B', '1 Federal Way', 'Capital City', 'IL', '62703');");
 	}
 
@@ -81,7 +82,7 @@ public class DentalClaimTests : IDisposable
 
 	/// <summary>
 	/// In a new main window, the Dental tab entered and filled with its test data (whose first
-	/// fill chooses the COB option), the carrier PAYER01 and the option the test wants, then the
+	/// fill chooses the COB option), the carrier DENTAL01 and the option the test wants, then the
 	/// user's own steps.
 	/// </summary>
 	static List<string> OnDentalClaim(bool cob, Action<SubmissionsPanel> steps)
@@ -93,7 +94,7 @@ public class DentalClaimTests : IDisposable
 				SubmissionsPanel panel = (SubmissionsPanel)main.Controls.Find("SubmissionsPanel", true)[0];
 				Desktop.Click(panel, "DentalTab_Enter");
 				Desktop.Click(panel, "btnFillTestDataDental_Click");
-				Get<ComboBox>(panel, "ddlCarrierIdDental").SelectedValue = "PAYER01";
+				Get<ComboBox>(panel, "ddlCarrierIdDental").SelectedValue = "DENTAL01";
 				Get<RadioButton>(panel, cob ? "rbBillingFormOptionCOB" : "rbBillingFormOptionRegular").Checked = true;
 				steps(panel);
 			}
@@ -149,18 +150,18 @@ public class DentalClaimTests : IDisposable
 		string[] x12 = Submit(false, panel => { }, out captions);
 
 		Assert.Equal(new[] { "Provider Desktop - SubmissionsPanel" }, captions);
-		Assert.StartsWith("ISA*00*          *00*          *ZZ*TESTCLINIC     *ZZ*PAYER01        *", x12[0]);
+		Assert.StartsWith("ISA*00*          *00*          *ZZ*TESTCLINIC     *ZZ*DENTAL01       *", x12[0]);
 		Assert.Equal("004010X097A1", x12[1].Split('*')[8]);
 		int st = Array.FindIndex(x12, s => s.StartsWith("ST*837*"));
 		int se = Array.FindIndex(x12, s => s.StartsWith("SE*"));
 		Assert.Equal((se - st + 1).ToString(), x12[se].Split('*')[1]);
 		Assert.Equal(new[] { "REF*87*004010X097A1", "NM1*41*2*TEST CLINIC*****46*TESTCLINIC", "PER*IC*BILLING OFFICE*TE*8015550142",
-			"NM1*40*2*FIRST TEST HEALTH PLAN*****46*PAYER01", "HL*1**20*1", "NM1*85*1*PROVIDIERSEPTEMBER*FIRST*M***24*8273423",
+			"NM1*40*2*FIRST TEST DENTAL PLAN*****46*DENTAL01", "HL*1**20*1", "NM1*85*1*PROVIDIERSEPTEMBER*FIRST*M***24*8273423",
 			"N3*9999 TEST DRIVE", "N4*TESTCITY*AK*50123", "REF*0B*5551111", "NM1*87*1*PAYTOLAST*PAYTOFIRST*P***24*EIN55" },
 			x12.Skip(st + 2).Take(10).ToArray());
 		Assert.Contains("SBR*P*18*1354******CI", x12);
 		Assert.Contains("NM1*IL*1*SUBLAST*SUBFIRST*S**SS*MI*SSN2010BA", x12);
-		Assert.Contains("NM1*PR*2*PAYERNAME*****PI*PAYER01", x12);
+		Assert.Contains("NM1*PR*2*PAYERNAME*****PI*DENTAL01", x12);
 		Assert.StartsWith("CLM*73783892*984.5***11:B:1*Y*A*Y*Y**AA:AA:AA:AK", Segment(x12, "CLM*"));
 		Assert.Contains("DTP*472*D8*20061001", x12);
 		Assert.Contains("HI*BK:5241234*BF:5251234*BF:5261234*BF:5271234", x12);
