@@ -15,28 +15,24 @@ using Xunit;
 
 /// <summary>
 /// The desktop as Main sets it up: its SQLite files created from the Data scripts in a fresh folder
-/// (app settings data/user/parameters/taxonomycodes pointed there), and the service stand-in on a
+/// (the tests' App.config points data/user/parameters/taxonomycodes there; Mono's
+/// ConfigurationManager does not read back a rewritten config file), and the service stand-in on a
 /// free loopback port with its own users file.
 /// </summary>
 public class Desktop : IDisposable
 {
-    public readonly string Dir = Path.Combine(Path.GetTempPath(), "desktop-tests-" + Guid.NewGuid().ToString("N"));
+    public readonly string Dir = Path.GetDirectoryName(ConfigurationManager.AppSettings["data"]);
     public readonly string UsersFile;
     private StandInServer _server;
 
     public Desktop()
     {
         StartUiThread();
-        Directory.CreateDirectory(Dir);
-        Configuration config = ConfigurationManager.OpenMappedExeConfiguration(
-            new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None);
-        foreach (string key in new string[] { "data", "user", "parameters", "taxonomycodes" })
+        if (Directory.Exists(Dir))
         {
-            config.AppSettings.Settings[key].Value = Path.Combine(Dir, key + ".db3");
+            Directory.Delete(Dir, true);
         }
-        config.Save();
-        ConfigurationManager.RefreshSection("appSettings");
-        Data.Init();
+        Directory.CreateDirectory(Dir);
         Program.CreateMissingDataSources();
 
         UsersFile = Path.Combine(Dir, "users.txt");
