@@ -178,7 +178,7 @@ namespace GALDANEX.ProviderDesktop
                         Process CustomPDF = new Process();
                         CustomPDF.StartInfo.FileName = fileName + ".pdf";
                         CustomPDF.StartInfo.ErrorDialog = true;
-                        CustomPDF.Start();
+                        Share.OpenDocument(CustomPDF);
                     }
                     else
                     {
@@ -222,7 +222,7 @@ namespace GALDANEX.ProviderDesktop
                         Process CustomPDF = new Process();
                         CustomPDF.StartInfo.FileName = fileName + ".pdf";
                         CustomPDF.StartInfo.ErrorDialog = true;
-                        CustomPDF.Start();
+                        Share.OpenDocument(CustomPDF);
                         hl7 = null;
                     }
                     else
@@ -260,7 +260,7 @@ namespace GALDANEX.ProviderDesktop
                     Process CustomPDF = new Process();
                     CustomPDF.StartInfo.FileName = fileName;
                     CustomPDF.StartInfo.ErrorDialog = true;
-                    CustomPDF.Start();
+                    Share.OpenDocument(CustomPDF);
                 }
 
                 #endregion
@@ -302,7 +302,7 @@ namespace GALDANEX.ProviderDesktop
                         Process CustomPDF1 = new Process();
                         CustomPDF1.StartInfo.ErrorDialog = true;
                         CustomPDF1.StartInfo.FileName = attachmentFileName;
-                        CustomPDF1.Start();
+                        Share.OpenDocument(CustomPDF1);
                     }
                 }
                 catch (Exception ex)

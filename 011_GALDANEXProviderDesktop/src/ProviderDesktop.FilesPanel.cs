@@ -319,7 +319,7 @@ namespace GALDANEX.ProviderDesktop
             Process exp = new Process();
             exp.StartInfo.FileName = currentFolderTxtBx.Text;
             exp.StartInfo.ErrorDialog = true;
-            exp.Start();
+            Share.OpenDocument(exp);
         }
 
         private void payerClinicalRadioButton_CheckedChanged(object sender, EventArgs e)

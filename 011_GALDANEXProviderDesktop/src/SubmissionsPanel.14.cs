@@ -63,14 +63,7 @@ namespace GALDANEX.ProviderDesktop
                     // Lets the shell show its own dialog if no program is associated with .log
                     // files.
                     logFile.StartInfo.ErrorDialog = true;
-                    // Mono's shell start runs only an executable file: elsewhere than Windows the
-                    // desktop's own opener is given the log.
-                    if (Environment.OSVersion.Platform == PlatformID.Unix)
-                    {
-                        logFile.StartInfo.FileName = "xdg-open";
-                        logFile.StartInfo.Arguments = "\"" + this._logFileName + "\"";
-                    }
-                    logFile.Start();
+                    GALDANEX.ProviderDesktop.Classes.Helpers.Share.OpenDocument(logFile);
                 }
                 else
                     GALDANEX.ProviderDesktop.Classes.Helpers.Share.InfoMessageBox("There is no processing log for today yet.",

@@ -532,7 +532,7 @@ namespace GALDANEX.ProviderDesktop
 					claimAdjustmentXml = XMLHelper.GenerateClaimAdjustmentXml(_cobDental.ClaimAdjustmentPanel.AdjustmentEntries);
 				}
 				string report = PrintFormControl.GenerateReportHTML(pnlDental, false, serviceLineXml, claimAdjustmentXml);
-				System.Diagnostics.Process.Start(report);
+				Share.OpenDocument(report);
 			}
 			catch (Exception ex)
 			{

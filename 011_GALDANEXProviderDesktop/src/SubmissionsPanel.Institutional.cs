@@ -648,15 +648,7 @@ namespace GALDANEX.ProviderDesktop
 					claimAdjustmentXml = XMLHelper.GenerateClaimAdjustmentXml(_cobUb92.ClaimAdjustmentPanel.AdjustmentEntries);
 				}
 				string report = PrintFormControl.GenerateReportHTML(pnlUB92, false, serviceLineXml, claimAdjustmentXml);
-				// Mono's shell start runs only an executable file: elsewhere than Windows the desktop's own opener is given the page.
-				if (Environment.OSVersion.Platform == PlatformID.Unix)
-				{
-					System.Diagnostics.Process.Start("xdg-open", "\"" + report + "\"");
-				}
-				else
-				{
-					System.Diagnostics.Process.Start(report);
-				}
+				Share.OpenDocument(report);
 			}
 			catch (Exception ex)
 			{

@@ -806,7 +806,7 @@ namespace GALDANEX.ProviderDesktop
 					claimAdjustmentXml = XMLHelper.GenerateClaimAdjustmentXml(_CobPanelHCFA1500.ClaimAdjustmentPanel.AdjustmentEntries);
 				}
 				string report = PrintFormControl.GenerateReportHTML(pnlHCFA1500, false, serviceLineXml, claimAdjustmentXml);
-				System.Diagnostics.Process.Start(report);
+				Share.OpenDocument(report);
 			}
 			catch (Exception ex)
 			{

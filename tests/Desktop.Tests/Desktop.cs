@@ -54,6 +54,35 @@ public class Desktop : IDisposable
         _server.Stop();
     }
 
+    /// <summary>
+    /// Runs an action with a stand-in xdg-open first on the PATH, which writes down each document
+    /// it is given; returns them once there are as many as expected (or after five seconds).
+    /// </summary>
+    public List<string> Opened(int expected, Action action)
+    {
+        string bin = Path.Combine(Dir, "bin");
+        string opened = Path.Combine(Dir, "opened.txt");
+        File.Delete(opened);
+        Directory.CreateDirectory(bin);
+        File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + opened + "'\n");
+        System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+        string path = Environment.GetEnvironmentVariable("PATH");
+        Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+        try
+        {
+            action();
+            for (int wait = 0; wait < 50 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < expected); wait++)
+            {
+                Thread.Sleep(100);
+            }
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("PATH", path);
+        }
+        return File.Exists(opened) ? new List<string>(File.ReadAllLines(opened)) : new List<string>();
+    }
+
     private static Control _uiThread;
 
     /// <summary>

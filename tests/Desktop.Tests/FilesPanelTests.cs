@@ -280,7 +280,8 @@ public class FilesPanelTests : IDisposable
         ManualDownloadForm.DownloadNewFiles();
         string clinical = Program.Settings["ClinicalDownloadDir"];
         List<string> provider = new List<string>(), payer = new List<string>();
-        List<string> shown = WithPanel(panel =>
+        List<string> shown = null;
+        List<string> opened = _desktop.Opened(2, () => shown = WithPanel(panel =>
         {
             Call(panel, "ClinicalFilesTab_Enter");
             Field<RadioButton>(panel, "providerClinicalRadioButton").Checked = true;
@@ -301,14 +302,15 @@ public class FilesPanelTests : IDisposable
             {
                 payer.Add(row.Cells["docType"].Value + " " + row.Cells["sender"].Value);
             }
-        });
+        }));
         provider.Sort();
         payer.Sort();
         Assert.Equal(new[] { "ORU ", "RXHRES " }, provider);
         Assert.Equal(new[] { "ORU PAYER01", "RXHRES PAYER01" }, payer);
         Assert.Equal(2, shown.FindAll(s => s == "Metadata").Count);
-        Assert.True(File.Exists(Path.Combine(clinical, "rxhres.txt.pdf")));
-        Assert.True(File.Exists(Path.Combine(clinical, "oru.hl7.pdf")));
+        opened.Sort();
+        Assert.Equal(new[] { Path.Combine(clinical, "oru.hl7.pdf"), Path.Combine(clinical, "rxhres.txt.pdf") }, opened);
+        Assert.True(File.Exists(opened[0]) && File.Exists(opened[1]));
         Assert.Contains("<PID.5.1>DOE</PID.5.1>", File.ReadAllText(Path.Combine(clinical, "oru.hl7.xml")));
         Assert.True(DownloadedFileDao.IsViewed(new MetadataStorage().LoadMetadata(Path.Combine(clinical, "oru.hl7.metadata")).TransmissionID));
     }

@@ -245,31 +245,13 @@ public class InstitutionalClaimTests : IDisposable
 	[Fact]
 	public void Print_WritesTheClaimPage()
 	{
-		string bin = Path.Combine(_desktop.Dir, "bin");
-		string opened = Path.Combine(_desktop.Dir, "opened.txt");
-		Directory.CreateDirectory(bin);
-		File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > '" + opened + "'\n");
-		System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
-		string path = Environment.GetEnvironmentVariable("PATH");
-		Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
-		List<string> captions;
-		try
-		{
-			File.Delete(opened);
-			captions = OnInstitutionalClaim(panel => Get<CheckBox>(panel, "cbCOBInstitutional").Checked = true, panel => Desktop.Click(panel, "btnPrintUB92_Click"));
-			for (int wait = 0; wait < 50 && !File.Exists(opened); wait++)
-			{
-				System.Threading.Thread.Sleep(100);
-			}
-		}
-		finally
-		{
-			Environment.SetEnvironmentVariable("PATH", path);
-		}
+		List<string> captions = null;
+		List<string> opened = _desktop.Opened(1, () =>
+			captions = OnInstitutionalClaim(panel => Get<CheckBox>(panel, "cbCOBInstitutional").Checked = true, panel => Desktop.Click(panel, "btnPrintUB92_Click")));
 
 		string report = Path.Combine(Application.StartupPath, "Reports/Temp/rpt_pnlUB92.html");
 		Assert.Equal(new string[0], captions.ToArray());
-		Assert.Equal(report, File.ReadAllText(opened).Trim());
+		Assert.Equal(new[] { report }, opened);
 		string page = File.ReadAllText(report);
 		Assert.Contains("Q12Last, Q12First", page);
 		Assert.Contains("<td>0343</td>", page);

@@ -191,33 +191,18 @@ public class MonitorTests
 	[Fact]
 	public void ViewLog_OpensTodaysLog()
 	{
-		string bin = Path.Combine(_desktop.Dir, "bin");
-		string opened = Path.Combine(_desktop.Dir, "opened.txt");
-		File.Delete(opened);
-		Directory.CreateDirectory(bin);
-		File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > '" + opened + "'\n");
-		Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
-		string path = Environment.GetEnvironmentVariable("PATH");
-		Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
-		try
+		OnMonitor((panel, worker) => { });
+		List<string> captions = null;
+		List<string> opened = _desktop.Opened(1, () => captions = Desktop.RunUi(() =>
 		{
-			OnMonitor((panel, worker) => { });
-			List<string> captions = Desktop.RunUi(() =>
+			using (ProviderDesktopForm main = new ProviderDesktopForm())
 			{
-				using (ProviderDesktopForm main = new ProviderDesktopForm())
-				{
-					Desktop.Click(main.Controls.Find("SubmissionsPanel", true)[0], "btnViewLogMonitor_Click");
-				}
-			});
-			Until(() => File.Exists(opened));
+				Desktop.Click(main.Controls.Find("SubmissionsPanel", true)[0], "btnViewLogMonitor_Click");
+			}
+		}));
 
-			Assert.Empty(captions);
-			Assert.Equal(LogFile(), File.ReadAllText(opened).Trim());
-		}
-		finally
-		{
-			Environment.SetEnvironmentVariable("PATH", path);
-		}
+		Assert.Empty(captions);
+		Assert.Equal(new[] { LogFile() }, opened);
 	}
 
 	// Job 3: a file whose extension is not mapped is left alone, and so is an X12 file of the

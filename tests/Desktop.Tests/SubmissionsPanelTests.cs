@@ -232,18 +232,23 @@ public class SubmissionsPanelTests : IDisposable
 		Assert.StartsWith("DTP*573*D8*", line[2]);
 	}
 
-	// Job 4: Print writes the claim as a page, its lines and COB adjudication included.
+	// Job 4: Print writes the claim as a page, its lines and COB adjudication included, and gives
+	// it to the desktop's opener.
 	[Fact]
 	public void Print_WritesTheClaimPage()
 	{
-		OnProfessionalClaim(panel =>
+		List<string> captions = null;
+		List<string> opened = _desktop.Opened(1, () => captions = OnProfessionalClaim(panel =>
 		{
 			Check(panel, "cbCOBProfessional", true);
 			Desktop.Click(panel, "btnTestX12_Click");
 			Desktop.Click(panel, "btnPrintCMS1500_Click");
-		});
+		}));
 
-		string page = File.ReadAllText(Path.Combine(Application.StartupPath, "Reports/Temp/rpt_pnlHCFA1500.html"));
+		string report = Path.Combine(Application.StartupPath, "Reports/Temp/rpt_pnlHCFA1500.html");
+		Assert.Empty(captions);
+		Assert.Equal(new[] { report }, opened);
+		string page = File.ReadAllText(report);
 		Assert.Contains("Testpatient, Jane Q", page);
 		Assert.Contains("<td>99213</td>", page);
 		Assert.Contains("ACCT1001", page);

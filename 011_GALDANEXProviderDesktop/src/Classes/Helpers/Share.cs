@@ -77,6 +77,28 @@ namespace GALDANEX.ProviderDesktop.Classes.Helpers
             return new Router().DecodeResponseMessageCode("<response><s>" + messageCode + "</s></response>");
         }
 
+        /// <summary>
+        /// Starts a process whose file name is a document or folder, so that its program opens it.
+        /// Mono's shell start runs only an executable file: elsewhere than Windows the desktop's own
+        /// opener (xdg-open) is given the document.
+        /// </summary>
+        public static void OpenDocument(System.Diagnostics.Process process)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                process.StartInfo.Arguments = "\"" + process.StartInfo.FileName + "\"";
+                process.StartInfo.FileName = "xdg-open";
+            }
+            process.Start();
+        }
+
+        public static void OpenDocument(string document)
+        {
+            System.Diagnostics.Process process = new System.Diagnostics.Process();
+            process.StartInfo.FileName = document;
+            OpenDocument(process);
+        }
+
         /// <summary>Opens an HTML file in a browser window of its own.</summary>
         public static void LaunchBrowserWindow(string htmlFile)
         {
