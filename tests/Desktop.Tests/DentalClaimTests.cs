@@ -220,35 +220,16 @@ public class DentalClaimTests : IDisposable
 	}
 
 	// Job 4: Print writes the claim as a page, its lines and the COB adjudication included, and
-	// gives it to the desktop's opener (here a stand-in xdg-open first on the PATH).
+	// gives it to the desktop's opener.
 	[Fact]
 	public void Print_WritesTheClaimPage()
 	{
-		string bin = Path.Combine(_desktop.Dir, "bin");
-		string opened = Path.Combine(_desktop.Dir, "opened.txt");
-		Directory.CreateDirectory(bin);
-		File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > '" + opened + "'\n");
-		System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
-		string path = Environment.GetEnvironmentVariable("PATH");
-		Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
-		List<string> captions;
-		try
-		{
-			File.Delete(opened);
-			captions = OnDentalClaim(true, panel => Desktop.Click(panel, "btnPrintDental_Click"));
-			for (int wait = 0; wait < 50 && !File.Exists(opened); wait++)
-			{
-				System.Threading.Thread.Sleep(100);
-			}
-		}
-		finally
-		{
-			Environment.SetEnvironmentVariable("PATH", path);
-		}
+		List<string> captions = null;
+		List<string> opened = _desktop.Opened(1, () => captions = OnDentalClaim(true, panel => Desktop.Click(panel, "btnPrintDental_Click")));
 
 		string report = Path.Combine(Application.StartupPath, "Reports/Temp/rpt_pnlDental.html");
 		Assert.Empty(captions);
-		Assert.Equal(report, File.ReadAllText(opened).Trim());
+		Assert.Equal(new[] { report }, opened);
 		string page = File.ReadAllText(report);
 		Assert.Contains("Jones, James W", page);
 		Assert.Contains("<td>D0140</td>", page);
