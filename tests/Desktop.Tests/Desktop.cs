@@ -15,28 +15,24 @@ using Xunit;
 
 /// <summary>
 /// The desktop as Main sets it up: its SQLite files created from the Data scripts in a fresh folder
-/// (app settings data/user/parameters/taxonomycodes pointed there), and the service stand-in on a
+/// (the tests' App.config points data/user/parameters/taxonomycodes there; Mono's
+/// ConfigurationManager does not read back a rewritten config file), and the service stand-in on a
 /// free loopback port with its own users file.
 /// </summary>
 public class Desktop : IDisposable
 {
-    public readonly string Dir = Path.Combine(Path.GetTempPath(), "desktop-tests-" + Guid.NewGuid().ToString("N"));
+    public readonly string Dir = Path.GetDirectoryName(ConfigurationManager.AppSettings["data"]);
     public readonly string UsersFile;
     private StandInServer _server;
 
     public Desktop()
     {
         StartUiThread();
-        Directory.CreateDirectory(Dir);
-        Configuration config = ConfigurationManager.OpenMappedExeConfiguration(
-            new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None);
-        foreach (string key in new string[] { "data", "user", "parameters", "taxonomycodes" })
+        if (Directory.Exists(Dir))
         {
-            config.AppSettings.Settings[key].Value = Path.Combine(Dir, key + ".db3");
+            Directory.Delete(Dir, true);
         }
-        config.Save();
-        ConfigurationManager.RefreshSection("appSettings");
-        Data.Init();
+        Directory.CreateDirectory(Dir);
         Program.CreateMissingDataSources();
 
         UsersFile = Path.Combine(Dir, "users.txt");
@@ -56,6 +52,35 @@ public class Desktop : IDisposable
     public void Dispose()
     {
         _server.Stop();
+    }
+
+    /// <summary>
+    /// Runs an action with a stand-in xdg-open first on the PATH, which writes down each document
+    /// it is given; returns them once there are as many as expected (or after five seconds).
+    /// </summary>
+    public List<string> Opened(int expected, Action action)
+    {
+        string bin = Path.Combine(Dir, "bin");
+        string opened = Path.Combine(Dir, "opened.txt");
+        File.Delete(opened);
+        Directory.CreateDirectory(bin);
+        File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + opened + "'\n");
+        System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+        string path = Environment.GetEnvironmentVariable("PATH");
+        Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+        try
+        {
+            action();
+            for (int wait = 0; wait < 50 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < expected); wait++)
+            {
+                Thread.Sleep(100);
+            }
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("PATH", path);
+        }
+        return File.Exists(opened) ? new List<string>(File.ReadAllLines(opened)) : new List<string>();
     }
 
     private static Control _uiThread;
