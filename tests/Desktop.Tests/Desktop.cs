@@ -118,14 +118,14 @@ public class Desktop : IDisposable
     }
 
     /// <summary>
-    /// Runs a UI action on an STA thread; every message box or dialog it opens is closed and its
-    /// caption recorded.
+    /// Runs a UI action on the desktop's UI thread (Mono's WinForms aborts now and then when windows
+    /// are made on several threads); every message box or dialog it opens is closed and its caption
+    /// recorded.
     /// </summary>
     public static List<string> RunUi(Action action)
     {
         List<string> captions = new List<string>();
-        Exception error = null;
-        Thread ui = new Thread(() =>
+        OnUiThread(() =>
         {
             System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer();
             closer.Interval = 100;
@@ -142,13 +142,8 @@ public class Desktop : IDisposable
             };
             closer.Start();
             try { action(); }
-            catch (Exception ex) { error = ex; }
-            closer.Stop();
+            finally { closer.Stop(); }
         });
-        ui.SetApartmentState(ApartmentState.STA);
-        ui.Start();
-        ui.Join();
-        if (error != null) throw new Exception("UI action failed", error);
         return captions;
     }
 

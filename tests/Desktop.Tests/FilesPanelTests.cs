@@ -133,8 +133,8 @@ public class FilesPanelTests : IDisposable
     [Fact]
     public void LocalFiles_ListTheDownloadFolder_AndOpenX12AndHtml()
     {
-        // The sender shows as its address-book name when other tests of the same desktop stored one.
-        Data.ExecuteNonQuery(Data.DataSource.User, "DELETE FROM AddressBook");
+        // The sender shows as its payer's name when other tests of the same desktop stored that payer.
+        Data.ExecuteNonQuery(Data.DataSource.User, "DELETE FROM Payer WHERE Domain = 'PAYER01'");
         string download = Program.Settings["DownloadDirectory"];
         File.Copy(ReportsPanelTests.Sample("835.x12"), Path.Combine(download, "835.x12"));
         File.WriteAllText(Path.Combine(download, "note.html"), "<html><body><p>Remittance note</p></body></html>");

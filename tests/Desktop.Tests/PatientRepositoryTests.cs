@@ -292,15 +292,14 @@ public class PatientRepositoryTests
     }
 
     /// <summary>
-    /// Runs the action on an STA thread; each modal window it opens is handed to answer once, and the
-    /// text of every message box is returned.
+    /// Runs the action on the desktop's UI thread; each modal window it opens is handed to answer
+    /// once, and the text of every message box is returned.
     /// </summary>
     private static List<string> Run(Action action, Action<Form> answer)
     {
         List<string> messages = new List<string>();
         HashSet<Form> seen = new HashSet<Form>();
-        Exception error = null;
-        Thread ui = new Thread(() =>
+        Desktop.OnUiThread(() =>
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 50;
@@ -321,13 +320,8 @@ public class PatientRepositoryTests
             };
             timer.Start();
             try { action(); }
-            catch (Exception ex) { error = ex; }
-            timer.Stop();
+            finally { timer.Stop(); }
         });
-        ui.SetApartmentState(ApartmentState.STA);
-        ui.Start();
-        ui.Join();
-        if (error != null) throw new Exception("UI action failed", error);
         return messages;
     }
 

@@ -25,12 +25,11 @@ public class PreferencesPanelTests
         Program.Privileges = new Privileges(new int[] { 600, 811, 816, 817, 818, 819, 821 });
     }
 
-    /// <summary>Runs the action on a panel shown in a form on an STA thread; message boxes get the answer given.</summary>
+    /// <summary>Runs the action on a panel shown in a form on the desktop's UI thread; message boxes get the answer given.</summary>
     private static List<string> WithPanel(Action<PreferencesPanel> action, DialogResult answer = DialogResult.No)
     {
         List<string> captions = new List<string>();
-        Exception error = null;
-        Thread ui = new Thread(() =>
+        Desktop.OnUiThread(() =>
         {
             using (Form host = new Form())
             {
@@ -54,14 +53,9 @@ public class PreferencesPanelTests
                 };
                 closer.Start();
                 try { action(panel); }
-                catch (Exception ex) { error = ex; }
-                closer.Stop();
+                finally { closer.Stop(); }
             }
         });
-        ui.SetApartmentState(ApartmentState.STA);
-        ui.Start();
-        ui.Join();
-        if (error != null) throw new Exception("UI action failed", error);
         return captions;
     }
 
