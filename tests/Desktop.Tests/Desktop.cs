@@ -27,12 +27,20 @@ public class Desktop : IDisposable
 
     public Desktop()
     {
-        StartUiThread();
         if (Directory.Exists(Dir))
         {
             Directory.Delete(Dir, true);
         }
         Directory.CreateDirectory(Dir);
+        // A stand-in xdg-open first on the PATH writes down each document the desktop opens. The
+        // PATH is set once, before any UI thread runs: setenv while other threads read the
+        // environment corrupts memory.
+        string bin = Path.Combine(Dir, "bin");
+        Directory.CreateDirectory(bin);
+        File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + Path.Combine(Dir, "opened.txt") + "'\n");
+        System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+        Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
+        StartUiThread();
         Program.CreateMissingDataSources();
 
         UsersFile = Path.Combine(Dir, "users.txt");
@@ -55,30 +63,17 @@ public class Desktop : IDisposable
     }
 
     /// <summary>
-    /// Runs an action with a stand-in xdg-open first on the PATH, which writes down each document
-    /// it is given; returns them once there are as many as expected (or after five seconds).
+    /// Runs an action and returns the documents it gave the stand-in xdg-open, once there are as many
+    /// as expected (or after five seconds).
     /// </summary>
     public List<string> Opened(int expected, Action action)
     {
-        string bin = Path.Combine(Dir, "bin");
         string opened = Path.Combine(Dir, "opened.txt");
         File.Delete(opened);
-        Directory.CreateDirectory(bin);
-        File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + opened + "'\n");
-        System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
-        string path = Environment.GetEnvironmentVariable("PATH");
-        Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
-        try
+        action();
+        for (int wait = 0; wait < 50 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < expected); wait++)
         {
-            action();
-            for (int wait = 0; wait < 50 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < expected); wait++)
-            {
-                Thread.Sleep(100);
-            }
-        }
-        finally
-        {
-            Environment.SetEnvironmentVariable("PATH", path);
+            Thread.Sleep(100);
         }
         return File.Exists(opened) ? new List<string>(File.ReadAllLines(opened)) : new List<string>();
     }

@@ -26,9 +26,6 @@ public class FilesPanelTests : IDisposable
         Program.Domain = "TESTCLINIC";
         Program.Privileges = new Privileges(new int[] { 600, 820 });
         Program.Settings["DownloadFrequency"] = "15";
-        // The panel opens a PDF or a folder with its program through xdg-open, which with no
-        // desktop falls back to $BROWSER: here a program that opens nothing.
-        Environment.SetEnvironmentVariable("BROWSER", "true");
         foreach (string folder in new string[] { "DownloadDirectory", "TransFileDir", "BadDataDir", "ClinicalDownloadDir" })
         {
             Program.Settings[folder] = Path.Combine(_root, folder);
