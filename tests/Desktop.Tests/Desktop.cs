@@ -33,8 +33,8 @@ public class Desktop : IDisposable
         }
         Directory.CreateDirectory(Dir);
         // A stand-in xdg-open first on the PATH writes down each document the desktop opens. The
-        // PATH is set once, before any UI thread runs: setenv while other threads read the
-        // environment corrupts memory.
+        // PATH is set once, before any UI thread runs: setenv is unsafe while other threads read
+        // the environment.
         string bin = Path.Combine(Dir, "bin");
         Directory.CreateDirectory(bin);
         File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + Path.Combine(Dir, "opened.txt") + "'\n");
