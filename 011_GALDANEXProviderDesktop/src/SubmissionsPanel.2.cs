@@ -14,8 +14,9 @@ namespace GALDANEX.ProviderDesktop
 	{
 		/// <summary>
 		/// Runs every common check on the professional claim form and returns true only when
-		/// nothing fails. Errors go two ways: header fields are flagged through the validate group,
-		/// and service-line cells are flagged in the grid and clear bReturn. Both must pass.
+		/// nothing fails. Errors go three ways: header fields are flagged through the validate group,
+		/// service-line cells are flagged in the grid and clear bReturn, and a missing submitter
+		/// last name or sender id is shown in a message box and clears bReturn. All must pass.
 		/// </summary>
 		private bool Hcfa1500CommonEdits() 
 		{

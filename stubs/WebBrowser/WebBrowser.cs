@@ -26,14 +26,6 @@ namespace System.Windows.Forms
 		}
 
 		/// <summary>
-		/// The text of the page now shown.
-		/// </summary>
-		public string DocumentText
-		{
-			get { return _view.Text; }
-		}
-
-		/// <summary>
 		/// Shows the HTML file at urlString, a path or a file: URL.
 		/// </summary>
 		public void Navigate(string urlString)
