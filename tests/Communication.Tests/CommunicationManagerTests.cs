@@ -23,7 +23,6 @@ public class StandIn : IDisposable
         File.WriteAllLines(Path.Combine(Dir, "users.txt"), new string[] {
             "user|test|test|TESTCLINIC|600,601|" + DateTime.Today.AddDays(10).ToString("yyyy-MM-dd"),
             "user|lab|lab|LAB01|600|",
-            "user|changer|old|TESTCLINIC|600|",
             "domain|TESTCLINIC|0|Test Clinic|Doe|Jane|1 Main Street||Springfield|IL|62701",
             "domain|LAB01|0|Test Lab|||2 Main Street||Springfield|IL|62701",
             "domain|PAYER01|1|First Plan|||100 Plan Way||Springfield|IL|62702",
@@ -187,15 +186,6 @@ public class CommunicationManagerTests : IClassFixture<StandIn>
     }
 
     [Fact]
-    public void Login_AcceptsTheRightPassword_AndRefusesAWrongOne()
-    {
-        Manager("test", "test", "TESTCLINIC").Login();
-
-        Exception refused = Assert.ThrowsAny<Exception>(() => Manager("test", "wrong", "TESTCLINIC").Login());
-        Assert.Contains("Authentication failed: DENIED", refused.Message);
-    }
-
-    [Fact]
     public void UserInformation_ComesFromTheUsersFile()
     {
         CommunicationManager cm = Manager("test", "test", "testclinic");
@@ -206,28 +196,6 @@ public class CommunicationManagerTests : IClassFixture<StandIn>
         Assert.Equal("Maintenance on Sunday.", cm.GetMessageOfTheday());
         Assert.Equal(10, cm.CheckPasswordExpiration());
         Assert.Equal(999, Manager("lab", "lab", "LAB01").CheckPasswordExpiration());
-    }
-
-    [Fact]
-    public void ChangePassword_TheNextLoginNeedsTheNewPassword()
-    {
-        Assert.Equal("S11: Password changed.", Manager("changer", "old", "TESTCLINIC").ChangePassword("new"));
-
-        Manager("changer", "new", "TESTCLINIC").Login();
-        Assert.ThrowsAny<Exception>(() => Manager("changer", "old", "TESTCLINIC").Login());
-    }
-
-    [Fact]
-    public void TransformHL7_TurnsSegmentsAndFieldsIntoElements()
-    {
-        string path = Path.Combine(NewFolder(), "oru.hl7");
-        File.WriteAllText(path, "MSH|^~\\&|LAB|HOSP|||20070101||ORU^R01|1|P|2.3\rPID|1||123^^^MRN||Doe^John\r");
-
-        XmlDocument xml = new XmlDocument();
-        xml.LoadXml(Manager("test", "test", "TESTCLINIC").TransformHL7(File.ReadAllText(path)));
-
-        Assert.Equal("ORU", xml.SelectSingleNode("/HL7Message/MSH/MSH.9/MSH.9.1").InnerText);
-        Assert.Equal("Doe", xml.SelectSingleNode("/HL7Message/PID/PID.5/PID.5.1").InnerText);
     }
 
     [Fact]

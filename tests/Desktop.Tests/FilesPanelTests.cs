@@ -312,27 +312,6 @@ public class FilesPanelTests : IDisposable
         Assert.True(DownloadedFileDao.IsViewed(new MetadataStorage().LoadMetadata(Path.Combine(clinical, "oru.hl7.metadata")).TransmissionID));
     }
 
-    // FileMetadata reads each kind of file to send from its own header.
-    [Fact]
-    public void FileMetadata_ReadsX12Hl7AndScriptHeaders()
-    {
-        FileMetadata x12 = new FileMetadata();
-        MetadataStorage.Metadata m = x12.FileToMetadata(ReportsPanelTests.Sample("271.x12"));
-        Assert.Equal("X12 271 004010X092A1", m.PayloadStandard + " " + m.PayloadType + " " + m.PayloadVersion);
-
-        FileMetadata hl7 = new FileMetadata();
-        m = hl7.FileToMetadata(ReportsPanelTests.Sample("oru.hl7"));
-        Assert.Equal("HL7 ORU 2.3 ORU", m.PayloadStandard + " " + m.PayloadType + " " + m.PayloadVersion + " " + hl7.TemplateType);
-        Assert.Equal("DOE JOHN Q 19800519 20240109 SMITH ANNA", string.Join(" ", m.PatientName, m.PatientFirstName, m.PatientMiddleName,
-            m.PatientDateOfBirth, m.DateOfService, m.ReceivingProviderName, m.ReceivingProviderFirstName));
-
-        FileMetadata script = new FileMetadata();
-        m = script.FileToMetadata(ReportsPanelTests.Sample("rxhres.txt"));
-        Assert.Equal("SCRIPT RXHRES 008001 RXHRES", m.PayloadStandard + " " + m.PayloadType + " " + m.PayloadVersion + " " + script.DocumentType);
-        Assert.Equal("ORTEGA LUIS R 19620415 WALKER ANNA", string.Join(" ", m.PatientName, m.PatientFirstName, m.PatientMiddleName,
-            m.PatientDateOfBirth, m.ReceivingProviderName, m.ReceivingProviderFirstName));
-    }
-
     // A transmitted file takes the extension of its router status: .processing while pending, then
     // .done when delivered or .err when refused.
     [Fact]

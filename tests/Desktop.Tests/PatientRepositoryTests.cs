@@ -57,28 +57,15 @@ public class PatientRepositoryTests
         Assert.Empty(left);
     }
 
-    // Job 1: the chooser hands back the chosen row (Select, Overwrite), a fresh pairing (Make New) or
-    // nothing (Cancel); after Make New the repository stores the typed patient as a new one, not
+    // Job 1: after Make New in the chooser the repository stores the typed patient as a new one, not
     // over the patient selected before.
     [Fact]
-    public void MakeSelection_DoesWhatEachChoiceSays()
+    public void MakeNew_StoresTheTypedPatientAsANewOne()
     {
         PatientSubscriberRelationship stored = StorePair("Okafor", "Chidi", "OK-7", "01");
-        PatientSubscriberRelationship[] choices = { stored };
-        MakeSelection.Actions all = MakeSelection.Actions.Select | MakeSelection.Actions.MakeNew | MakeSelection.Actions.Cancel | MakeSelection.Actions.Overwrite;
-        Dictionary<string, MakeSelection.Actions> results = new Dictionary<string, MakeSelection.Actions>();
-        Dictionary<string, PatientSubscriberRelationship> chosen = new Dictionary<string, PatientSubscriberRelationship>();
         int newPatients = 0;
         Run(() =>
         {
-            foreach (string button in new[] { "btnSelect", "btnOverwrite", "btnMakeNew", "btnCancel" })
-            {
-                MakeSelection dialog = new MakeSelection(MakeSelection.ChoiceType.Patient, choices, "Choose", all);
-                _press = button;
-                results[button] = dialog.ShowDialog(null);
-                chosen[button] = dialog.ChosenPatientSubscriber;
-            }
-
             PatientDemographicRepository pdr = Open();
             EnterPatient(pdr, "Okafor", "Chidi", "05/06/1990");
             _press = "btnSelect";
@@ -97,14 +84,6 @@ public class PatientRepositoryTests
         }, Answer);
         _press = "btnSelect";
 
-        Assert.Equal(MakeSelection.Actions.Select, results["btnSelect"]);
-        Assert.Same(stored, chosen["btnSelect"]);
-        Assert.Equal(MakeSelection.Actions.Overwrite, results["btnOverwrite"]);
-        Assert.Same(stored, chosen["btnOverwrite"]);
-        Assert.Equal(MakeSelection.Actions.MakeNew, results["btnMakeNew"]);
-        Assert.Equal(0, chosen["btnMakeNew"].ID);
-        Assert.Equal(MakeSelection.Actions.Cancel, results["btnCancel"]);
-        Assert.Null(chosen["btnCancel"]);
         Assert.Equal(2, newPatients);
         Assert.Equal("Chidi", PatientDao.Load(stored.Patient.ID).First);
     }

@@ -45,7 +45,8 @@ public class PreferencesPanelTests
                     {
                         if (form != host && form.Visible)
                         {
-                            captions.Add(form.Text);
+                            FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                            captions.Add(form.Text + (text != null ? ": " + text.GetValue(form) : ""));
                             form.DialogResult = answer;
                             form.Close();
                         }
@@ -197,7 +198,7 @@ public class PreferencesPanelTests
             Click(panel, "saveButton_Click");
         });
 
-        Assert.Contains("", messages);
+        Assert.Contains(": Error committing Files changes: Commit failed.", messages);
         FilesDirectories map = new FilesDirectories();
         map.LoadAllDirectories();
         FilesDirectory restored = map.Directories.Find(d => d.Directory == kept);

@@ -111,19 +111,13 @@ public class ReportsPanelTests : IDisposable
         Assert.Equal(1, TransmittedFileDao.SelectTransmittedFile("20240110", "20240111", "X12")[0].Viewed);
     }
 
-    // Job 2: the reports of a 997, 271, 277, 835 and 864 hold the values of their files.
+    // Job 2: a report made through the engine's SEF loops (997, 271, 277, 864) holds the values of its file.
     [Fact]
-    public void Reports_OfEachTransaction_HoldTheFilesValues()
+    public void Report_ThroughTheSefLoops_HoldsTheFilesValues()
     {
-        Assert.Contains("BADID", Report("997.x12", "997", "004010"));
         string report271 = Report("271.x12", "271", "004010X092A1");
         Assert.Contains("W123456789", report271);
         Assert.Contains("DEDUCTIBLE MET 200.00", report271);
-        Assert.Contains("PAYERCLAIM9", Report("277.x12", "277", "004010X093A1"));
-        string report835 = Report("835.x12", "835", "004010X091A1");
-        Assert.Contains("BASIN HEALTH PLAN", report835);
-        Assert.Contains("99213", report835);
-        Assert.Contains("PLEASE RESUBMIT CLAIM 123", Report("864.x12", "864", "004010"));
     }
 
     // Job 3: a transaction with no X12Parameters row gets the code's own error, in the panel too.

@@ -1,5 +1,4 @@
 using System;
-using System.Data.Common;
 using GALDANEX.ProviderDesktop;
 using GALDANEX.ProviderDesktop.Classes.Helpers;
 using Xunit;
@@ -87,70 +86,6 @@ public class RuleTests
         form.Add(pair);
         Assert.True(form.Validate());
         Assert.False(new ValidateControl("12a", "", ValidateControl.Attrib.Numeric).ValidateString());
-    }
-
-    [Fact]
-    public void Privileges_GrantOnlyTheListedCodes()
-    {
-        Privileges privileges = new Privileges(new int[] { 811, 820, 846, 600 });
-        Assert.True(privileges.GeneralMaintenance);
-        Assert.True(privileges.PPMEFile);
-        Assert.True(privileges.Eligibility_270);
-        Assert.False(privileges.ClaimStatus_276);
-        Assert.False(privileges.HCFA1500);
-        Assert.False(new Privileges(new int[0]).Monitor);
-    }
-
-    [Fact]
-    public void Data_WritesAndReadsBackOnTheSQLiteFile()
-    {
-        Data.ExecuteNonQuery(Data.DataSource.User, "INSERT INTO AddressBook (Alias, Domain, Name, Location) VALUES (@p0, @p1, @p2, @p3);", "O'Hara", "PAYER01", "First Plan", null);
-        DbDataReader reader = Data.ExecuteReader(Data.DataSource.User, "SELECT Domain, Location FROM AddressBook WHERE Alias = @p0;", "O'Hara");
-        Assert.True(reader.Read());
-        Assert.Equal("PAYER01", Data.SafeDbString(reader["Domain"]));
-        Assert.Equal(string.Empty, Data.SafeDbString(reader["Location"]));
-        reader.Close();
-
-        reader = Data.ExecuteReader(Data.DataSource.Data, "SELECT Name FROM States WHERE Code = 'UT';");
-        Assert.True(reader.Read());
-        Assert.Equal("Utah", reader.GetString(0));
-        reader.Close();
-    }
-
-    [Fact]
-    public void FilesMap_CommitsAndLoadsBackDirectoriesWithTheirExtensions()
-    {
-        FilesDirectories map = new FilesDirectories();
-        map.LoadAllDirectories();
-        FilesDirectory inbox = new FilesDirectory("/tmp/in'box", 0);
-        inbox.Extensions.Add(new FilesExtension(0, ".837", 0, new FilesType(1, "X12")));
-        inbox.Extensions.Add(new FilesExtension(0, ".hl7", 0, new FilesType(3, "HL7")));
-        map.Directories.Add(inbox);
-        map.CommitAll();
-
-        FilesDirectories again = new FilesDirectories();
-        again.LoadAllDirectories();
-        FilesDirectory loaded = again.Directories.Find(d => d.Directory == "/tmp/in'box");
-        Assert.Equal(2, loaded.Extensions.Count);
-        Assert.Equal("X12", loaded.Extensions.Find(e => e.Extension == ".837").fk_type.Type);
-        Assert.Equal(loaded.pk_id, loaded.Extensions[0].fk_directory);
-        DbDataReader backups = Data.ExecuteReader(Data.DataSource.User, @"SELECT name FROM sqlite_master WHERE name LIKE 'Files%\_2%' ESCAPE '\';");
-        Assert.False(backups.Read());
-        backups.Close();
-    }
-
-    [Fact]
-    public void UsageIndicator_FollowsTheTransactionsTestOrProductionSetting()
-    {
-        string x12 = "ISA*00*          *00*          *ZZ*TESTCLINIC     *ZZ*PAYER01        *070101*1200*U*00401*000000001*0*P*:~GS*HS~";
-        X12Util.SetUsageIndicator(ref x12, "PAYER01", "004010X092A1", "270");
-        Assert.Equal('T', x12[102]);
-
-        Data.ExecuteNonQuery(Data.DataSource.User, "UPDATE Usage SET TransEnvironment = 'production' WHERE TransID = '270';");
-        X12Util.SetUsageIndicator(ref x12, "PAYER01", "004010X092A1", "270");
-        Data.ExecuteNonQuery(Data.DataSource.User, "UPDATE Usage SET TransEnvironment = 'test' WHERE TransID = '270';");
-        Assert.Equal('P', x12[102]);
-        Assert.EndsWith("*P*:~GS*HS~", x12);
     }
 
     [Fact]

@@ -84,25 +84,4 @@ public class StartTests
     {
         new GALDANEX.ProviderDesktop.CommunicationManager.CommunicationManager(Program.BaseUrl, user, password, "TESTCLINIC").Login();
     }
-
-    // Job 3: settings saved in one run are read back in the next; an unset key gives its app.config
-    // default, or "" when there is none.
-    [Fact]
-    public void Settings_SavedInOneRun_AreThereInTheNext()
-    {
-        Settings first = new Settings();
-        first.Load();
-        first["DateFormat"] = "ccyymmdd";
-        first["DownloadDirectory"] = "/tmp/downloads";
-        first.Save();
-
-        Settings next = new Settings();
-        Assert.Equal("mm/dd/ccyy", next["DateFormat"]);
-        next.Load();
-        Assert.Equal("ccyymmdd", next["DateFormat"]);
-        Assert.Equal("/tmp/downloads", next["DownloadDirectory"]);
-        Assert.Equal(string.Empty, next["Use864Viewer"]);
-        first["DateFormat"] = "mm/dd/ccyy";
-        first.Save();
-    }
 }

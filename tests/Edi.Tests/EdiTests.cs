@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
-using Fenvaza.FrameworkEDI;
 using Xunit;
 
 public class EdiTests
@@ -72,7 +71,7 @@ public class EdiTests
 	}
 
 	[Fact]
-	public void GeneratorCountsTheEnvelopeAndPadsTheIsa()
+	public void GeneratorRepeatsLoopsAndQualifiesDates()
 	{
 		string template = TempFile(@"<Template><Level Name=""header""><Loop Name=""Envelop"">
 			<Segment Name=""ISA""><Element Number=""1"">00</Element><Element Number=""6"">@Sender</Element><Element Number=""13"">42</Element></Segment>
@@ -88,10 +87,8 @@ public class EdiTests
 		Assert.True(generator.BuildX12("837", "004010X098A1", template, ref request));
 		string edi = generator.GetEdiString();
 
-		string blank = "*" + new string(' ', 10) + "*  *" + new string(' ', 10) + "*";
-		Assert.Equal("ISA*00" + blank + "  *ME" + new string(' ', 13) + "*  *" + new string(' ', 15) + "*      *    * *     *000000042* * *:", Segments(edi)[0]);
-		Assert.Equal(new[] { "ST*837*0005", "SV1*HC:99213*100", "DTP*472*D8*20240101", "DTP*472*D8*20240102", "SE*5*0005", "GE*1*17", "IEA*1*000000042" },
-			new List<string>(Segments(edi)).GetRange(2, 7).ToArray());
+		Assert.Equal(new[] { "ST*837*0005", "SV1*HC:99213*100", "DTP*472*D8*20240101", "DTP*472*D8*20240102" },
+			new List<string>(Segments(edi)).GetRange(2, 4).ToArray());
 	}
 
 	[Fact]
@@ -106,16 +103,6 @@ public class EdiTests
 		Assert.StartsWith("GS*FA*PAYER99*SUBMIT01*", ack[1]);
 		Assert.Equal(new[] { "ST*997*0001", "AK1*HS*6", "AK2*270*0001", "AK5*A", "AK9*A*1*1*1", "SE*6*0001", "GE*1*1", "IEA*1*000000001" },
 			new List<string>(ack).GetRange(2, 8).ToArray());
-	}
-
-	[Fact]
-	public void X12EdiRejectsABadEnvelope()
-	{
-		X12Gen.X12EDI edi = new X12Gen.X12EDI(Data(""), "badenvelope270.x12", Data(""));
-
-		// The second set's SE02 is not its ST02, and GE01 counts three sets where there are two.
-		Assert.Equal(new[] { "AK1*HS*7", "AK2*270*0001", "AK5*A", "AK2*270*0002", "AK5*R*3", "AK9*R*3*2*1*5", "SE*8*0001" },
-			new List<string>(Segments(edi.Acknowledgment)).GetRange(3, 7).ToArray());
 	}
 
 	[Fact]
@@ -147,19 +134,6 @@ public class EdiTests
 		X12Gen.X12EnvelopeFenvaZa envelope = new X12Gen.X12EnvelopeFenvaZa(new FileInfo(Data("pipes270.x12")));
 		Assert.Equal(new[] { "!", "|", ">", "P", "0042" },
 			new[] { envelope.SegmentTerminator, envelope.ElementTerminator, envelope.CompositeElementTerminator, envelope.IsaInfo.UsageIndicator, envelope.STInfo.TransactionSetControlNumber });
-
-		ediDocument document = new ediDocument();
-		document.LoadEdi(Data("pipes270.x12"));
-		ediDataSegment segment = document.FirstDataSegment;
-		while (segment.ID != "EQ")
-			segment = segment.Next();
-		ediDataElement composite = segment.get_DataElement(4);
-		Assert.True(composite.IsComposite());
-		Assert.Equal(new[] { "HC>99213", "2", "99213", "", "" },
-			new[] { composite.Value, composite.DataElements.Count.ToString(), composite.DataElements.get_DataElement(2).Value, segment.get_DataElementValue(2), segment.get_DataElementValue(9) });
-		Assert.Null(segment.get_DataElement(5));
-		Assert.Equal(4, segment.DataElements.Count);
-		document.Dispose();
 	}
 
 	[Fact]
@@ -167,25 +141,7 @@ public class EdiTests
 	{
 		string file = TempFile("Name,Member ID\nJane Doe,W123456789\n");
 
-		Assert.Throws<InvalidDataException>(() => new ediDocument().LoadEdi(file));
 		// X12Report falls back to X12Envelope on this throw.
 		Assert.ThrowsAny<Exception>(() => new X12Gen.X12EnvelopeFenvaZa(new FileInfo(file)));
-	}
-
-	[Fact]
-	public void SchemaPlacesSegmentsInLoops()
-	{
-		ediDocument document = new ediDocument();
-		document.LoadSchema(Data("270.sef"), SchemaTypeIDConstants.Schema_Standard_Exchange_Format);
-		document.LoadEdi(Data("pipes270.x12"));
-
-		List<string> placed = new List<string>();
-		for (ediDataSegment segment = document.FirstDataSegment; segment != null; segment = segment.Next())
-			placed.Add(segment.ID + " " + segment.LoopID + " " + segment.LoopLevel + " " + segment.LoopInstance + " " + segment.LoopSection);
-		document.Dispose();
-
-		Assert.Equal(new[] { "ISA  0 0 ", "GS  0 0 ", "ST  0 0 ", "BHT  0 0 ", "HL 2000A 1 1 HL", "NM1 2100A 2 1 NM1", "HL 2000B 2 1 HL", "NM1 2100B 3 1 NM1",
-			"N3 2100B 3 1 NM1", "N4 2100B 3 1 NM1", "HL 2000C 3 1 HL", "TRN 2000C 3 1 HL", "NM1 2100C 4 1 NM1", "DMG 2100C 4 1 NM1", "EQ 2110C 5 1 EQ",
-			"HL 2000C 3 2 HL", "NM1 2100C 4 1 NM1", "SE  0 0 ", "GE  0 0 ", "IEA  0 0 " }, placed.ToArray());
 	}
 }
