@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.Common;
 
 namespace GALDANEX.ProviderDesktop
@@ -6,6 +7,9 @@ namespace GALDANEX.ProviderDesktop
     /// <summary>The other identifiers of the providers (ProviderID table of the user database).</summary>
     class IdDao
     {
+        /// <summary>The types a provider's IDs are entered under: those the Queries panel (PROVIDER_ID_TYPES) and the paperwork form read back.</summary>
+        public static readonly String[] ID_TYPES = { "XX", "24", "34", "FI", "SV", "PI", "0B", "1A", "1B", "1C", "1D", "1G", "1H", "EI", "G2", "LU", "N5", "SY", "X5" };
+
         /// <summary>The provider's identifier of the given type, or "" when it has none.</summary>
         public static String GetProviderID(String providerPkID, String idType)
         {
@@ -18,6 +22,35 @@ namespace GALDANEX.ProviderDesktop
             finally
             {
                 dataReader.Close();
+            }
+        }
+
+        /// <summary>The provider's IDs as { type, ID } pairs, in the order entered.</summary>
+        public static List<String[]> LoadProviderIDs(int providerPkID)
+        {
+            List<String[]> ids = new List<String[]>();
+            DbDataReader dataReader = Data.ExecuteReader(Data.DataSource.User, "SELECT IdType, ID FROM ProviderID WHERE fk_provider = @p0 ORDER BY pk_ID;", providerPkID);
+            try
+            {
+                while (dataReader.Read())
+                {
+                    ids.Add(new String[] { Data.SafeDbString(dataReader["IdType"]), Data.SafeDbString(dataReader["ID"]) });
+                }
+            }
+            finally
+            {
+                dataReader.Close();
+            }
+            return ids;
+        }
+
+        /// <summary>Replaces the provider's stored IDs with the { type, ID } pairs given.</summary>
+        public static void SaveProviderIDs(int providerPkID, List<String[]> ids)
+        {
+            Data.ExecuteNonQuery(Data.DataSource.User, "DELETE FROM ProviderID WHERE fk_provider = @p0;", providerPkID);
+            foreach (String[] id in ids)
+            {
+                Data.ExecuteNonQuery(Data.DataSource.User, "INSERT INTO ProviderID (fk_provider, IdType, ID) VALUES (@p0, @p1, @p2);", providerPkID, id[0], id[1]);
             }
         }
     }

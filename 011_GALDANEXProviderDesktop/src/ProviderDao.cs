@@ -53,15 +53,24 @@ namespace GALDANEX.ProviderDesktop
                 provider.ID, provider.Last, provider.First, provider.UniqueID);
         }
 
-        /// <summary>Inserts a provider with key 0, else updates the row of its key.</summary>
+        /// <summary>Inserts a provider with key 0 and gives it its new key, else updates the row of its key.</summary>
         public static void Save(Provider provider)
         {
             if (provider.ID == 0)
             {
-                Data.ExecuteNonQuery(Data.DataSource.User, "INSERT INTO Provider (Last, First, Middle, Suffix, Address, Address2, City, State, Zip, UniqueID)"
-                    + " VALUES (@p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10);",
+                DbDataReader dataReader = Data.ExecuteReader(Data.DataSource.User, "INSERT INTO Provider (Last, First, Middle, Suffix, Address, Address2, City, State, Zip, UniqueID)"
+                    + " VALUES (@p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10); SELECT last_insert_rowid();",
                     provider.ID, provider.Last, provider.First, provider.Middle, provider.Suffix, provider.Address, provider.Address2,
                     provider.City, provider.State, provider.Zip, provider.UniqueID);
+                try
+                {
+                    dataReader.Read();
+                    provider.ID = Convert.ToInt32(dataReader[0]);
+                }
+                finally
+                {
+                    dataReader.Close();
+                }
             }
             else
             {

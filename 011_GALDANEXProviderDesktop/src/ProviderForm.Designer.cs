@@ -51,6 +51,7 @@ namespace GALDANEX.ProviderDesktop
             this.tbUniqueID = new System.Windows.Forms.TextBox();
             this.btnSave = new System.Windows.Forms.Button();
             this.btnClose = new System.Windows.Forms.Button();
+            this.otherIdPanel = new GALDANEX.ProviderDesktop.OtherIdPanel();
             this.tlpProvider.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -326,7 +327,7 @@ namespace GALDANEX.ProviderDesktop
             // btnSave
             // 
             this.btnSave.ForeColor = System.Drawing.Color.Blue;
-            this.btnSave.Location = new System.Drawing.Point(479, 172);
+            this.btnSave.Location = new System.Drawing.Point(575, 344);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(75, 23);
             this.btnSave.TabIndex = 2;
@@ -337,7 +338,7 @@ namespace GALDANEX.ProviderDesktop
             // btnClose
             // 
             this.btnClose.ForeColor = System.Drawing.Color.Blue;
-            this.btnClose.Location = new System.Drawing.Point(397, 172);
+            this.btnClose.Location = new System.Drawing.Point(493, 344);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(75, 23);
             this.btnClose.TabIndex = 1;
@@ -345,13 +346,21 @@ namespace GALDANEX.ProviderDesktop
             this.btnClose.UseVisualStyleBackColor = true;
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
+            // otherIdPanel
+            // 
+            this.otherIdPanel.Location = new System.Drawing.Point(12, 172);
+            this.otherIdPanel.Name = "otherIdPanel";
+            this.otherIdPanel.Size = new System.Drawing.Size(638, 163);
+            this.otherIdPanel.TabIndex = 3;
+            // 
             // ProviderForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(566, 209);
+            this.ClientSize = new System.Drawing.Size(662, 381);
             this.Controls.Add(this.tlpProvider);
+            this.Controls.Add(this.otherIdPanel);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.btnSave);
             this.ForeColor = System.Drawing.Color.Maroon;
@@ -394,5 +403,6 @@ namespace GALDANEX.ProviderDesktop
         private System.Windows.Forms.Button btnClose;
         private System.Windows.Forms.Label blbProviderLastName;
         private System.Windows.Forms.TextBox tbUniqueID;
+        private GALDANEX.ProviderDesktop.OtherIdPanel otherIdPanel;
     }
 }

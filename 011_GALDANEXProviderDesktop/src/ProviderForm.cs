@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace GALDANEX.ProviderDesktop
 {
     public partial class ProviderForm : Form
     {
+        private const String COLUMN_NAME_REMOVE = "Remove";
+
         int _providerID;
         PreferencesPanel _caller;
 
@@ -36,6 +39,8 @@ namespace GALDANEX.ProviderDesktop
         public ProviderForm()
         {
             InitializeComponent();
+            otherIdPanel.btnAdd.Click += new EventHandler(btnAddOtherId_Click);
+            otherIdPanel.dgvOtherId.CellContentClick += new DataGridViewCellEventHandler(dgvOtherId_CellContentClick);
         }
 
         #endregion  
@@ -63,6 +68,8 @@ namespace GALDANEX.ProviderDesktop
         private void GetDropDowns()
         {
             CommonDdlDao.State(ref ddlState);
+            otherIdPanel.ddlType.Items.AddRange(IdDao.ID_TYPES);
+            otherIdPanel.ddlType.SelectedIndex = 0;
         }
 
         private void LoadProvider()
@@ -83,7 +90,19 @@ namespace GALDANEX.ProviderDesktop
             tbCity.Text = provider.City;
             tbUniqueID.Text = provider.UniqueID;
 
-
+            // The provider's other IDs, each row with its Remove button.
+            otherIdPanel.dgvOtherId.Columns.Add("IdType", "Type");
+            otherIdPanel.dgvOtherId.Columns.Add("ID", "ID");
+            DataGridViewButtonColumn remove = new DataGridViewButtonColumn();
+            remove.Name = COLUMN_NAME_REMOVE;
+            remove.HeaderText = String.Empty;
+            remove.Text = COLUMN_NAME_REMOVE;
+            remove.UseColumnTextForButtonValue = true;
+            otherIdPanel.dgvOtherId.Columns.Add(remove);
+            foreach (String[] id in IdDao.LoadProviderIDs(_providerID))
+            {
+                otherIdPanel.dgvOtherId.Rows.Add(id[0], id[1]);
+            }
         }
 
         #region :: Events
@@ -107,6 +126,12 @@ namespace GALDANEX.ProviderDesktop
 
 
                 ProviderDao.Save(provider);
+                List<String[]> ids = new List<String[]>();
+                foreach (DataGridViewRow row in otherIdPanel.dgvOtherId.Rows)
+                {
+                    ids.Add(new String[] { (String)row.Cells["IdType"].Value, (String)row.Cells["ID"].Value });
+                }
+                IdDao.SaveProviderIDs(provider.ID, ids);
 
                 // If this throws, the data is already saved but the form stays open and reports an
                 // error.
@@ -118,6 +143,21 @@ namespace GALDANEX.ProviderDesktop
             {
                 // The form stays open with the entered values kept, so the user can retry.
                 MessageBox.Show("There was an error saving the provider information." + Environment.NewLine + ex.Message, "Error Saving");
+            }
+        }
+
+        private void btnAddOtherId_Click(object sender, EventArgs e)
+        {
+            otherIdPanel.dgvOtherId.Rows.Add(otherIdPanel.ddlType.Text, otherIdPanel.tbId.Text);
+            otherIdPanel.tbId.Text = String.Empty;
+        }
+
+        /// <summary>The Remove button of a row drops that ID.</summary>
+        private void dgvOtherId_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && otherIdPanel.dgvOtherId.Columns[e.ColumnIndex].Name == COLUMN_NAME_REMOVE)
+            {
+                otherIdPanel.dgvOtherId.Rows.RemoveAt(e.RowIndex);
             }
         }
 
