@@ -331,6 +331,50 @@ public class PreferencesPanelTests
         Assert.Empty(ProviderDao.LoadByInfo(new Provider { Last = "Welby" }));
     }
 
+    // Job 5b: a provider's other IDs are added on ProviderForm, shown again and one removed on an edit
+    // (Save replaces them), offered by the Queries panel for that provider, and go with the provider.
+    [Fact]
+    public void Providers_OtherIdsKeptAndOfferedByQueries()
+    {
+        WithPanel(panel =>
+        {
+            using (ProviderForm form = new ProviderForm())
+            {
+                form.Caller = panel;
+                form.Show();
+                Field<TextBox>(form, "tbLastName").Text = "Kildare";
+                OtherIdPanel ids = Field<OtherIdPanel>(form, "otherIdPanel");
+                foreach (string[] typed in new[] { new[] { "XX", "1234567893" }, new[] { "SV", "SV1001" }, new[] { "EI", "371234567" } })
+                {
+                    ids.ddlType.SelectedItem = typed[0];
+                    ids.tbId.Text = typed[1];
+                    Click(form, "btnAddOtherId_Click");
+                }
+                Click(form, "btnSave_Click");
+            }
+            int id = ProviderDao.LoadByInfo(new Provider { Last = "Kildare" })[0].ID;
+            using (ProviderForm form = new ProviderForm())
+            {
+                form.ProviderID = id;
+                form.Caller = panel;
+                form.Show();
+                Assert.Equal("XX", Field<OtherIdPanel>(form, "otherIdPanel").dgvOtherId.Rows[0].Cells["IdType"].Value);
+                CellClick(form, "dgvOtherId_CellContentClick", 2, 0);
+                Click(form, "btnSave_Click");
+            }
+            QueriesPanel queries = new QueriesPanel();
+            panel.FindForm().Controls.Add(queries);
+            Click(queries, "EligibilityTab_Enter");
+            Field<ComboBox>(queries, "ddlProviderID270").SelectedValue = id.ToString();
+            ComboBox offered = Field<ComboBox>(queries, "ddlProviderIDType270");
+            List<string> choices = new List<string>();
+            foreach (object item in offered.Items) choices.Add(offered.GetItemText(item));
+            Assert.Equal(new[] { "", "SV [SV1001]", "EI [371234567]" }, choices);
+            ProviderDao.Delete(id);
+            Assert.Empty(IdDao.LoadProviderIDs(id));
+        });
+    }
+
     // Job 6: the payers come from the router's payer list and are listed.
     [Fact]
     public void Payers_FilledFromTheRouterAndListed()
