@@ -348,6 +348,7 @@ namespace GALDANEX.ProviderDesktop
             // 
             // otherIdPanel
             // 
+            this.otherIdPanel.AutoSize = true;
             this.otherIdPanel.Location = new System.Drawing.Point(12, 172);
             this.otherIdPanel.Name = "otherIdPanel";
             this.otherIdPanel.Size = new System.Drawing.Size(638, 163);
