@@ -19,7 +19,7 @@ CREATE TABLE Contact (pk_ID INTEGER PRIMARY KEY AUTOINCREMENT, Name TEXT, Type I
 CREATE TABLE ContactDetail (pk_ID INTEGER PRIMARY KEY AUTOINCREMENT, fk_contact INTEGER, fk_type INTEGER, Value TEXT, ContactText TEXT, ValueType TEXT);
 CREATE TABLE Provider (pk_ID INTEGER PRIMARY KEY AUTOINCREMENT, Last TEXT, First TEXT, Middle TEXT, Suffix TEXT,
     Address TEXT, Address2 TEXT, City TEXT, State TEXT, Zip TEXT, UniqueID TEXT);
--- Other identifiers of a provider, entered on its form (IdType is one of IdDao.ID_TYPES).
+-- Other identifiers of a provider, entered on its form (IdType is one of QueriesPanel.PROVIDER_ID_TYPES).
 CREATE TABLE ProviderID (pk_ID INTEGER PRIMARY KEY AUTOINCREMENT, fk_provider INTEGER, IdType TEXT, ID TEXT);
 CREATE TABLE Payer (pk_ID INTEGER PRIMARY KEY AUTOINCREMENT, Domain TEXT, Name TEXT, Address TEXT, Address2 TEXT, City TEXT, State TEXT, Zip TEXT);
 -- Test or production (TransEnvironment) per transaction, the ISA15 usage indicator.

@@ -7,9 +7,6 @@ namespace GALDANEX.ProviderDesktop
     /// <summary>The other identifiers of the providers (ProviderID table of the user database).</summary>
     class IdDao
     {
-        /// <summary>The types a provider's IDs are entered under: those the Queries panel (PROVIDER_ID_TYPES) and the paperwork form read back.</summary>
-        public static readonly String[] ID_TYPES = { "XX", "24", "34", "FI", "SV", "PI", "0B", "1A", "1B", "1C", "1D", "1G", "1H", "EI", "G2", "LU", "N5", "SY", "X5" };
-
         /// <summary>The provider's identifier of the given type, or "" when it has none.</summary>
         public static String GetProviderID(String providerPkID, String idType)
         {

@@ -68,7 +68,7 @@ namespace GALDANEX.ProviderDesktop
         private void GetDropDowns()
         {
             CommonDdlDao.State(ref ddlState);
-            otherIdPanel.ddlType.Items.AddRange(IdDao.ID_TYPES);
+            otherIdPanel.ddlType.Items.AddRange(QueriesPanel.PROVIDER_ID_TYPES);
             otherIdPanel.ddlType.SelectedIndex = 0;
         }
 

@@ -595,7 +595,7 @@ namespace GALDANEX.ProviderDesktop
         private const string DATAGRID_276_EXTENDED_COLUMN_REMOVE = "Remove";
 
         /// <summary>The ID types a provider's IDs are looked up under, the first ones found offered as "type [ID]".</summary>
-        private static readonly string[] PROVIDER_ID_TYPES = { "XX", "24", "34", "FI", "SV", "PI", "0B", "1A", "1B", "1C", "1D", "1G", "1H", "EI", "G2", "LU", "N5", "SY", "X5" };
+        internal static readonly string[] PROVIDER_ID_TYPES = { "XX", "24", "34", "FI", "SV", "PI", "0B", "1A", "1B", "1C", "1D", "1G", "1H", "EI", "G2", "LU", "N5", "SY", "X5" };
 
         private X12Gen.X12Gen _x12Gen = new X12Gen.X12Gen();
         private Payer _selectedPayer270S = new Payer();
