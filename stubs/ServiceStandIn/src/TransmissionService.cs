@@ -1,7 +1,8 @@
 // Stand-in for the gateway's transmission (PIR) service and the router behind it. Upload keeps the
 // payload and its header in the data folder under a new transmission id; a batch upload is PENDING
 // until the next call routes it into the receiving domain's inbox (UP), or refuses it when no such
-// domain exists. A REALTIME upload is answered at once by the payer stand-in (RealtimePayer).
+// domain exists. A REALTIME upload is answered at once by the payer stand-in (RealtimePayer), or
+// refused as the router refuses when its receiver is no domain.
 // List, Download and Archive work on the inbox of the signed-in user's domain; Archive moves the
 // transmission aside into data/archive.
 using System;
@@ -115,7 +116,12 @@ namespace ServiceStandIn
 
             byte[] response = null;
             bool realtime = string.Compare((string)header.Element("mode_of_operation"), "REALTIME", true) == 0;
-            if (realtime)
+            if (realtime && !_users.IsDomain((string)header.Element("receiver_id")))
+            {
+                header.SetElementValue("message_code", "REJECTED");
+                header.SetElementValue("message", "Unknown receiver " + (string)header.Element("receiver_id") + ".");
+            }
+            else if (realtime)
             {
                 response = RealtimePayer.Answer(Encoding.ASCII.GetString(payload), int.Parse(id));
                 header.SetElementValue("message_code", response == null ? "ERROR" : "UP");
