@@ -329,8 +329,7 @@ namespace GALDANEX.ProviderDesktop
             }
             else
             {
-                Share.InfoMessageBox(this, "Required fields are missing or fields are incorrectly filled out."
-                    + Environment.NewLine + Environment.NewLine + "All fields in error are indicated in red. The reason for the error will be shown if you hover the mouse over the field in question.", Share.MessageBoxCaption(this.Name));
+                this.ShowValidationMessage();
             }
         }
 
@@ -446,8 +445,7 @@ namespace GALDANEX.ProviderDesktop
             string strPayerName = PayerDao.Load(ControlManip.GetSafeSelectedValueString(ref this.ddlPayerName270)).Name;
             Submitter submitter = SubmitterDao.Load();
             string strSubmitterId = submitter.SenderID;
-            // An empty payer name becomes "NOT PROVIDED", but this name is not put into any table
-            // below.
+            // An empty payer name becomes "NOT PROVIDED" (NM103 of the payer loop).
             if (strPayerName == string.Empty)
             {
                 strPayerName = "NOT PROVIDED";
@@ -464,8 +462,8 @@ namespace GALDANEX.ProviderDesktop
             strTag = "Receiver-2100A_";
             header.Add(strTag + "EntityID", "PR");
             header.Add(strTag + "IdQual", "PI");
-            // A clearinghouse payer selection supplies both name and id. Otherwise only the domain
-            // is sent as the id, and no name is added.
+            // A clearinghouse payer selection supplies both name and id; otherwise the payer's name
+            // and its domain as the id.
             if (cbxClearinghousePayer270S.SelectedIndex > 0)
             {
                 header.Add(strTag + "LastName", Share.GetCompositeValue(ControlManip.GetSafeSelectedValueString(ref cbxClearinghousePayer270S), '-', 1));
@@ -473,6 +471,7 @@ namespace GALDANEX.ProviderDesktop
             }
             else
             {
+                header.Add(strTag + "LastName", strPayerName);
                 header.Add(strTag + "Id", strPayerDomain);
             }
 
@@ -616,6 +615,9 @@ namespace GALDANEX.ProviderDesktop
             InitializeComponent();
             // Under Mono the claim status layout grows over its Submit button, added last and so drawn under it.
             this.btnSubmit276.BringToFront();
+            // Each inquiry is open to the users with its privilege.
+            this.EligibilityTab.Enabled = Program.Privileges.Eligibility_270;
+            this.ClaimStatusTab.Enabled = Program.Privileges.ClaimStatus_276;
         }
 
         protected override void Dispose(bool disposing)
@@ -745,10 +747,12 @@ namespace GALDANEX.ProviderDesktop
             Share.TextDisplay(response.Replace("~", "~" + Share.CRLF), "Response X12");
         }
 
+        /// <summary>The refusal, with the reasons of the failed checks that no field shows.</summary>
         private void ShowValidationMessage()
         {
+            string unshown = string.Join(Environment.NewLine, ValidateControl.Unshown.ToArray());
             Share.InfoMessageBox(this, "Required fields are missing or fields are incorrectly filled out."
-                + Environment.NewLine + Environment.NewLine + "All fields in error are indicated in red. The reason for the error will be shown if you hover the mouse over the field in question.", Share.MessageBoxCaption(this.Name));
+                + Environment.NewLine + Environment.NewLine + (unshown == string.Empty ? string.Empty : unshown + Environment.NewLine + Environment.NewLine) + "All fields in error are indicated in red. The reason for the error will be shown if you hover the mouse over the field in question.", Share.MessageBoxCaption(this.Name));
         }
 
         #endregion
@@ -932,7 +936,8 @@ namespace GALDANEX.ProviderDesktop
 
         /// <summary>
         /// The fields marked required on the tab shown, and every date in the date format; on the
-        /// extended tab the dependent's when the inquiry is about the dependent.
+        /// standard tab the subscriber's name when no ID is given; on the extended tab the
+        /// dependent's when the inquiry is about the dependent.
         /// </summary>
         private bool Validate270()
         {
@@ -944,6 +949,10 @@ namespace GALDANEX.ProviderDesktop
                 required.Add(new ValidateControl(ref this.ddlProviderType270, string.Empty, ValidateControl.Attrib.Required));
                 required.Add(new ValidateControl(ref this.ddlProviderID270, string.Empty, ValidateControl.Attrib.Required));
                 required.Add(new ValidateControl(ref this.ddlProviderIDType270, string.Empty, ValidateControl.Attrib.Required));
+                // The subscriber by the ID, else by the name.
+                ValidateControl.Attrib byName = this.tbSubscriberID270.Text.Trim() == string.Empty ? ValidateControl.Attrib.Required : ValidateControl.Attrib.None;
+                required.Add(new ValidateControl(ref this.tbSubscriberLastName270, "The subscriber's name or ID", byName));
+                required.Add(new ValidateControl(ref this.tbSubscriberFirstName270, "The subscriber's name or ID", byName));
                 required.Add(new ValidateControl(ref this.tbSubscriberBirth270, string.Empty, ValidateControl.Attrib.Date));
                 required.Add(new ValidateControl(ref this.tbDependentBirth270, string.Empty, ValidateControl.Attrib.Date));
             }
@@ -963,7 +972,7 @@ namespace GALDANEX.ProviderDesktop
                 required.Add(new ValidateControl(ref this.tbEBIIServiceDate270E, string.Empty, ValidateControl.Attrib.Date));
                 required.Add(new ValidateControl(ref this.tbEBIIServiceDateTo270E, string.Empty, ValidateControl.Attrib.Date));
                 required.Add(new ValidateControl(ref this.tbEBIISpendDownAmount270E, string.Empty, ValidateControl.Attrib.Numeric));
-                required.Add(new ValidateControl(string.Join(",", this.GetSelectedValues(this.lbEBIServiceType270E).ToArray()), string.Empty, ValidateControl.Attrib.Required));
+                required.Add(new ValidateControl(string.Join(",", this.GetSelectedValues(this.lbEBIServiceType270E).ToArray()), "Choose a service type", ValidateControl.Attrib.Required));
                 if (this.rbDependent270E.Checked)
                 {
                     required.Add(new ValidateControl(ref this.tbDependentLastName270E, string.Empty, ValidateControl.Attrib.Required));
@@ -986,7 +995,8 @@ namespace GALDANEX.ProviderDesktop
         private void AddHashData270Extended(ref Hashtable header, ref Hashtable detail, ref Hashtable eligibilityBenefit)
         {
             bool hasDependent = this.rbDependent270E.Checked;
-            string strPayerDomain = PayerDao.Load(ControlManip.GetSafeSelectedValueString(ref this.ddlPayerName270E)).Domain;
+            Payer payer = PayerDao.Load(ControlManip.GetSafeSelectedValueString(ref this.ddlPayerName270E));
+            string strPayerDomain = payer.Domain;
             Submitter submitter = SubmitterDao.Load();
             Provider provider = ProviderDao.Load(Convert.ToInt32(this.ddlProviderID270E.SelectedValue.ToString()));
             string strUsageIndicator = X12Util.GetUsageIndicator(strPayerDomain, TRANS_VERSION_270, "270");
@@ -1007,6 +1017,7 @@ namespace GALDANEX.ProviderDesktop
             }
             else
             {
+                header.Add(strTag + "LastName", payer.Name);
                 header.Add(strTag + "Id", strPayerDomain);
             }
 

@@ -13,6 +13,7 @@ namespace GALDANEX.ProviderDesktop
         public ValidateForm()
         {
             _groups = new List<ValidateGroup>();
+            ValidateControl.Unshown.Clear();
         }
         ~ValidateForm()
         {

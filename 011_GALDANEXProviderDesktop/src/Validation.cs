@@ -8,7 +8,7 @@ namespace GALDANEX.ProviderDesktop
 {
     /// <summary>
     /// One entry checked against its flags. A text box or combo box in error turns red and shows the
-    /// reason when the mouse hovers over it; a plain value is only checked (ValidateString).
+    /// reason when the mouse hovers over it; a plain value in error keeps its reason in Unshown.
     /// </summary>
     internal class ValidateControl
     {
@@ -29,6 +29,8 @@ namespace GALDANEX.ProviderDesktop
         }
 
         private static ToolTip _toolTip = new ToolTip();
+        /// <summary>The reasons of the failed checks that no control shows, for the message that tells of the failure; a new ValidateForm empties it.</summary>
+        public static List<string> Unshown = new List<string>();
         private Control _control;
         private string _value;
         private string _message;
@@ -107,6 +109,10 @@ namespace GALDANEX.ProviderDesktop
             {
                 _control.BackColor = message == string.Empty ? SystemColors.Window : Color.Red;
                 _toolTip.SetToolTip(_control, message);
+            }
+            else if (message != string.Empty)
+            {
+                Unshown.Add(message);
             }
         }
     }

@@ -32,6 +32,11 @@ public class QueriesPanelTests : IDisposable
             + "INSERT INTO Payer (Domain, Name) VALUES ('PAYER01', 'First Test Health Plan');"
             + "INSERT INTO Provider (pk_ID, Last, First, Address, City, State, Zip) VALUES (901, 'Casey', 'Ben', '1 Main Street', 'Springfield', 'IL', '62701');"
             + "INSERT INTO ProviderID (fk_provider, IdType, ID) VALUES (901, 'XX', '1234567893');");
+        // The router answers only for a receiver that is one of its domains.
+        if (!File.ReadAllText(desktop.UsersFile).Contains("domain|PAYER01|"))
+        {
+            File.AppendAllText(desktop.UsersFile, "domain|PAYER01|1|First Test Health Plan|||100 Plan Way||Springfield|IL|62702" + Environment.NewLine);
+        }
         Program.Username = "test";
         Program.Password = "test";
         Program.Domain = "TESTCLINIC";
@@ -60,7 +65,8 @@ public class QueriesPanelTests : IDisposable
                 {
                     if (form.Visible && !(form is ProviderDesktopForm))
                     {
-                        string text = form.Text;
+                        FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        string text = form.Text + (message != null ? "\n" + message.GetValue(form) : "");
                         foreach (Control control in form.Controls)
                         {
                             text += "\n" + control.Text;
@@ -156,6 +162,7 @@ public class QueriesPanelTests : IDisposable
 
         string answer = Answer(shown, "Response X12");
         Assert.Contains("ST*271*0001~", answer);
+        Assert.Contains("NM1*PR*2*FIRST TEST HEALTH PLAN*****PI*PAYER01~", answer);
         Assert.Contains("NM1*1P*1*CASEY*BEN****XX*1234567893~", answer);
         Assert.Contains("HL*3*2*22*1~\nNM1*IL*1*DOE*JANE****MI*W123456789~\nDMG*D8*19700115~\nHL*4*3*23*0~\nTRN*2*", answer);
         Assert.Contains("NM1*03*1*DOE*JIM~\nDMG*D8*20050302~\nEB*1**30~", answer);
@@ -196,6 +203,7 @@ public class QueriesPanelTests : IDisposable
 
         string request = Answer(shown, "Request X12");
         Assert.Contains("ST*270*0001~", request);
+        Assert.Contains("NM1*PR*2*FIRST TEST HEALTH PLAN*****PI*PAYER01~", request);
         Assert.Contains("HL*3*2*22*0~\nTRN*1*TRACE0001*1311471408~\nNM1*IL*1*DOE*JANE****MI*W123456789~\nN3*1 ELM STREET~\nN4*SPRINGFIELD~\nDMG*D8*19700115*F~\n", request);
         Assert.Contains("EQ*30*HC:99213:25**IND~\nEQ*33~", request);
         Assert.DoesNotContain("Response X12", string.Join("|", shown.ToArray()));
@@ -307,6 +315,40 @@ public class QueriesPanelTests : IDisposable
 
         Assert.Equal(new[] { "Provider Desktop - QueriesPanel", "Provider Desktop - QueriesPanel", "Provider Desktop - QueriesPanel" },
             shown.ConvertAll(s => s.Split('\n')[0]).ToArray());
+    }
+
+    // A standard 270 without the subscriber's name or ID is refused; a failed check tied to no field
+    // (the 270's service type, a 276 line's service code, the 278's request type) is named in the message.
+    [Fact]
+    public void Submit_RefusesA270WithoutSubscriber_AndNamesTheChecksOfNoField()
+    {
+        List<string> shown = OnPanel(panel =>
+        {
+            FillStandard270(panel);
+            Desktop.Set(panel, "tbSubscriberID270", string.Empty);
+            Desktop.Set(panel, "tbSubscriberLastName270", string.Empty);
+            Desktop.Click(panel, "btnSubmit270_Click");
+            Assert.Equal(System.Drawing.Color.Red, Get<TextBox>(panel, "tbSubscriberLastName270").BackColor);
+
+            Get<TabControl>(panel, "tc270").SelectedTab = Get<TabPage>(panel, "tp270E");
+            Desktop.Click(panel, "btnSubmit270_Click");
+
+            FillClaimStatus(panel);
+            Get<TabControl>(panel, "tc276").SelectedTab = Get<TabPage>(panel, "tp276E");
+            Desktop.Click(panel, "btnAddRow276E_Click");
+            Desktop.Click(panel, "btnSubmit276_Click");
+
+            Desktop.Click(panel, "btnTest278_Click");
+            Choose(panel, "ddlPayer278", "PAYER01");
+            Choose(panel, "ddlReceiverProvider278", "901");
+            Get<RadioButton>(panel, "rbnRequestTypeHealthCareServices278").Checked = false;
+            Desktop.Click(panel, "btnSubmit278_Click");
+        });
+
+        Assert.Equal(4, shown.FindAll(s => s.StartsWith("Provider Desktop - QueriesPanel\nRequired fields are missing")).Count);
+        Assert.Contains("\nChoose a service type\n", shown[1]);
+        Assert.Contains("\nService code of line 1\n", shown[2]);
+        Assert.Contains("\nChoose the request type\n", shown[3]);
     }
 
     // Job 5: a 270 hashtable built by the panel, completed with the keys no field of the standard tab
