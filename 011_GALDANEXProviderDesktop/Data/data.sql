@@ -71,7 +71,7 @@ INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('Gend
 INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('Gender', 'M', 'Male', 2);
 INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('Gender', 'U', 'Unknown', 3);
 INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('Standard', 'X12', 'X12', 1);
-INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('Standard', 'NCPDP', 'NCPDP', 2);
+INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('Standard', 'SCRIPT', 'SCRIPT', 2);
 INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('Standard', 'HL7', 'HL7', 3);
 INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('TypeX12', '270', '270', 1);
 INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('TypeX12', '271', '271', 2);
@@ -82,8 +82,8 @@ INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('Type
 INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('TypeX12', '835', '835', 7);
 INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('TypeX12', '837', '837', 8);
 INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('TypeX12', '997', '997', 9);
-INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('TypeNCPDP', 'SCRIPT', 'SCRIPT', 1);
-INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('TypeNCPDP', 'RXHRES', 'RXHRES', 2);
+INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('TypeSCRIPT', 'SCRIPT', 'SCRIPT', 1);
+INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('TypeSCRIPT', 'RXHRES', 'RXHRES', 2);
 INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('TypeHL7', 'ADT', 'ADT', 1);
 INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('TypeHL7', 'ORM', 'ORM', 2);
 INSERT INTO TypeCodes (TypeCodeName, Code, Description, SortOrder) VALUES ('TypeHL7', 'ORU', 'ORU', 3);

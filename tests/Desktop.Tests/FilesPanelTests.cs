@@ -228,6 +228,24 @@ public class FilesPanelTests : IDisposable
         Assert.Equal(0, rowsAfterRemove);
     }
 
+    // A SCRIPT file picked in Send Files takes the standard and type of its header from the lists,
+    // SCRIPT as the Clinical Files viewer reads it.
+    [Fact]
+    public void SendFiles_TakeAScriptFileAsScript()
+    {
+        string standard = null, type = null;
+        WithPanel(panel =>
+        {
+            Call(panel, "SendFilesTab_Enter");
+            OpenFileDialog dialog = Field<OpenFileDialog>(panel, "openFileDialog");
+            dialog.FileName = ReportsPanelTests.Sample("rxhres.txt");
+            Call(panel, "openFileDialog_FileOk", dialog, new CancelEventArgs());
+            standard = (string)Field<ComboBox>(panel, "ddlStandardSend").SelectedValue;
+            type = (string)Field<ComboBox>(panel, "ddlTypeSend").SelectedValue;
+        });
+        Assert.Equal("SCRIPT RXHRES", standard + " " + type);
+    }
+
     // Job 4: the router's files are listed and downloaded, each with its .metadata when not X12, X12
     // into the download folder and the others into the clinical one, and archived on the router
     // (app setting archive); auto-download fetches what is left and follows the AutoDown setting.
