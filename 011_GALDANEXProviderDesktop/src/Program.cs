@@ -23,6 +23,7 @@ namespace GALDANEX.ProviderDesktop
             BaseUrl = ConfigurationManager.AppSettings["BaseUrl"];
             CreateMissingDataSources();
             Settings.Load();
+            CreateMissingFolders();
 
             using (LoginForm login = new LoginForm())
             {
@@ -48,6 +49,21 @@ namespace GALDANEX.ProviderDesktop
                 {
                     Directory.CreateDirectory(Path.GetDirectoryName(file));
                     Data.ExecuteNonQuery(ds, File.ReadAllText(Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data"), key + ".sql")));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Creates each folder that a setting names (the app.config keys ending in Dir or Directory,
+        /// as stored by the user or their defaults) that does not exist yet.
+        /// </summary>
+        public static void CreateMissingFolders()
+        {
+            foreach (string key in ConfigurationManager.AppSettings.AllKeys)
+            {
+                if ((key.EndsWith("Dir") || key.EndsWith("Directory")) && Settings[key] != string.Empty)
+                {
+                    Directory.CreateDirectory(Settings[key]);
                 }
             }
         }
