@@ -658,9 +658,10 @@ namespace GALDANEX.ProviderDesktop
                     filesDataGridView.Rows.Clear();
                     filesDataGridView.Columns.Clear();
                     filesDataGridView.Columns.Add("filename", "File Name");
-                    if (File.Exists(sentFilesDGV.SelectedCells[sentFilesDGV.Columns[DATAGRID_SENDFILE_COLUMN_FILEPATH].Index].Value.ToString()))
+                    string filePath = TransmittedFileByStatus(sentFilesDGV.SelectedCells[sentFilesDGV.Columns[DATAGRID_SENDFILE_COLUMN_FILEPATH].Index].Value.ToString());
+                    if (File.Exists(filePath))
                     {
-                        filesDataGridView.Rows.Add(sentFilesDGV.SelectedCells[sentFilesDGV.Columns[DATAGRID_SENDFILE_COLUMN_FILEPATH].Index].Value.ToString());
+                        filesDataGridView.Rows.Add(filePath);
                     }
                     else
                     {
@@ -820,6 +821,22 @@ namespace GALDANEX.ProviderDesktop
                 // completed handler.
                 throw new Exception("RenameFileByStatus Error - Filename: " + filename + " Status: " + statusCode + " - " + ex.Message);
             }
+        }
+
+        /// <summary>
+        /// The transmitted file as it is on disk: its plain name, else the name RenameFileByStatus
+        /// gave it (.done, .processing or .err added).
+        /// </summary>
+        private static string TransmittedFileByStatus(string filename)
+        {
+            foreach (string extension in new string[] { string.Empty, "." + TRANSMITTED_FILE_EXTENSION_DONE, "." + TRANSMITTED_FILE_EXTENSION_PROCESSING, "." + TRANSMITTED_FILE_EXTENSION_ERROR })
+            {
+                if (File.Exists(filename + extension))
+                {
+                    return filename + extension;
+                }
+            }
+            return filename;
         }
 
         private void transmittedFilesWorker_ProgressChanged(object sender,  System.ComponentModel.ProgressChangedEventArgs e)

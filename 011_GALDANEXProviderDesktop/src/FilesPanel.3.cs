@@ -157,8 +157,8 @@ namespace GALDANEX.ProviderDesktop
                 // current selection.
                 string fileName = sentFilesDGV.SelectedCells[
                     sentFilesDGV.Columns[DATAGRID_SENDFILE_COLUMN_FILENAME].Index].Value.ToString();
-                string path = System.IO.Path.Combine(
-                    Program.Settings["TransFileDir"].ToString(), fileName );
+                string path = TransmittedFileByStatus( System.IO.Path.Combine(
+                    Program.Settings["TransFileDir"].ToString(), fileName ) );
 
                 if( !File.Exists( path ) )
                     throw new Exception( "Cannot locate file: " + path );

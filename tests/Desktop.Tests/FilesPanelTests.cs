@@ -172,9 +172,9 @@ public class FilesPanelTests : IDisposable
 
     // Jobs 2 and 3: a file sent from Send Files reaches the router's
     // inbox of the receiver and is kept in the transmitted files folder, renamed by its status;
-    // Transmitted Files lists it and polls the router for a status not known yet; a resend takes
-    // up its receiver (the file itself, renamed .done, has to be located again); a marked row is
-    // removed.
+    // Transmitted Files lists it and polls the router for a status not known yet; a double-click
+    // shows its report and a resend takes up the file and its receiver, both under its .done name;
+    // a marked row is removed.
     [Fact]
     public void SendFiles_ReachTheRouter_AndTransmittedFilesFollowThem()
     {
@@ -183,7 +183,8 @@ public class FilesPanelTests : IDisposable
         Data.ExecuteNonQuery(Data.DataSource.User, "DELETE FROM UploadedFiles; DELETE FROM AddressBook;");
         Data.ExecuteNonQuery(Data.DataSource.User, "INSERT INTO AddressBook (Alias, Domain, Name, Location) VALUES ('first', 'PAYER01', 'First Test Health Plan', '');");
         List<string> listed = new List<string>(), polled = new List<string>();
-        string resendTo = null;
+        string resendTo = null, resendFile = null;
+        string[] kept = null;
         int rowsAfterRemove = -1;
         List<string> shown = WithPanel(panel =>
         {
@@ -194,6 +195,7 @@ public class FilesPanelTests : IDisposable
             Field<TextBox>(panel, "tbAddressSend").Text = "PAYER01";
             Call(panel, "sendButton_Click");
             Wait(Field<BackgroundWorker>(panel, "sendFilesWorker"));
+            kept = Directory.GetFiles(Program.Settings["TransFileDir"]);
 
             DataGridView sent = Field<DataGridView>(panel, "sentFilesDGV");
             Call(panel, "TransmittedFilesTab_Enter");
@@ -208,9 +210,11 @@ public class FilesPanelTests : IDisposable
             polled.Add((string)sent.Rows[0].Cells["Status"].Value);
 
             Select(sent, 0);
+            Call(panel, "sentFilesDGV_CellContentDoubleClick", sent, new DataGridViewCellEventArgs(0, 0));
             Field<TextBox>(panel, "tbAddressSend").Text = string.Empty;
             Call(panel, "resendBtn_Click");
             resendTo = Field<TextBox>(panel, "tbAddressSend").Text;
+            resendFile = (string)Field<DataGridView>(panel, "filesDataGridView").Rows[0].Cells[0].Value;
 
             Call(panel, "btnSelectAll_Click");
             Call(panel, "btnRemoveSelectedTF_Click");
@@ -220,10 +224,11 @@ public class FilesPanelTests : IDisposable
 
         Assert.Contains("Provider Desktop - FilesPanel: The files are being sent. You may check the status of the sent files on the \"Transmitted Files\" tab.", shown);
         Assert.Single(new GALDANEX.ProviderDesktop.CommunicationManager.CommunicationManager(Program.BaseUrl, "payer", "payer", "PAYER01").List());
-        Assert.Equal(new[] { Path.Combine(Program.Settings["TransFileDir"], "claim.x12.done") }, Directory.GetFiles(Program.Settings["TransFileDir"]));
+        Assert.Equal(new[] { Path.Combine(Program.Settings["TransFileDir"], "claim.x12.done") }, kept);
         Assert.Equal(new[] { "claim.x12 PAYER01 UP: Queued for routing." }, listed);
         Assert.Equal(new[] { "UP" }, polled);
-        Assert.Contains(shown, s => s.StartsWith("File Not Found"));
+        Assert.Contains("claim.x12.done.html", shown);
+        Assert.Equal(Path.Combine(Program.Settings["TransFileDir"], "claim.x12.done"), resendFile);
         Assert.Equal("PAYER01", resendTo);
         Assert.Equal(0, rowsAfterRemove);
     }
