@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
+using System.IO;
+using GALDANEX.ProviderDesktop.Classes.Helpers;
 
 namespace GALDANEX.ProviderDesktop
 {
@@ -26,8 +28,11 @@ namespace GALDANEX.ProviderDesktop
             {
                 while (dataReader.Read())
                 {
-                    files.Add(new TransmittedFile(Data.SafeDbInt(dataReader["pk_ID"]), Data.SafeDbString(dataReader["FileLocation"]),
-                        Data.SafeDbString(dataReader["RSFilename"]), Data.SafeDbInt(dataReader["FileSize"]), 0,
+                    // TransactionCount reads the envelope from the first 250 characters: a missing or shorter file counts none.
+                    string location = Data.SafeDbString(dataReader["FileLocation"]);
+                    string x12 = File.Exists(location) && new FileInfo(location).Length >= 250 ? File.ReadAllText(location) : null;
+                    files.Add(new TransmittedFile(Data.SafeDbInt(dataReader["pk_ID"]), location,
+                        Data.SafeDbString(dataReader["RSFilename"]), Data.SafeDbInt(dataReader["FileSize"]), X12Util.TransactionCount(ref x12),
                         Data.SafeDbString(dataReader["TransmissionID"]), Data.SafeDbString(dataReader["DateDownloaded"]),
                         Data.SafeDbString(dataReader["Standard"]), Data.SafeDbString(dataReader["Type"]), Data.SafeDbString(dataReader["Version"]),
                         Data.SafeDbString(dataReader["ReceiverID"]), Data.SafeDbString(dataReader["SenderID"]), STATUS_DOWNLOADED, string.Empty,

@@ -69,8 +69,8 @@ public class ReportsPanelTests : IDisposable
         return error != string.Empty ? error : File.ReadAllText(html);
     }
 
-    // Job 1: a date range lists the X12 files downloaded in it; a double-click shows the file's HTML
-    // report and marks the file viewed.
+    // Job 1: a date range lists the X12 files downloaded in it with their transaction counts; a
+    // double-click shows the file's HTML report and marks the file viewed.
     [Fact]
     public void DateRange_ListsItsFiles_DoubleClickShowsTheReportAndMarksItViewed()
     {
@@ -95,7 +95,7 @@ public class ReportsPanelTests : IDisposable
                 DataGridView grid = Field<DataGridView>(panel, "dgvReport");
                 foreach (DataGridViewRow row in grid.Rows)
                 {
-                    rows.Add(row.Cells["FileName"].Value + " " + row.Cells["TPN"].Value);
+                    rows.Add(row.Cells["FileName"].Value + " " + row.Cells["TPN"].Value + " " + row.Cells["TransactionCount"].Value);
                 }
                 grid.Rows[0].Selected = true;
                 panel.GetType().GetMethod("dgvReport_CellContentDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
@@ -105,7 +105,7 @@ public class ReportsPanelTests : IDisposable
             }
         });
 
-        Assert.Equal(new[] { "835.x12 PAYER01", "997.x12 PAYER01" }, rows);
+        Assert.Equal(new[] { "835.x12 PAYER01 1", "997.x12 PAYER01 0" }, rows);
         Assert.Contains("835.html", shown);
         Assert.Contains("CLAIM123", File.ReadAllText(Path.Combine(Application.StartupPath, "Reports/Temp/835.html")));
         Assert.Equal(1, TransmittedFileDao.SelectTransmittedFile("20240110", "20240111", "X12")[0].Viewed);

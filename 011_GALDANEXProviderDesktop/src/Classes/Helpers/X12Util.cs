@@ -278,8 +278,9 @@ namespace GALDANEX.ProviderDesktop.Classes.Helpers {
             return dateQual;
         }
         /// <summary>
-        /// Counts TRN segments for 270 and 276 files and CLM segments for 837 files; any other type
-        /// returns 0. Segments of three characters or fewer are skipped before the prefix test.
+        /// Counts TRN segments for 270 and 276 files, CLM segments for 837 files and CLP segments for
+        /// 835 files; any other type returns 0. Segments of three characters or fewer are skipped
+        /// before the prefix test.
         /// </summary>
         public static int TransactionCount(ref string x12) {
             int count = 0;
@@ -291,6 +292,7 @@ namespace GALDANEX.ProviderDesktop.Classes.Helpers {
             string ISN270Transaction = String.Format("TRN{0}", elementDelimiter); // "TRN*";
             string ISN276Transaction = String.Format("TRN{0}", elementDelimiter); // "TRN*";
             string ISN837Transaction = String.Format("CLM{0}", elementDelimiter); // "CLM*";
+            string ISN835Transaction = String.Format("CLP{0}", elementDelimiter); // "CLP*";
 
             string segmentSeparator = env.SegmentDelimiter;
             // Splitting keeps any newlines, so the Trim before StartsWith lets segments that
@@ -313,6 +315,11 @@ namespace GALDANEX.ProviderDesktop.Classes.Helpers {
                             break;
                         case "837":
                             if (segment.Trim().StartsWith(ISN837Transaction)) {
+                                count++;
+                            }
+                            break;
+                        case "835":
+                            if (segment.Trim().StartsWith(ISN835Transaction)) {
                                 count++;
                             }
                             break;
