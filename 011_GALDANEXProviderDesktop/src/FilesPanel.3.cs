@@ -157,8 +157,10 @@ namespace GALDANEX.ProviderDesktop
                 // current selection.
                 string fileName = sentFilesDGV.SelectedCells[
                     sentFilesDGV.Columns[DATAGRID_SENDFILE_COLUMN_FILENAME].Index].Value.ToString();
-                string path = TransmittedFileByStatus( System.IO.Path.Combine(
-                    Program.Settings["TransFileDir"].ToString(), fileName ) );
+                // The path is made full: X12Report puts a relative report name under Reports/Temp,
+                // not beside the file where the report is looked for below.
+                string path = TransmittedFileByStatus( System.IO.Path.GetFullPath( System.IO.Path.Combine(
+                    Program.Settings["TransFileDir"].ToString(), fileName ) ) );
 
                 if( !File.Exists( path ) )
                     throw new Exception( "Cannot locate file: " + path );
