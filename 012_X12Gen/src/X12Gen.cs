@@ -568,6 +568,12 @@ namespace X12Gen
                     //Ignor the comment
                     continue;
                 }
+                // An element may carry its own Exist, as a segment does: a qualifier such as PAT07
+                // goes only with the value it qualifies.
+                if (!ValidateSegmentExist(ref LevelHash, LoopName, GetXmlAttributeValue(node.Attributes, "Exist")))
+                {
+                    continue;
+                }
 
                 ElementType = GetXmlAttributeValue(node.Attributes, "Type");
                 ElementNumber = GetXmlAttributeValue(node.Attributes, "Number");

@@ -417,6 +417,24 @@ public class SubmissionsPanelTests : IDisposable
 		Assert.Equal(new[] { "DMG*D8*19700101*F" }, x12.Where(s => s.StartsWith("DMG*")).ToArray());
 	}
 
+	// A dependant's weight goes into the 2000C PAT; an ambulance claim's pick-up location into 2310D.
+	[Fact]
+	public void DependantWeightAndAmbulancePickUp_GoIntoThe837P()
+	{
+		string[] x12 = Submit(panel =>
+		{
+			Get<RadioButton>(panel, "rbOptionAmbulanceHCFA1500").Checked = true;
+			Desktop.Click(panel, "btnTestX12_Click");
+			Get<ComboBox>(panel, "ddlPatientRelationshipHCFA1500").SelectedValue = "01";
+			Get<TextBox>(panel, "tbInsuredFirstNameHCFA1500").Text = "John";
+			Get<TextBox>(panel, "tbInsuredDateOfBirthHCFA1500").Text = "05/05/1968";
+			Cell(panel, 0, "PwkPatientWeight", "150");
+		});
+
+		Assert.Equal(new[] { "HL*3*2*23*0", "PAT*01******01*150" }, x12.SkipWhile(s => !s.StartsWith("HL*3*")).Take(2).ToArray());
+		Assert.Equal(new[] { "NM1*77*2", "N3*PICK UP ADDRESS 1" }, x12.SkipWhile(s => !s.StartsWith("NM1*77*")).Take(2).ToArray());
+	}
+
 	// The payer's branches: a clearing-house payer replaces the payer (2010BB); Medicare B takes
 	// its own group receiver and payer id, and the Medicare submitter id.
 	[Fact]
