@@ -169,10 +169,10 @@ namespace GALDANEX.ProviderDesktop
             submitterHashtable.Add((hashName + "TaxonomyCode"), tbSpecialtyUB92.Text);
 
             hashName = "BillingProvider-2010AA_";
-            // RemoveDataInParenthesis is applied to the provider name drop-down text, so any text
-            // in parentheses in the shown entry is not carried into the last name.
-            submitterHashtable.Add((hashName + "LastName"),
-                                RemoveDataInParenthesis(ddlProviderLastNameUB92.Text));
+            // The drop-down shows "Last, First": the names are the chosen provider's own (a first
+            // name makes the NM1 a person's).
+            submitterHashtable.Add((hashName + "LastName"), ChosenProvider(ref ddlProviderLastNameUB92).Last);
+            submitterHashtable.Add((hashName + "FirstName"), ChosenProvider(ref ddlProviderLastNameUB92).First);
             submitterHashtable.Add((hashName + "SuffixName"), "");
             submitterHashtable.Add((hashName + "IdQual"),
                                 ControlManip.GetSafeSelectedValueString(ref ddlFedTaxIDUB92));
@@ -1149,9 +1149,9 @@ namespace GALDANEX.ProviderDesktop
             //end Home Health fields
 
             hashName = "AttendingProvider-2310A_";
-            // The attending physician's last name also goes through RemoveDataInParenthesis. The
-            // operating and other physician names are copied as typed.
-            submitterHashtable.Add((hashName + "LastName"), RemoveDataInParenthesis(ddlAttendingPhysLastInstitutional.Text));
+            // The attending physician's last name is also the chosen provider's. The operating and
+            // other physician names are copied as typed.
+            submitterHashtable.Add((hashName + "LastName"), ChosenProvider(ref ddlAttendingPhysLastInstitutional).Last);
             submitterHashtable.Add((hashName + "FirstName"), tbAttendingPhysicianFirstNameUB92.Text);
             submitterHashtable.Add((hashName + "MiddleName"), tbAttendingPhysicianMiddleInitialUB92.Text);
             submitterHashtable.Add((hashName + "SuffixName"), tbAttendingPhysicianSuffixUB92.Text);

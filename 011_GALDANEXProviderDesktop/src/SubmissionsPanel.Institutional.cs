@@ -628,6 +628,7 @@ namespace GALDANEX.ProviderDesktop
 			}
 			catch (Exception ex)
 			{
+				Share.ErrorMessageBox(this, "Error submitting the claim: " + ex.Message, Share.MessageBoxCaption(this.Name));
 			}
 			finally
 			{
@@ -652,6 +653,7 @@ namespace GALDANEX.ProviderDesktop
 			}
 			catch (Exception ex)
 			{
+				Share.ErrorMessageBox(this, "Error printing the claim: " + ex.Message, Share.MessageBoxCaption(this.Name));
 			}
 		}
 
@@ -688,10 +690,10 @@ namespace GALDANEX.ProviderDesktop
 
 		#region Builder helpers
 
-		/// <summary>A name without the text in parentheses that a list shows after it, e.g. "Smith (12)" gives "Smith".</summary>
-		private string RemoveDataInParenthesis(string value)
+		/// <summary>The provider chosen in a provider list, or one without names with none chosen.</summary>
+		private Provider ChosenProvider(ref ComboBox providerList)
 		{
-			return System.Text.RegularExpressions.Regex.Replace(value, @"\([^)]*\)", string.Empty).Trim();
+			return SelectedProvider(ref providerList) ?? new Provider();
 		}
 
 		/// <summary>

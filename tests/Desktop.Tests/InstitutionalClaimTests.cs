@@ -323,4 +323,30 @@ public class InstitutionalClaimTests : IDisposable
 		Assert.Contains("NM1*40*2*MEDICARE PART A*****46*03501", x12);
 		Assert.Contains("NM1*PR*2*MEDICARE PART A*****PI*03501", x12);
 	}
+
+	// A person picked as billing provider and attending physician goes by last and first name.
+	[Fact]
+	public void ProvidersPicked_GoByTheirNames()
+	{
+		string[] x12 = Submit(None, panel =>
+		{
+			Get<ComboBox>(panel, "ddlProviderLastNameUB92").SelectedValue = "2";
+			Get<ComboBox>(panel, "ddlAttendingPhysLastInstitutional").SelectedValue = "2";
+			Set(panel, "tbFedTaxIDUB92", "FEDTAXID5");
+			Set(panel, "tbAttendingPhysicianIDUB92", "1112223333");
+			Set(panel, "tbProviderNoUB92", "510510510");
+		});
+
+		Assert.StartsWith("NM1*85*1*WELBY*MARCUS*", Segment(x12, "NM1*85*"));
+		Assert.StartsWith("NM1*71*1*WELBY*MARCUS*", Segment(x12, "NM1*71*"));
+	}
+
+	// A claim the builder cannot make (an impossible occurrence date) is not sent and says why.
+	[Fact]
+	public void UnbuildableClaim_ShowsTheError()
+	{
+		List<string> captions;
+		Assert.Empty(Submit(None, panel => Set(panel, "tbOccurrence32DateUB92", "13/45/2004"), out captions));
+		Assert.Equal(new[] { "Provider Desktop - SubmissionsPanel" }, captions);
+	}
 }
