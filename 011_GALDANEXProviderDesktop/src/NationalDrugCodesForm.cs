@@ -23,6 +23,9 @@ namespace GALDANEX.ProviderDesktop
 		public NationalDrugCodesForm( ref ArrayList ndcRecordsIn)
 		{
 			InitializeComponent();
+			// Mono makes a form's binding context at its first use, and ends the grid's edit when it
+			// does: made here, it can't end the first edit of a unit or type cell.
+			BindingContext = new BindingContext();
 			ndcRecords = ndcRecordsIn;
 			// SetupDataGridView must run after InitializeComponent and before PopulateForm,
 			// because AddLine fills rows by column position.
@@ -119,12 +122,7 @@ namespace GALDANEX.ProviderDesktop
 			string[] value = {"F2", "GR", "ME", "ML", "UN"};
 			string[] choice = {"F2 - International Unit", "GR - Gram", "ME - Milligram", "ML - Milliliter", "UN - Unit"};
 			
-			// Mono's grid keeps the text "System.Data.DataRowView" for an item chosen from a list bound
-			// to a table: the list holds the codes themselves, their meaning in the column's tool tip.
-			column.DisplayMember = string.Empty;
-			column.ValueMember = string.Empty;
-			column.Items.AddRange(value);
-			column.ToolTipText = string.Join(", ", choice);
+			ControlManip.DataBindDDLColumn(column, choice, value);
 		}//BindUnitOfMeasurement
 
 
@@ -134,12 +132,7 @@ namespace GALDANEX.ProviderDesktop
 			string[] value = { "XZ", "VY"};
 			string[] choice = { "XZ - Prescription Number", "VY - Link Sequence Number"};
 			
-			// Mono's grid keeps the text "System.Data.DataRowView" for an item chosen from a list bound
-			// to a table: the list holds the codes themselves, their meaning in the column's tool tip.
-			column.DisplayMember = string.Empty;
-			column.ValueMember = string.Empty;
-			column.Items.AddRange(value);
-			column.ToolTipText = string.Join(", ", choice);
+			ControlManip.DataBindDDLColumn(column, choice, value);
 		}//BindType
 
 
@@ -245,7 +238,7 @@ namespace GALDANEX.ProviderDesktop
 			try
 			{
 				if(dgv.Rows[row].Cells[key] != null)
-					return dgv.Rows[row].Cells[key].Value.ToString();
+					return ControlManip.DataGridComboBoxValue(dgv.Rows[row].Cells[key]).ToString();
 			}
 			catch
 			{

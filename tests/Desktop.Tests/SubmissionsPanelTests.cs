@@ -497,7 +497,8 @@ public class SubmissionsPanelTests : IDisposable
 		Assert.Equal(new[] { "DTP*439*D8*20200115", "DTP*435*D8*20200116" }, x12.SkipWhile(s => !s.StartsWith("CLM*")).Skip(1).Take(2).ToArray());
 	}
 
-	// The national drug code form: a code must be 11 digits; OK keeps the lines in the line's list.
+	// The national drug code form: a code must be 11 digits; the unit is chosen in its cell's list;
+	// OK keeps the lines, with the unit's code, in the line's list.
 	[Fact]
 	public void NationalDrugCodesForm_ChecksTheCodeAndKeepsTheLines()
 	{
@@ -507,10 +508,14 @@ public class SubmissionsPanelTests : IDisposable
 		{
 			using (NationalDrugCodesForm form = new NationalDrugCodesForm(ref records))
 			{
+				form.Show();
 				DataGridView grid = Get<DataGridView>(form, "dgvNDC");
 				grid.Rows[0].Cells["NDCCode"].Value = "1234567890";
 				grid.Rows[0].Cells["UnitQuantity"].Value = "2";
-				grid.Rows[0].Cells["UnitOfMeasurement"].Value = "UN";
+				grid.CurrentCell = grid.Rows[0].Cells["UnitOfMeasurement"];
+				grid.BeginEdit(true);
+				((ComboBox)grid.EditingControl).SelectedIndex = 5;
+				grid.EndEdit();
 				Desktop.Click(form, "btnOK_Click");
 				wrong = grid.Rows[0].Cells["NDCCode"].Style.BackColor;
 				Assert.Empty(records);
@@ -519,6 +524,6 @@ public class SubmissionsPanelTests : IDisposable
 			}
 		});
 		Assert.Equal(Color.Red, wrong);
-		Assert.Equal("12345678901", ((NDCRecord)records[0]).NDCcode);
+		Assert.Equal("12345678901 UN", ((NDCRecord)records[0]).NDCcode + " " + ((NDCRecord)records[0]).UnitOfMeasurement);
 	}
 }
