@@ -49,6 +49,8 @@ namespace GALDANEX.ProviderDesktop
 				dgv59Dental.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(dgv59Dental_ColumnHeaderMouseClick);
 				SetupDataGridDental();
 				ControlManip.SetDefaults(pnlDental);
+				// Box 60 and its column as wide as the tooth chart (Mono scales the chart with the font, not the column).
+				tlp58To61Dental.ColumnStyles[0].Width = panel6.Right + panel5.Left + gbTeethDental.Margin.Horizontal;
 				_dentalEntered = true;
 			}
 			if (_billingProviderListReloadDen)

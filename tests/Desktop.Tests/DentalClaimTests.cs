@@ -200,6 +200,15 @@ public class DentalClaimTests : IDisposable
 		Assert.StartsWith("CLM*73783892*1164.5***", Segment(x12, "CLM*"));
 	}
 
+	// Box 60 shows the whole chart, primary teeth F-O included, as Mono's font scaling draws it.
+	[Fact]
+	public void ToothChart_ShowsWholeInItsBox()
+	{
+		int[] rights = null;
+		OnDentalClaim(false, panel => rights = new[] { Get<Control>(panel, "panel4").Right, Get<Control>(panel, "gbTeethDental").ClientSize.Width });
+		Assert.InRange(rights[0], 0, rights[1]);
+	}
+
 	// Job 3: dental COB: the panel shows at the end of the form and the other subscriber and payer
 	// (2320, 2330A, 2330B) go out with the claim's adjustments and amounts, and the line's
 	// adjudication (2430).
