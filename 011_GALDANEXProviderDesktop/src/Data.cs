@@ -249,6 +249,21 @@ namespace GALDANEX.ProviderDesktop
             return retVal;
         }
 
+        /// <summary>Runs an INSERT ending in "SELECT last_insert_rowid();" and returns the new row's key.</summary>
+        public static int ExecuteInsert(DataSource ds, string sql, params object[] values)
+        {
+            DbDataReader reader = ExecuteReader(ds, sql, values);
+            try
+            {
+                reader.Read();
+                return Convert.ToInt32(reader[0]);
+            }
+            finally
+            {
+                reader.Close();
+            }
+        }
+
         public static void CompactDataSource(Data.DataSource ds)
         {
             // VACUUM rewrites the whole file and goes through the same retry loop.

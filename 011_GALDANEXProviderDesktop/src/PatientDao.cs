@@ -59,17 +59,8 @@ namespace GALDANEX.ProviderDesktop
                     + "Address = @p7, City = @p8, State = @p9, Zip = @p10, MemberID = @p11, RecordType = @p12 WHERE pk_ID = @p13;", values);
                 return patient.ID;
             }
-            DbDataReader reader = Data.ExecuteReader(Data.DataSource.User, "INSERT INTO Patient (Last, First, Middle, Suffix, DOB, Gender, SSN, Address, City, State, Zip, MemberID, RecordType) "
+            return Data.ExecuteInsert(Data.DataSource.User, "INSERT INTO Patient (Last, First, Middle, Suffix, DOB, Gender, SSN, Address, City, State, Zip, MemberID, RecordType) "
                 + "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12); SELECT last_insert_rowid();", values);
-            try
-            {
-                reader.Read();
-                return Convert.ToInt32(reader[0]);
-            }
-            finally
-            {
-                reader.Close();
-            }
         }
 
         /// <summary>Removes the patient and every pairing it is part of.</summary>

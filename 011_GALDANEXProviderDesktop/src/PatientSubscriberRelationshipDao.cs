@@ -65,17 +65,8 @@ namespace GALDANEX.ProviderDesktop
         /// <summary>Stores the pairing of its patient and subscriber (both already saved); returns its key.</summary>
         public static int Insert(PatientSubscriberRelationship relationship)
         {
-            DbDataReader reader = Data.ExecuteReader(Data.DataSource.User, "INSERT INTO PatientSubscriber (fk_patient, fk_subscriber, RelationshipCode) VALUES (@p0, @p1, @p2); "
+            return Data.ExecuteInsert(Data.DataSource.User, "INSERT INTO PatientSubscriber (fk_patient, fk_subscriber, RelationshipCode) VALUES (@p0, @p1, @p2); "
                 + "SELECT last_insert_rowid();", relationship.Patient.ID, relationship.Subscriber.ID, relationship.RelationshipCode);
-            try
-            {
-                reader.Read();
-                return Convert.ToInt32(reader[0]);
-            }
-            finally
-            {
-                reader.Close();
-            }
         }
 
         /// <summary>Stores a new relationship code for the pairing.</summary>

@@ -58,19 +58,10 @@ namespace GALDANEX.ProviderDesktop
         {
             if (provider.ID == 0)
             {
-                DbDataReader dataReader = Data.ExecuteReader(Data.DataSource.User, "INSERT INTO Provider (Last, First, Middle, Suffix, Address, Address2, City, State, Zip, UniqueID)"
+                provider.ID = Data.ExecuteInsert(Data.DataSource.User, "INSERT INTO Provider (Last, First, Middle, Suffix, Address, Address2, City, State, Zip, UniqueID)"
                     + " VALUES (@p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10); SELECT last_insert_rowid();",
                     provider.ID, provider.Last, provider.First, provider.Middle, provider.Suffix, provider.Address, provider.Address2,
                     provider.City, provider.State, provider.Zip, provider.UniqueID);
-                try
-                {
-                    dataReader.Read();
-                    provider.ID = Convert.ToInt32(dataReader[0]);
-                }
-                finally
-                {
-                    dataReader.Close();
-                }
             }
             else
             {
