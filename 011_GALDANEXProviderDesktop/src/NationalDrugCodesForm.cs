@@ -150,7 +150,7 @@ namespace GALDANEX.ProviderDesktop
 				// next row.
 				isNDCPresent = false;
 
-				if(DataGridGetValue(ref dgvNDC, rowCount, "NDCCode").Length > 0)
+				if(ControlManip.DataGridGetValue(ref dgvNDC, rowCount, "NDCCode").Length > 0)
 				{
 					isNDCPresent = true;
 
@@ -158,7 +158,7 @@ namespace GALDANEX.ProviderDesktop
 					// message, so the user sees one rule.
 					if(!ValidateDataGridViewElement(ref dgvNDC, rowCount, "NDCCode", ValidateControl.Attrib.Numeric, messageForNDCFormat))
 					{valid = false;}
-					else if(DataGridGetValue(ref dgvNDC, rowCount, "NDCCode").Length != 11)
+					else if(ControlManip.DataGridGetValue(ref dgvNDC, rowCount, "NDCCode").Length != 11)
 					{
 						dgvNDC.Rows[rowCount].Cells["NDCCode"].Style.BackColor = Color.Red;
 						dgvNDC.Rows[rowCount].Cells["NDCCode"].ToolTipText = messageForNDCFormat;
@@ -194,7 +194,7 @@ namespace GALDANEX.ProviderDesktop
 			bool valid = true;
 			// The value is read once, before the cell check, so an empty, null or unknown cell is
 			// tested as "".
-			string dataValue = DataGridGetValue(ref dgv, row, key);
+			string dataValue = ControlManip.DataGridGetValue(ref dgv, row, key);
 			ValidateControl ctl;
 
 			if(dgv.Rows[row].Cells[key] != null)
@@ -226,28 +226,6 @@ namespace GALDANEX.ProviderDesktop
 		}//ValidateDataGridViewElement
 
 
-
-		//not included in ControlManip library b/c it's a weird bit of code and I didn't want to put it in there, ya know?
-		//(most of that is just paranoia to be natually resistant to null value exceptions)
-		private static string DataGridGetValue(ref DataGridView dgv, int row, string key)
-		{
-			string dataValue = "";
-
-			// A null Value makes ToString throw, and an unknown column name throws too. Both are
-			// caught, so callers always get a string and never null.
-			try
-			{
-				if(dgv.Rows[row].Cells[key] != null)
-					return ControlManip.DataGridComboBoxValue(dgv.Rows[row].Cells[key]).ToString();
-			}
-			catch
-			{
-				return "";
-			}
-			return dataValue;
-		}//end DataGridGetValue()
-
-
 		private void SaveData()
 		{
 			ndcRecords.Clear();
@@ -257,11 +235,11 @@ namespace GALDANEX.ProviderDesktop
 			for(int rowCount = 0; rowCount < dgvNDC.Rows.Count; rowCount++)
 			{
 				NDCRecord ndc = new NDCRecord();
-				ndc.NDCcode = DataGridGetValue(ref dgvNDC, rowCount, "NDCCode");
-				ndc.UnitQuantity = DataGridGetValue(ref dgvNDC, rowCount, "UnitQuantity");
-				ndc.UnitOfMeasurement = DataGridGetValue(ref dgvNDC, rowCount, "UnitOfMeasurement");
-				ndc.Type = DataGridGetValue(ref dgvNDC, rowCount, "Type");
-				ndc.Number = DataGridGetValue(ref dgvNDC, rowCount, "Number");
+				ndc.NDCcode = ControlManip.DataGridGetValue(ref dgvNDC, rowCount, "NDCCode");
+				ndc.UnitQuantity = ControlManip.DataGridGetValue(ref dgvNDC, rowCount, "UnitQuantity");
+				ndc.UnitOfMeasurement = ControlManip.DataGridGetValue(ref dgvNDC, rowCount, "UnitOfMeasurement");
+				ndc.Type = ControlManip.DataGridGetValue(ref dgvNDC, rowCount, "Type");
+				ndc.Number = ControlManip.DataGridGetValue(ref dgvNDC, rowCount, "Number");
 
 				ndcRecords.Add(ndc);
 			}//next row
