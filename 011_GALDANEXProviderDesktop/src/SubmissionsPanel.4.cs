@@ -171,8 +171,9 @@ namespace GALDANEX.ProviderDesktop
             hashName = "BillingProvider-2010AA_";
             // The drop-down shows "Last, First": the names are the chosen provider's own (a first
             // name makes the NM1 a person's).
-            submitterHashtable.Add((hashName + "LastName"), ChosenProvider(ref ddlProviderLastNameUB92).Last);
-            submitterHashtable.Add((hashName + "FirstName"), ChosenProvider(ref ddlProviderLastNameUB92).First);
+            Provider billingProvider = ChosenProvider(ref ddlProviderLastNameUB92);
+            submitterHashtable.Add((hashName + "LastName"), billingProvider.Last);
+            submitterHashtable.Add((hashName + "FirstName"), billingProvider.First);
             submitterHashtable.Add((hashName + "SuffixName"), "");
             submitterHashtable.Add((hashName + "IdQual"),
                                 ControlManip.GetSafeSelectedValueString(ref ddlFedTaxIDUB92));
