@@ -747,6 +747,33 @@ namespace GALDANEX.ProviderDesktop
             Share.TextDisplay(response.Replace("~", "~" + Share.CRLF), "Response X12");
         }
 
+        /// <summary>
+        /// Validates the inquiry and sends it, its Submit button disabled while it goes; a failed
+        /// check or send is shown.
+        /// </summary>
+        private void SubmitInquiry(Button submit, Func<bool> validate, string type, string version)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            if (validate())
+            {
+                try
+                {
+                    submit.Enabled = false;
+                    this.SubmitFormX12(type, version);
+                    submit.Enabled = true;
+                }
+                catch (Exception ex)
+                {
+                    submit.Enabled = true;
+                    Share.ErrorMessageBox(this, "Submitting X12: " + ex.Message, Share.MessageBoxCaption(this.Name));
+                }
+            }
+            else
+            {
+                this.ShowValidationMessage();
+            }
+        }
+
         /// <summary>The refusal, with the reasons of the failed checks that no field shows.</summary>
         private void ShowValidationMessage()
         {
@@ -1231,25 +1258,7 @@ namespace GALDANEX.ProviderDesktop
 
         private void btnSubmit276_Click(object sender, EventArgs e)
         {
-            Cursor.Current = Cursors.WaitCursor;
-            if (this.Validate276())
-            {
-                try
-                {
-                    this.btnSubmit276.Enabled = false;
-                    this.SubmitFormX12("276", TRANS_VERSION_276);
-                    this.btnSubmit276.Enabled = true;
-                }
-                catch (Exception ex)
-                {
-                    this.btnSubmit276.Enabled = true;
-                    Share.ErrorMessageBox(this, "Submitting X12: " + ex.Message, Share.MessageBoxCaption(this.Name));
-                }
-            }
-            else
-            {
-                this.ShowValidationMessage();
-            }
+            this.SubmitInquiry(this.btnSubmit276, this.Validate276, "276", TRANS_VERSION_276);
         }
 
         /// <summary>
@@ -1591,25 +1600,7 @@ namespace GALDANEX.ProviderDesktop
 
         private void btnSubmit278_Click(object sender, EventArgs e)
         {
-            Cursor.Current = Cursors.WaitCursor;
-            if (this.Validate278())
-            {
-                try
-                {
-                    this.btnSubmit278.Enabled = false;
-                    this.SubmitFormX12("278", TRANS_VERSION_278);
-                    this.btnSubmit278.Enabled = true;
-                }
-                catch (Exception ex)
-                {
-                    this.btnSubmit278.Enabled = true;
-                    Share.ErrorMessageBox(this, "Submitting X12: " + ex.Message, Share.MessageBoxCaption(this.Name));
-                }
-            }
-            else
-            {
-                this.ShowValidationMessage();
-            }
+            this.SubmitInquiry(this.btnSubmit278, this.Validate278, "278", TRANS_VERSION_278);
         }
 
         /// <summary>The fields marked required, a request type, the dates in the date format and the quantities as numbers.</summary>
