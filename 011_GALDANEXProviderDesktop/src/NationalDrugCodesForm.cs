@@ -226,6 +226,28 @@ namespace GALDANEX.ProviderDesktop
 		}//ValidateDataGridViewElement
 
 
+
+		//not included in ControlManip library b/c it's a weird bit of code and I didn't want to put it in there, ya know?
+		//(most of that is just paranoia to be natually resistant to null value exceptions)
+		private static string DataGridGetValue(ref DataGridView dgv, int row, string key)
+		{
+			string dataValue = "";
+
+			// A null Value makes ToString throw, and an unknown column name throws too. Both are
+			// caught, so callers always get a string and never null.
+			try
+			{
+				if(dgv.Rows[row].Cells[key] != null)
+					return dgv.Rows[row].Cells[key].Value.ToString();
+			}
+			catch
+			{
+				return "";
+			}
+			return dataValue;
+		}//end DataGridGetValue()
+
+
 		private void SaveData()
 		{
 			ndcRecords.Clear();
