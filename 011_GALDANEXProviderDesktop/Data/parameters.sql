@@ -6,6 +6,9 @@ INSERT INTO X12Parameters VALUES ('271', '004010X092A1', '271.sef', 'ALLELEMENTS
 INSERT INTO X12Parameters VALUES ('277', '004010X093A1', '277.sef', 'ALLELEMENTS', 'X12.xsl');
 INSERT INTO X12Parameters VALUES ('835', '004010X091A1', '835_004010X091A1.txt', 'ALLELEMENTS', 'X12.xsl');
 INSERT INTO X12Parameters VALUES ('864', '004010', '864.sef', 'ALLELEMENTS', 'X12.xsl');
+INSERT INTO X12Parameters VALUES ('837', '004010X098A1', '837_004010X098A1.sef', 'ALLELEMENTS', 'X12.xsl');
+INSERT INTO X12Parameters VALUES ('837', '004010X096A1', '837_004010X096A1.sef', 'ALLELEMENTS', 'X12.xsl');
+INSERT INTO X12Parameters VALUES ('837', '004010X097A1', '837_004010X097A1.sef', 'ALLELEMENTS', 'X12.xsl');
 -- The professional claim form printed (P_ReportID and P_Version are the printed panel's name).
 INSERT INTO X12Parameters VALUES ('pnlHCFA1500', 'pnlHCFA1500', '', '', 'CMS1500.xsl');
 -- The institutional claim form printed.

@@ -395,9 +395,12 @@ namespace GALDANEX.ProviderDesktop
                             galdanexLogger.AddLine("Created directory successfully: " + Program.Settings["TransFileDir"]);
                         }
 
-                        // The copy is kept under the file's own name, the name the database keeps
-                        // and the status renames and the report view look for.
-                        fileEntry.FileName = Path.Combine(Program.Settings["TransFileDir"], Path.GetFileName(fileEntry.FileName));
+                        // Each copy is kept under the file's own name, in a folder of its own named
+                        // as its temp file, so a resend or a second file of that name keeps its
+                        // own copy; the database keeps that path for the status renames, the
+                        // report view and Resend.
+                        fileEntry.FileName = Path.Combine(Path.Combine(Program.Settings["TransFileDir"], fileEntry.FilenameOnDisk), Path.GetFileName(fileEntry.FileName));
+                        Directory.CreateDirectory(Path.GetDirectoryName(fileEntry.FileName));
                         galdanexLogger.AddLine("Moving file: \"" + Path.Combine(finalSendDir, fileEntry.FilenameOnDisk) + "\" to location: \"" + fileEntry.FileName + "\".");
                         // File.Move throws if the target name already exists there; the exception
                         // ends the whole worker and is shown by RunWorkerCompleted.

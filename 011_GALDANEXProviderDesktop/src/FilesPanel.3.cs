@@ -159,8 +159,8 @@ namespace GALDANEX.ProviderDesktop
                     sentFilesDGV.Columns[DATAGRID_SENDFILE_COLUMN_FILENAME].Index].Value.ToString();
                 // The path is made full: X12Report puts a relative report name under Reports/Temp,
                 // not beside the file where the report is looked for below.
-                string path = TransmittedFileByStatus( System.IO.Path.GetFullPath( System.IO.Path.Combine(
-                    Program.Settings["TransFileDir"].ToString(), fileName ) ) );
+                string path = TransmittedFileByStatus( System.IO.Path.GetFullPath( sentFilesDGV.SelectedCells[
+                    sentFilesDGV.Columns[DATAGRID_SENDFILE_COLUMN_FILEPATH].Index].Value.ToString() ) );
 
                 if( !File.Exists( path ) )
                     throw new Exception( "Cannot locate file: " + path );

@@ -156,7 +156,7 @@ namespace GALDANEX.ProviderDesktop
 			foreach (FileEntry fileEntry in commManager.SendFiles(sendDir))
 			{
 				bool sent = fileEntry.MessageCode != null && (fileEntry.MessageCode.ToUpper().Contains("PENDING") || fileEntry.MessageCode.ToUpper().Contains("UP"));
-				string keptDir = Program.Settings[sent ? "TransFileDir" : "BadDataDir"];
+				string keptDir = sent ? Path.Combine(Program.Settings["TransFileDir"], fileEntry.FilenameOnDisk) : Program.Settings["BadDataDir"];
 				Directory.CreateDirectory(keptDir);
 				fileEntry.FileName = Path.Combine(keptDir, Path.GetFileName(file));
 				File.Move(Path.Combine(sendDir, fileEntry.FilenameOnDisk), fileEntry.FileName);

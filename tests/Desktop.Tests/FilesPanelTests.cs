@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -170,32 +171,34 @@ public class FilesPanelTests : IDisposable
         Assert.Equal(new[] { "Provider Desktop - FilesPanel: Please select at least one file to fill the payload of the transmission." }, shown);
     }
 
-    // Jobs 2 and 3: a file sent from Send Files reaches the router's
-    // inbox of the receiver and is kept in the transmitted files folder, renamed by its status;
-    // Transmitted Files lists it and polls the router for a status not known yet; a double-click
-    // shows its report and a resend takes up the file and its receiver, both under its .done name;
-    // a marked row is removed.
+    // Jobs 2 and 3: a picked file takes the standard and type of its header (SCRIPT as Clinical Files
+    // reads it); a sent file reaches the router and is kept, renamed by its status; Transmitted Files
+    // lists it and polls an unknown status; a double-click shows a sent 837's report; a resend and a
+    // second file of the same name each keep a copy and a row; a marked row is removed.
     [Fact]
     public void SendFiles_ReachTheRouter_AndTransmittedFilesFollowThem()
     {
         string claim = Path.Combine(_root, "claim.x12");
-        File.Copy(ReportsPanelTests.Sample("997.x12"), claim);
+        File.WriteAllText(claim, MonitorTests.Claim("0101", "PAYER01"));
         Data.ExecuteNonQuery(Data.DataSource.User, "DELETE FROM UploadedFiles; DELETE FROM AddressBook;");
         Data.ExecuteNonQuery(Data.DataSource.User, "INSERT INTO AddressBook (Alias, Domain, Name, Location) VALUES ('first', 'PAYER01', 'First Test Health Plan', '');");
-        List<string> listed = new List<string>(), polled = new List<string>();
-        string resendTo = null, resendFile = null;
+        List<string> listed = new List<string>(), polled = new List<string>(), again = new List<string>();
+        string script = null, resendTo = null, resendFile = null;
         string[] kept = null;
         int rowsAfterRemove = -1;
         List<string> shown = WithPanel(panel =>
         {
             Call(panel, "SendFilesTab_Enter");
             OpenFileDialog dialog = Field<OpenFileDialog>(panel, "openFileDialog");
+            dialog.FileName = ReportsPanelTests.Sample("rxhres.txt");
+            Call(panel, "openFileDialog_FileOk", dialog, new CancelEventArgs());
+            script = Field<ComboBox>(panel, "ddlStandardSend").SelectedValue + " " + Field<ComboBox>(panel, "ddlTypeSend").SelectedValue;
             dialog.FileName = claim;
             Call(panel, "openFileDialog_FileOk", dialog, new CancelEventArgs());
             Field<TextBox>(panel, "tbAddressSend").Text = "PAYER01";
             Call(panel, "sendButton_Click");
             Wait(Field<BackgroundWorker>(panel, "sendFilesWorker"));
-            kept = Directory.GetFiles(Program.Settings["TransFileDir"]);
+            kept = Directory.GetFiles(Program.Settings["TransFileDir"], "*", SearchOption.AllDirectories);
 
             DataGridView sent = Field<DataGridView>(panel, "sentFilesDGV");
             Call(panel, "TransmittedFilesTab_Enter");
@@ -215,6 +218,20 @@ public class FilesPanelTests : IDisposable
             Call(panel, "resendBtn_Click");
             resendTo = Field<TextBox>(panel, "tbAddressSend").Text;
             resendFile = (string)Field<DataGridView>(panel, "filesDataGridView").Rows[0].Cells[0].Value;
+            Field<ComboBox>(panel, "ddlStandardSend").SelectedValue = "X12";
+            Call(panel, "sendButton_Click");
+            Wait(Field<BackgroundWorker>(panel, "sendFilesWorker"));
+            dialog.FileName = claim;
+            Call(panel, "openFileDialog_FileOk", dialog, new CancelEventArgs());
+            Field<TextBox>(panel, "tbAddressSend").Text = "PAYER01";
+            Call(panel, "sendButton_Click");
+            Wait(Field<BackgroundWorker>(panel, "sendFilesWorker"));
+            Call(panel, "refreshBtn_Click");
+            Wait(Field<BackgroundWorker>(panel, "transmittedFilesWorker"));
+            foreach (DataGridViewRow row in sent.Rows)
+            {
+                again.Add(row.Cells["FileName"].Value + " " + row.Cells["Status"].Value);
+            }
 
             Call(panel, "btnSelectAll_Click");
             Call(panel, "btnRemoveSelectedTF_Click");
@@ -222,33 +239,17 @@ public class FilesPanelTests : IDisposable
             rowsAfterRemove = sent.RowCount;
         });
 
+        Assert.Equal("SCRIPT RXHRES", script);
         Assert.Contains("Provider Desktop - FilesPanel: The files are being sent. You may check the status of the sent files on the \"Transmitted Files\" tab.", shown);
-        Assert.Single(new GALDANEX.ProviderDesktop.CommunicationManager.CommunicationManager(Program.BaseUrl, "payer", "payer", "PAYER01").List());
-        Assert.Equal(new[] { Path.Combine(Program.Settings["TransFileDir"], "claim.x12.done") }, kept);
+        Assert.Equal("claim.x12.done", Path.GetFileName(kept[0]));
         Assert.Equal(new[] { "claim.x12 PAYER01 UP: Queued for routing." }, listed);
         Assert.Equal(new[] { "UP" }, polled);
         Assert.Contains("claim.x12.done.html", shown);
-        Assert.Equal(Path.Combine(Program.Settings["TransFileDir"], "claim.x12.done"), resendFile);
+        Assert.Contains("A0101", File.ReadAllText(kept[0] + ".html"));
+        Assert.Equal(kept[0], Path.GetFullPath(resendFile));
         Assert.Equal("PAYER01", resendTo);
+        Assert.Equal(new[] { "claim.x12 UP: Queued for routing.", "claim.x12 UP: Queued for routing.", "claim.x12.done UP: Queued for routing." }, again.OrderBy(row => row));
         Assert.Equal(0, rowsAfterRemove);
-    }
-
-    // A SCRIPT file picked in Send Files takes the standard and type of its header from the lists,
-    // SCRIPT as the Clinical Files viewer reads it.
-    [Fact]
-    public void SendFiles_TakeAScriptFileAsScript()
-    {
-        string standard = null, type = null;
-        WithPanel(panel =>
-        {
-            Call(panel, "SendFilesTab_Enter");
-            OpenFileDialog dialog = Field<OpenFileDialog>(panel, "openFileDialog");
-            dialog.FileName = ReportsPanelTests.Sample("rxhres.txt");
-            Call(panel, "openFileDialog_FileOk", dialog, new CancelEventArgs());
-            standard = (string)Field<ComboBox>(panel, "ddlStandardSend").SelectedValue;
-            type = (string)Field<ComboBox>(panel, "ddlTypeSend").SelectedValue;
-        });
-        Assert.Equal("SCRIPT RXHRES", standard + " " + type);
     }
 
     // Job 4: the router's files are listed and downloaded, each with its .metadata when not X12, X12

@@ -65,7 +65,7 @@ public class MonitorTests
 		return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
 	}
 
-	static string Claim(string control, string receiver)
+	internal static string Claim(string control, string receiver)
 	{
 		return "ISA*00*          *00*          *ZZ*TESTCLINIC     *ZZ*" + receiver.PadRight(15) + "*240305*1200*U*00401*00000" + control + "*0*T*:~"
 			+ "GS*HC*TESTCLINIC*" + receiver + "*20240305*1200*" + control + "*X*004010X098A1~ST*837*" + control + "~BHT*0019*00*0123*20240305*1200*CH~"
@@ -177,7 +177,7 @@ public class MonitorTests
 		Assert.Contains(Claim("0101", "PAYER01"), sent);
 		Assert.Contains(Claim("0102", "PAYER01"), sent);
 		Assert.Empty(Directory.GetFiles(_watched));
-		Assert.Equal(Claim("0101", "PAYER01"), File.ReadAllText(Path.Combine(Program.Settings["TransFileDir"], "claim_a.x12")));
+		Assert.Equal(Claim("0101", "PAYER01"), File.ReadAllText(Directory.GetFiles(Program.Settings["TransFileDir"], "claim_a.x12", SearchOption.AllDirectories)[0]));
 		Assert.Equal(new[] { "claim_a.x12 UP PAYER01 837", "claim_b.x12 UP PAYER01 837" }, Uploads().Where(u => u.StartsWith("claim_a") || u.StartsWith("claim_b")).OrderBy(u => u));
 		Assert.Contains("Sent claim_a.x12: UP", messages);
 		string log = NewLog();
