@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using GALDANEX.ProviderDesktop;
 using Xunit;
+using static SubmissionsPanelTests;
 
 /// <summary>
 /// The Submissions panel as the main window creates it for a user with the dental claim
@@ -40,28 +41,7 @@ public class DentalClaimTests : IDisposable
 
 	public void Dispose()
 	{
-		foreach (string folder in new[] { "Template", "Reports" })
-		{
-			if (Directory.Exists(Path.Combine(Application.StartupPath, folder)))
-			{
-				Directory.Delete(Path.Combine(Application.StartupPath, folder), true);
-			}
-		}
-	}
-
-	/// <summary>The templates and report files are read from beside the program, here the test host.</summary>
-	static void CopyBesideTheProgram(string folder)
-	{
-		Directory.CreateDirectory(Path.Combine(Application.StartupPath, folder));
-		foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder)))
-		{
-			File.Copy(file, Path.Combine(Path.Combine(Application.StartupPath, folder), Path.GetFileName(file)), true);
-		}
-	}
-
-	static T Get<T>(object owner, string field)
-	{
-		return (T)owner.GetType().GetField(field, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+		RemoveBesideTheProgram();
 	}
 
 	static void Text(SubmissionsPanel panel, string field, string text)

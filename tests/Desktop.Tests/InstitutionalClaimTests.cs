@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using GALDANEX.ProviderDesktop;
 using Xunit;
+using static SubmissionsPanelTests;
 
 /// <summary>
 /// The Submissions panel's institutional form (UB-92) as the main window shows it to a user with
@@ -27,14 +28,8 @@ public class InstitutionalClaimTests : IDisposable
 		Program.Domain = "TESTCLINIC";
 		Program.Privileges = new Privileges(new int[] { 836 });
 		Program.Settings["RequestX12"] = "false";
-		foreach (string folder in new[] { "Template", "Reports" })
-		{
-			Directory.CreateDirectory(Path.Combine(Application.StartupPath, folder));
-			foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder)))
-			{
-				File.Copy(file, Path.Combine(Path.Combine(Application.StartupPath, folder), Path.GetFileName(file)), true);
-			}
-		}
+		CopyBesideTheProgram("Template");
+		CopyBesideTheProgram("Reports");
 		// The submitter, the payers and the providers (a hospital and its attending physician), as Preferences keeps them.
 		Data.ExecuteNonQuery(Data.DataSource.User, "DELETE FROM Submitter; DELETE FROM Contact; DELETE FROM ContactDetail; DELETE FROM Payer; DELETE FROM ClearinghousePayer; DELETE FROM Provider; DELETE FROM ProviderID;");
 		Data.ExecuteNonQuery(Data.DataSource.User, "INSERT INTO Submitter (SenderID, Organization, Last, First) VALUES ('TESTCLINIC', 'Test Clinic', 'Doe', 'Jane');"
@@ -50,15 +45,7 @@ public class InstitutionalClaimTests : IDisposable
 
 	public void Dispose()
 	{
-		foreach (string folder in new[] { "Template", "Reports" })
-		{
-			Directory.Delete(Path.Combine(Application.StartupPath, folder), true);
-		}
-	}
-
-	static T Get<T>(object owner, string field)
-	{
-		return (T)owner.GetType().GetField(field, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+		RemoveBesideTheProgram();
 	}
 
 	static void Set(object owner, string field, string text)

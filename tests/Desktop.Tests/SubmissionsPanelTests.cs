@@ -42,6 +42,11 @@ public class SubmissionsPanelTests : IDisposable
 
 	public void Dispose()
 	{
+		RemoveBesideTheProgram();
+	}
+
+	internal static void RemoveBesideTheProgram()
+	{
 		foreach (string folder in new[] { "Template", "Reports" })
 		{
 			if (Directory.Exists(Path.Combine(Application.StartupPath, folder)))
@@ -55,7 +60,7 @@ public class SubmissionsPanelTests : IDisposable
 	/// The claim templates and report files are read from beside the program, here the test host:
 	/// they are put there for a test and removed after it.
 	/// </summary>
-	static void CopyBesideTheProgram(string folder)
+	internal static void CopyBesideTheProgram(string folder)
 	{
 		Directory.CreateDirectory(Path.Combine(Application.StartupPath, folder));
 		foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder)))
@@ -64,7 +69,7 @@ public class SubmissionsPanelTests : IDisposable
 		}
 	}
 
-	static T Get<T>(object owner, string field)
+	internal static T Get<T>(object owner, string field)
 	{
 		return (T)owner.GetType().GetField(field, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
 	}
