@@ -470,7 +470,8 @@ private void BuildProfessionalHashtable(ref Hashtable mainHash)
                 hashTransaction.Add(hashPrefix + "DropOffZip", sZip);
 
                 address2 = (this._AmbulancePanel.txtPickUpAddress2.Text.ToString() == String.Empty) ? "BLANK" : this._AmbulancePanel.txtPickUpAddress2.Text.ToString();
-                hashTransaction.Add(hashPrefix + "PickUpAddress1", this._AmbulancePanel.txtPickUpAddress1.Text.ToString());
+                // The pick-up location is the 2310D only when box 32 names no facility (the guide allows one 2310D).
+                hashTransaction.Add(hashPrefix + "PickUpAddress1", this.tbFacilityLastNameHCFA1500.Text == String.Empty ? this._AmbulancePanel.txtPickUpAddress1.Text.ToString() : String.Empty);
                 hashTransaction.Add(hashPrefix + "PickUpAddress2", address2);
                 hashTransaction.Add(hashPrefix + "PickUpCity", this._AmbulancePanel.txtPickUpCity.Text.ToString());
                 hashTransaction.Add(hashPrefix + "PickUpState", this._AmbulancePanel.cboPickUpState.Text);

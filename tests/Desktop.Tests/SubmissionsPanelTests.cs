@@ -417,11 +417,12 @@ public class SubmissionsPanelTests : IDisposable
 		Assert.Equal(new[] { "DMG*D8*19700101*F" }, x12.Where(s => s.StartsWith("DMG*")).ToArray());
 	}
 
-	// A dependant's weight goes into the 2000C PAT; an ambulance claim's pick-up location into 2310D.
+	// A dependant's weight goes into the 2000C PAT; an ambulance claim's pick-up location into 2310D,
+	// unless box 32 names the facility: the guide allows one 2310D.
 	[Fact]
 	public void DependantWeightAndAmbulancePickUp_GoIntoThe837P()
 	{
-		string[] x12 = Submit(panel =>
+		Action<SubmissionsPanel> ambulance = panel =>
 		{
 			Get<RadioButton>(panel, "rbOptionAmbulanceHCFA1500").Checked = true;
 			Desktop.Click(panel, "btnTestX12_Click");
@@ -429,10 +430,18 @@ public class SubmissionsPanelTests : IDisposable
 			Get<TextBox>(panel, "tbInsuredFirstNameHCFA1500").Text = "John";
 			Get<TextBox>(panel, "tbInsuredDateOfBirthHCFA1500").Text = "05/05/1968";
 			Cell(panel, 0, "PwkPatientWeight", "150");
-		});
+		};
+		string[] x12 = Submit(ambulance);
 
 		Assert.Equal(new[] { "HL*3*2*23*0", "PAT*01******01*150" }, x12.SkipWhile(s => !s.StartsWith("HL*3*")).Take(2).ToArray());
 		Assert.Equal(new[] { "NM1*77*2", "N3*PICK UP ADDRESS 1" }, x12.SkipWhile(s => !s.StartsWith("NM1*77*")).Take(2).ToArray());
+		x12 = Submit(panel =>
+		{
+			ambulance(panel);
+			Get<ComboBox>(panel, "ddlFacilityLocationTypeHCFA1500").SelectedValue = "77";
+			Get<TextBox>(panel, "tbFacilityLastNameHCFA1500").Text = "County General Hospital";
+		});
+		Assert.Equal(new[] { "NM1*77*2*COUNTY GENERAL HOSPITAL" }, x12.Where(s => s.StartsWith("NM1*77*")).ToArray());
 	}
 
 	// The payer's branches: a clearing-house payer replaces the payer (2010BB); Medicare B takes
