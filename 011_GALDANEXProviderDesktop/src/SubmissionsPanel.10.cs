@@ -780,13 +780,13 @@ namespace GALDANEX.ProviderDesktop
 			this.tlp1To31UB92.ColumnStyles.Add(
 				new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 79f));
 			this.tlp1To31UB92.Controls.Add(this.gbProviderUB92, 0, 0);
-			this.tlp1To31UB92.Controls.Add(this.gbSpecialtyUB92, 1, 0);
-			this.tlp1To31UB92.Controls.Add(this.gbPatientControlNumUB92, 2, 0);
-			this.tlp1To31UB92.Controls.Add(this.gbBillTypeUB92, 3, 0);
-			this.tlp1To31UB92.Controls.Add(this.gbTaxIDUB92, 1, 1);
-			this.tlp1To31UB92.Controls.Add(this.gbStatementPeriodUB92, 2, 1);
-			this.tlp1To31UB92.Controls.Add(this.gbPatientIDUB92, 4, 1);
-			this.tlp1To31UB92.Controls.Add(this.gb7to10UB92, 3, 1);
+			this.tlp1To31UB92.Controls.Add(this.gbSpecialtyUB92, 2, 0);
+			this.tlp1To31UB92.Controls.Add(this.gbPatientControlNumUB92, 4, 0);
+			this.tlp1To31UB92.Controls.Add(this.gbBillTypeUB92, 5, 0);
+			this.tlp1To31UB92.Controls.Add(this.gbTaxIDUB92, 2, 1);
+			this.tlp1To31UB92.Controls.Add(this.gbStatementPeriodUB92, 3, 1);
+			this.tlp1To31UB92.Controls.Add(this.gbPatientIDUB92, 5, 1);
+			this.tlp1To31UB92.Controls.Add(this.gb7to10UB92, 4, 1);
 			this.tlp1To31UB92.Controls.Add(this.gbPatientNameUB92, 0, 2);
 			this.tlp1To31UB92.Controls.Add(this.gbAdmissionUB92, 1, 3);
 			this.tlp1To31UB92.Controls.Add(this.gb14to15UB92, 0, 3);

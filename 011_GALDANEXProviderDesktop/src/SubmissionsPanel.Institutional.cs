@@ -55,6 +55,10 @@ namespace GALDANEX.ProviderDesktop
 				SetupDataGridUb92();
 				ControlManip.SetDefaults(pnlUB92);
 				ddlAssignmentBenefitsUB92.SelectedValue = Share.ProgramSetting("Inst53Default");
+				// Boxes 1-31's columns as wide as their table (Mono scales the table and boxes' fields with the font, not the columns).
+				float designed = 0;
+				foreach (ColumnStyle column in tlp1To31UB92.ColumnStyles) designed += column.Width;
+				foreach (ColumnStyle column in tlp1To31UB92.ColumnStyles) column.Width *= tlp1To31UB92.Width / designed;
 				_ub92Entered = true;
 			}
 			if (_billingProviderListReloadIns)

@@ -349,4 +349,19 @@ public class InstitutionalClaimTests : IDisposable
 		Assert.Empty(Submit(None, panel => Set(panel, "tbOccurrence32DateUB92", "13/45/2004"), out captions));
 		Assert.Equal(new[] { "Provider Desktop - SubmissionsPanel" }, captions);
 	}
+
+	// Boxes 1-11 (the top rows) show whole, none over another and each field inside its box, as Mono's font scaling draws them.
+	[Fact]
+	public void TopBoxes_ShowWholeNoneOverAnother()
+	{
+		List<string> faults = new List<string>();
+		OnInstitutionalClaim(None, panel =>
+		{
+			TableLayoutPanel table = Get<TableLayoutPanel>(panel, "tlp1To31UB92");
+			Control[] boxes = table.Controls.Cast<Control>().Where(box => table.GetPositionFromControl(box).Row < 2).ToArray();
+			faults.AddRange(from a in boxes from b in boxes where a != b && a.Bounds.IntersectsWith(b.Bounds) select a.Name + " over " + b.Name);
+			faults.AddRange(from box in boxes from Control field in box.Controls where field.Right > box.ClientSize.Width select field.Name);
+		});
+		Assert.Empty(faults);
+	}
 }
