@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using GALDANEX.ProviderDesktop;
 using GALDANEX.ProviderDesktop.Metadata;
 using Xunit;
+using static ReportsPanelTests;
 
 [Collection("Desktop")]
 public class FilesPanelTests : IDisposable
@@ -38,11 +39,6 @@ public class FilesPanelTests : IDisposable
     {
         ReportsPanelTests.RemoveReports();
         Directory.Delete(_root, true);
-    }
-
-    private static T Field<T>(object owner, string name)
-    {
-        return ReportsPanelTests.Field<T>(owner, name);
     }
 
     private static void Call(object owner, string handler, params object[] args)

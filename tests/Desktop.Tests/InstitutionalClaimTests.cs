@@ -337,7 +337,7 @@ public class InstitutionalClaimTests : IDisposable
 		Assert.Equal(new[] { "Provider Desktop - SubmissionsPanel" }, captions);
 	}
 
-	// Boxes 1-11 (the top rows) show whole, none over another and each field inside its box, as Mono's font scaling draws them.
+	// Boxes 1-11 (the top rows) show whole under Mono's font scaling: none over another, each field inside.
 	[Fact]
 	public void TopBoxes_ShowWholeNoneOverAnother()
 	{

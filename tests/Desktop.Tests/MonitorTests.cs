@@ -4,11 +4,11 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using GALDANEX.ProviderDesktop;
 using Xunit;
+using static SubmissionsPanelTests;
 
 /// <summary>
 /// The Submissions panel's Monitor tab as the main window creates it for a user with the monitor
@@ -58,11 +58,6 @@ public class MonitorTests
 	static string LogFile()
 	{
 		return Path.Combine(Application.StartupPath, "fileprocessing_" + DateTime.Today.ToString("yyyyMMdd") + ".log");
-	}
-
-	static T Get<T>(object owner, string field)
-	{
-		return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
 	}
 
 	internal static string Claim(string control, string receiver)

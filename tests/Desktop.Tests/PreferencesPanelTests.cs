@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using GALDANEX.ProviderDesktop;
 using Xunit;
+using static ReportsPanelTests;
 
 /// <summary>
 /// The Preferences panel as the main window hosts it, signed in as test (TESTCLINIC) with the
@@ -58,11 +59,6 @@ public class PreferencesPanelTests
             }
         });
         return captions;
-    }
-
-    private static T Field<T>(object owner, string name)
-    {
-        return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
     }
 
     private static object Call(object owner, string method, params object[] args)
