@@ -117,10 +117,13 @@ namespace Xceed.Compression
         if( value < 0 )
           throw new NotSupportedException( "Cannot seek before the beginning of the stream." );
 
-        // Seeking inside the leading bytes leaves the inner stream where it is; Read returns the
-        // leading bytes before touching the inner stream again.
+        // Seeking inside the leading bytes moves the inner stream back to its initial position; Read
+        // returns the leading bytes before touching the inner stream again.
         if( value < m_leadingBytes.Length )
+        {
           m_leadingBytesRead = (int) value;
+          m_innerStream.Position = m_initialPosition;
+        }
         else
         {
           m_leadingBytesRead = m_leadingBytes.Length;
