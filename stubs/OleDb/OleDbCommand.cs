@@ -23,9 +23,9 @@ namespace System.Data.OleDb
             return NewCommand().ExecuteNonQuery();
         }
 
-        public DbDataReader ExecuteReader()
+        public DbDataReader ExecuteReader(CommandBehavior behavior = CommandBehavior.Default)
         {
-            return NewCommand().ExecuteReader();
+            return NewCommand().ExecuteReader(behavior);
         }
 
         private SQLiteCommand NewCommand()
