@@ -184,7 +184,7 @@ namespace GALDANEX.DataMigration
                     }
                     else
                     {
-                        txtDBLocation2.Text = folderBrowserDialog2.SelectedPath.ToString() + "\\data\\";
+                        txtDBLocation2.Text = folderBrowserDialog2.SelectedPath.ToString() + "\\";
                     }
                 }
 
