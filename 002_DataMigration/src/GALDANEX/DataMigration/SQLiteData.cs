@@ -103,7 +103,7 @@ namespace GALDANEX.DataMigration
                 cmd.CommandText = sql;
 
                 conn.Open();
-                reader = cmd.ExecuteReader();
+                reader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
                 conn = null;
                 cmd = null;
             }
