@@ -48,8 +48,8 @@ namespace Fenvaza.FrameworkEDI
         }
 
         /// <summary>
-        /// The getter reads the engine's "disable" flag and returns it as is, with no inversion. A
-        /// true value here means the disable flag is set.
+        /// The getter reads the engine's "disable" flag and returns its inverse. A true value here
+        /// means the disable flag is clear.
         /// </summary>
         public unsafe Boolean EnableInterchangeAcknowledgment
         {
@@ -59,7 +59,7 @@ namespace Fenvaza.FrameworkEDI
                 Boolean bReturn = false;
                 if(m_pAccessibleObject != null) 
                 {
-                    if(Module.m_backend_GetDisableInterchangeAcknowledgment((CInternalAcknowledgment*)m_pAccessibleObject) != 0)
+                    if(Module.m_backend_GetDisableInterchangeAcknowledgment((CInternalAcknowledgment*)m_pAccessibleObject) == 0)
                         bReturn = true;
                 }
                 return bReturn;
@@ -69,9 +69,9 @@ namespace Fenvaza.FrameworkEDI
             {
                 if(m_pAccessibleObject != null) 
                 {
-                    // Writes value straight into the disable flag: true is stored as 1, false as
-                    // 0.
-                    Module.m_backend_SetDisableInterchangeAcknowledgment((CInternalAcknowledgment*)m_pAccessibleObject, value == true ? 1 : 0);
+                    // Writes the inverse of value into the disable flag: true is stored as 0, false as
+                    // 1.
+                    Module.m_backend_SetDisableInterchangeAcknowledgment((CInternalAcknowledgment*)m_pAccessibleObject, value == true ? 0 : 1);
                 }
             }
         }
