@@ -134,6 +134,8 @@ namespace GALDANEX
 				throw new Exception("File not found");
 			}
 			StreamReader reader = File.OpenText(hl7Fileinfo.FullName);
+			try
+			{
 			int index = 0;
 			string data = null;
 			bool isHeader = true;
@@ -159,7 +161,11 @@ namespace GALDANEX
 					segments.Add(key, data);
 				}
 			}
-			reader.Close();
+			}
+			finally
+			{
+				reader.Close();
+			}
 			reader = null;
 		}
 		private void SetHeader (string hl7Header)
