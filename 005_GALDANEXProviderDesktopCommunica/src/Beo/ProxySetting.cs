@@ -38,7 +38,10 @@ namespace GALDANEX.ProviderDesktop.CommunicationManager.Beo
 					}
 					wproxy = new WebProxy(proxyURL);
 					break;
-				// UseDefault and None both fall here and get an empty WebProxy with no address, so
+				case ProxyType.UseDefault:
+					wproxy = WebProxy.GetDefaultProxy();
+					break;
+				// None falls here and gets an empty WebProxy with no address, so
 				// None does not mean no proxy object; callers receive one either way.
 				default:
 					wproxy = new WebProxy();
