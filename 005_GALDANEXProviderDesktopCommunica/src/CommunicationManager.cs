@@ -345,15 +345,17 @@ namespace GALDANEX.ProviderDesktop.CommunicationManager
                 {
                     case "UP":
                     case "PENDING":
-                        // The originals are deleted before the response is written, so a failure
-                        // in the writes below loses both the request and the response on disk.
+                        // The response is written before the originals are deleted, so a failure
+                        // in the writes below leaves the request on disk.
+                        if (responsePayload != null)
+                        {
+                            // The suffix is appended directly, so "a.x12" becomes "a.x12response.x12".
+                            File.WriteAllBytes(PathToX12File + "response.x12", responsePayload);
+                            // A response with no payload writes no response files.
+                            File.WriteAllText(PathToX12File + "response.x12.metadata", metadata.ToString());
+                        }
                         File.Delete(PathToX12File);
                         File.Delete(PathToX12File + METADATA_FILE_EXTENSION);
-                        // The suffix is appended directly, so "a.x12" becomes "a.x12response.x12".
-                        File.WriteAllBytes(PathToX12File + "response.x12", responsePayload);
-                        // WriteAllBytes throws if responsePayload is null, which leaves the
-                        // originals already deleted.
-                        File.WriteAllText(PathToX12File + "response.x12.metadata", metadata.ToString());
                         break;
                     default:
                         throw new Exception(file.MessageCode + " - " + file.Message);
