@@ -97,10 +97,9 @@ namespace GALDANEX.Starling.AtomicTransaction
                   }
               case "st4to8timeformatregexp":
                   {
-                      // The alternation is not grouped, so the anchors split across it: either
-                      // HHMMSS at the start of the value, or an optional four-digit group at the
-                      // end.
-                      this.regularExpression = @"^([01][0-9]|2[0-3])([0-5]\d)([0-5]\d)|([0-5]\d\d\d)?$";
+                      // HHMM, optionally followed by SS and then one or two digits of decimal
+                      // seconds, giving four to eight digits in all.
+                      this.regularExpression = @"^([01][0-9]|2[0-3])([0-5]\d)(([0-5]\d)(\d\d?)?)?$";
                           break;
                   }
               case "notusedregexp":
