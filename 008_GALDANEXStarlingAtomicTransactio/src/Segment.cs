@@ -154,7 +154,7 @@ namespace GALDANEX.Starling.AtomicTransaction
 						passedTest = true;
 					}
 					else if (this[i].Trim() != System.String.Empty && 
-						((ElementRule)this.Rule.ElementRules[i]).Use == "prohibited") 
+						((ElementRule)this.Rule.ElementRules[i]).Use.ToLower() == "prohibited") 
 					{
 						// AK4 2
 						passedTest = false;
