@@ -145,9 +145,9 @@ namespace GALDANEX.Starling.AtomicTransaction
 				case "first": this.nextIfNotFound = SegmentRule.FirstSegmentOfPreviousType; break;
 				case "end": this.nextIfNotFound = SegmentRule.End; break;
 				case "error":
-					// Only a minimum of exactly 1 is treated as an error; any other minimum moves
+					// A minimum of 1 or more is treated as an error; a lower minimum moves
 					// on to the next rule.
-					if (this.minOccurs == 1) 
+					if (this.minOccurs >= 1) 
 					{
 						this.nextIfNotFound = SegmentRule.Error; break;
 					}
