@@ -70,7 +70,7 @@ public override void Commit(IDictionary savedState)
         }
 
         // the installer locks the WelriVia.dll file, so try renaming, unlocking, and deleting in one step
-        if (File.Exists(targetFolder + gcDLLFile))
+        if ("1" == dotNetCanned && "" != folderNetname && File.Exists(targetFolder + gcDLLFile))
         {
           if (File.Exists(targetFolder + gcDLLFile + ".OLD"))
           {
