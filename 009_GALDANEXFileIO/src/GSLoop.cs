@@ -230,7 +230,7 @@ namespace GALDANEX.FileIO
                 
             }
 
-            lookFor = "^\\d\\d(0[1-9]|1[012])(0[1-9]|[12][0-9]|3[01])$";
+            lookFor = "^\\d\\d\\d\\d(0[1-9]|1[012])(0[1-9]|[12][0-9]|3[01])$";
             check = new Regex(lookFor, RegexOptions.IgnoreCase);
             if (!check.IsMatch(functionalGroupDate))
             {
@@ -240,7 +240,7 @@ namespace GALDANEX.FileIO
                 
             }
 
-            lookFor = "^([01][0-9]|2[0-3])([0-5]\\d)$";
+            lookFor = "^([01][0-9]|2[0-3])([0-5]\\d)([0-5]\\d\\d{0,2})?$";
             check = new Regex(lookFor, RegexOptions.IgnoreCase);
             if (!check.IsMatch(functionalGroupTime))
             {
