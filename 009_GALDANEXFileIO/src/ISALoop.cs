@@ -275,8 +275,10 @@ namespace GALDANEX.FileIO
                 // Each field is cut at a fixed offset, not split on the separator, so a field of
                 // the wrong width shifts every later field.
                 interchangeControlHeader = isaSegment.Substring(0, 3);
-                // isaData and isaSeparators are appended to and never cleared, so parsing the same
-                // instance twice piles up old data and separators.
+                // isaData and isaSeparators are cleared before each parse, so only this segment's
+                // data and separators are held.
+                isaData.Length = 0;
+                isaSeparators.Length = 0;
                 isaData.Append(interchangeControlHeader);
                 elementSeparator = isaSegment.Substring(3, 1);
                 isaSeparators.Append(elementSeparator);
