@@ -6,12 +6,17 @@ namespace GALDANEX.FileIO
 	public class Utilities
 	{
 		/// <summary>
-		/// Returns the text after the first "before" up to the next "after", or "" when "after"
-		/// does not follow.
+		/// Returns the text after the first "before" up to the next "after", or "" when "before"
+		/// is missing or "after" does not follow.
 		/// </summary>
 		public static string WhatsBetween(ref string searchMe, string before, string after)
 		{
-			int start = searchMe.IndexOf(before, 0) + before.Length;
+			int start = searchMe.IndexOf(before, 0);
+			if (start < 0)
+			{
+				return "";
+			}
+			start += before.Length;
 			int end = searchMe.IndexOf(after, start);
 			if (end < 0)
 			{
