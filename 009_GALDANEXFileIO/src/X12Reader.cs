@@ -164,6 +164,17 @@ public class X12Reader
 					  }
 				  }
 				  nextSegment = str.ToString().Trim();
+				  if (nextSegment == "")
+				  {
+					  if (isString)
+					  {
+						  nextChar = sin.Read();
+					  }
+					  else
+					  {
+						  nextChar = fin.Read();
+					  }
+				  }
 			  }
 			  else
 			  {
