@@ -12,7 +12,7 @@ namespace GALDANEX.FileIO
 		//private fields
 		private StreamWriter outStream;
         /// <summary>
-        /// Used only when the writer was built with an empty path; otherwise it stays null.
+        /// Holds the output when the writer writes to a string.
         /// </summary>
         private StringBuilder outString;
         private bool isString;
@@ -31,8 +31,7 @@ namespace GALDANEX.FileIO
 		{
             get
             {
-                // A writer made with the default constructor has isString true but outString null,
-                // so this getter throws a NullReferenceException.
+                // Only string output has generated text to return.
                 if (isString == true)
                 {
                     return outString.ToString();
@@ -116,6 +115,7 @@ namespace GALDANEX.FileIO
             writingISA = false;
             //initialize isString
             isString = true;
+            outString = new StringBuilder();
 		}
 
 		/// <summary>
