@@ -195,7 +195,7 @@ namespace GALDANEX
                 {
                     throw new Exception("Header Segment not found.");
                 }
-                else if (headerSegment.Length > 9)
+                else if (headerSegment.Length >= HEADER_SEGMENT_SEPARATOR_POS)
                 {
                     // The HEADER_*_POS constants count from 1, so position 4 is the character
                     // right after the "UNA" ID.
