@@ -83,6 +83,7 @@ namespace GALDANEX.ProviderDesktop {
 
           Share.InfoMessageBox(this, displayMessage, "Change Password Result");
           ClearAllPasswordFields();
+          DialogResult = DialogResult.Cancel;
         }
         else {
           Share.ErrorMessageBox("New passwords do not match. Please re-enter", "Non-matching Passwords");
@@ -209,7 +210,7 @@ namespace GALDANEX.ProviderDesktop {
       // 
       // btnChange
       // 
-      btnChange.DialogResult = DialogResult.Cancel;
+      btnChange.DialogResult = DialogResult.None;
       btnChange.ForeColor = Color.Blue;
       btnChange.Location = new Point(165, 137);
       btnChange.Name = "btnChange";
