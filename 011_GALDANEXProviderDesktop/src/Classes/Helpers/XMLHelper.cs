@@ -1,3 +1,4 @@
+using System.Security;
 using System.Text;
 using GALDANEX.ProviderDesktop.Classes.Beo;
 using GALDANEX.ProviderDesktop.Panels;
@@ -5,8 +6,8 @@ using GALDANEX.ProviderDesktop.Panels;
 namespace GALDANEX.ProviderDesktop.Classes.Helpers
 {
     /// <summary>
-    /// Builds flat XML strings by plain concatenation, with no escaping of the values, so any
-    /// markup characters in field data pass through as they are.
+    /// Builds flat XML strings by plain concatenation. Service line fields are escaped; the
+    /// adjustment values are not, so markup characters in their field data pass through as they are.
     /// </summary>
     class XMLHelper
     {
@@ -73,21 +74,21 @@ namespace GALDANEX.ProviderDesktop.Classes.Helpers
             {
                 serviceLineXml.Append( "<Line>" );
                 CobProfessionalServiceLine pLine = panel.GetServiceLine( i.ToString() );
-                serviceLineXml.Append( "<LineNumber>" + pLine.LineNumber + "</LineNumber>" );
-                serviceLineXml.Append( "<BundledLineNumber>" + pLine.BundledLineNumber + "</BundledLineNumber>" );
-                serviceLineXml.Append( "<AdjudicationDate>" + pLine.AdjudicationDate + "</AdjudicationDate>" );
-                serviceLineXml.Append( "<PaidAmount>" + pLine.PaidAmount + "</PaidAmount>" );
-                serviceLineXml.Append( "<PaidServiceUnitCount>" + pLine.PaidServiceUnitCount + "</PaidServiceUnitCount>" );
+                serviceLineXml.Append( "<LineNumber>" + EscapeValue( pLine.LineNumber ) + "</LineNumber>" );
+                serviceLineXml.Append( "<BundledLineNumber>" + EscapeValue( pLine.BundledLineNumber ) + "</BundledLineNumber>" );
+                serviceLineXml.Append( "<AdjudicationDate>" + EscapeValue( pLine.AdjudicationDate ) + "</AdjudicationDate>" );
+                serviceLineXml.Append( "<PaidAmount>" + EscapeValue( pLine.PaidAmount ) + "</PaidAmount>" );
+                serviceLineXml.Append( "<PaidServiceUnitCount>" + EscapeValue( pLine.PaidServiceUnitCount ) + "</PaidServiceUnitCount>" );
 
-                serviceLineXml.Append( "<ProductServiceIDType>" + pLine.ProductServiceIDType + "</ProductServiceIDType>" );
+                serviceLineXml.Append( "<ProductServiceIDType>" + EscapeValue( pLine.ProductServiceIDType ) + "</ProductServiceIDType>" );
                 // Exactly four modifiers are written, so ProcedureModifier needs at least four
                 // items.
-                serviceLineXml.Append( "<ProcedureModifier1>" + pLine.ProcedureModifier[0] + "</ProcedureModifier1>" );
-                serviceLineXml.Append( "<ProcedureModifier2>" + pLine.ProcedureModifier[1] + "</ProcedureModifier2>" );
-                serviceLineXml.Append( "<ProcedureModifier3>" + pLine.ProcedureModifier[2] + "</ProcedureModifier3>" );
-                serviceLineXml.Append( "<ProcedureModifier4>" + pLine.ProcedureModifier[3] + "</ProcedureModifier4>" );
-                serviceLineXml.Append( "<ProductServiceID>" + pLine.ProductServiceID + "</ProductServiceID>" );
-                serviceLineXml.Append( "<ProcedureCodeDescription>" + pLine.ProcedureCodeDescription + "</ProcedureCodeDescription>" );
+                serviceLineXml.Append( "<ProcedureModifier1>" + EscapeValue( pLine.ProcedureModifier[0] ) + "</ProcedureModifier1>" );
+                serviceLineXml.Append( "<ProcedureModifier2>" + EscapeValue( pLine.ProcedureModifier[1] ) + "</ProcedureModifier2>" );
+                serviceLineXml.Append( "<ProcedureModifier3>" + EscapeValue( pLine.ProcedureModifier[2] ) + "</ProcedureModifier3>" );
+                serviceLineXml.Append( "<ProcedureModifier4>" + EscapeValue( pLine.ProcedureModifier[3] ) + "</ProcedureModifier4>" );
+                serviceLineXml.Append( "<ProductServiceID>" + EscapeValue( pLine.ProductServiceID ) + "</ProductServiceID>" );
+                serviceLineXml.Append( "<ProcedureCodeDescription>" + EscapeValue( pLine.ProcedureCodeDescription ) + "</ProcedureCodeDescription>" );
 
                 // Per line, groups use the same bounds as the claim-level XML, with tags named
                 // GroupCode, ReasonCode, Amount and Quantity.
@@ -141,21 +142,21 @@ namespace GALDANEX.ProviderDesktop.Classes.Helpers
             {
                 serviceLineXml.Append( "<Line>" );
                 CobInstitutionalServiceLine pLine = panel.GetServiceLine( i.ToString() );
-                serviceLineXml.Append( "<LineNumber>" + pLine.AssignedLineNumber + "</LineNumber>" );
-                serviceLineXml.Append( "<BundledLineNumber>" + pLine.BundledLineNumber + "</BundledLineNumber>" );
-                serviceLineXml.Append( "<PaidAmount>" + pLine.PaidAmount + "</PaidAmount>" );
-                serviceLineXml.Append( "<AdjudicationDate>" + pLine.AdjudicationDate + "</AdjudicationDate>" );
+                serviceLineXml.Append( "<LineNumber>" + EscapeValue( pLine.AssignedLineNumber ) + "</LineNumber>" );
+                serviceLineXml.Append( "<BundledLineNumber>" + EscapeValue( pLine.BundledLineNumber ) + "</BundledLineNumber>" );
+                serviceLineXml.Append( "<PaidAmount>" + EscapeValue( pLine.PaidAmount ) + "</PaidAmount>" );
+                serviceLineXml.Append( "<AdjudicationDate>" + EscapeValue( pLine.AdjudicationDate ) + "</AdjudicationDate>" );
 
-                serviceLineXml.Append( "<ProductServiceIDType>" + pLine.ServiceIdType + "</ProductServiceIDType>" );
-                serviceLineXml.Append( "<ProductServiceID>" + pLine.ServiceId + "</ProductServiceID>" );
-                serviceLineXml.Append( "<ProcedureModifier1>" + pLine.ProcedureModifier[0] + "</ProcedureModifier1>" );
-                serviceLineXml.Append( "<ProcedureModifier2>" + pLine.ProcedureModifier[1] + "</ProcedureModifier2>" );
-                serviceLineXml.Append( "<ProcedureModifier3>" + pLine.ProcedureModifier[2] + "</ProcedureModifier3>" );
-                serviceLineXml.Append( "<ProcedureModifier4>" + pLine.ProcedureModifier[3] + "</ProcedureModifier4>" );
+                serviceLineXml.Append( "<ProductServiceIDType>" + EscapeValue( pLine.ServiceIdType ) + "</ProductServiceIDType>" );
+                serviceLineXml.Append( "<ProductServiceID>" + EscapeValue( pLine.ServiceId ) + "</ProductServiceID>" );
+                serviceLineXml.Append( "<ProcedureModifier1>" + EscapeValue( pLine.ProcedureModifier[0] ) + "</ProcedureModifier1>" );
+                serviceLineXml.Append( "<ProcedureModifier2>" + EscapeValue( pLine.ProcedureModifier[1] ) + "</ProcedureModifier2>" );
+                serviceLineXml.Append( "<ProcedureModifier3>" + EscapeValue( pLine.ProcedureModifier[2] ) + "</ProcedureModifier3>" );
+                serviceLineXml.Append( "<ProcedureModifier4>" + EscapeValue( pLine.ProcedureModifier[3] ) + "</ProcedureModifier4>" );
 
-                serviceLineXml.Append( "<ProcedureDescription>" + pLine.ProcedureDescription + "</ProcedureDescription>" );
-                serviceLineXml.Append( "<RevenueCode>" + pLine.RevenueCode + "</RevenueCode>" );
-                serviceLineXml.Append( "<AdjustmentQuantity>" + pLine.AdjustmentQuantity + "</AdjustmentQuantity>" );
+                serviceLineXml.Append( "<ProcedureDescription>" + EscapeValue( pLine.ProcedureDescription ) + "</ProcedureDescription>" );
+                serviceLineXml.Append( "<RevenueCode>" + EscapeValue( pLine.RevenueCode ) + "</RevenueCode>" );
+                serviceLineXml.Append( "<AdjustmentQuantity>" + EscapeValue( pLine.AdjustmentQuantity ) + "</AdjustmentQuantity>" );
                 // Five adjustment groups are fixed here, so AdjustmentEntries needs at least five
                 // items.
                 for ( int x = 0; x <= 4; x++ )
@@ -210,19 +211,19 @@ namespace GALDANEX.ProviderDesktop.Classes.Helpers
             {
                 serviceLineXml.Append( "<Line>" );
                 CobDentalServiceLine pLine = panel.GetServiceLine( i.ToString() );
-                serviceLineXml.Append( "<LineNumber>" + pLine.LineNumber + "</LineNumber>" );
-                serviceLineXml.Append( "<BundledLineNumber>" + pLine.BundledLineNumber + "</BundledLineNumber>" );
-                serviceLineXml.Append( "<AdjudicationDate>" + pLine.AdjudicationDate + "</AdjudicationDate>" );
-                serviceLineXml.Append( "<PaidAmount>" + pLine.PaidAmount + "</PaidAmount>" );
-                serviceLineXml.Append( "<PaidServiceUnitCount>" + pLine.PaidServiceUnitCount + "</PaidServiceUnitCount>" );
+                serviceLineXml.Append( "<LineNumber>" + EscapeValue( pLine.LineNumber ) + "</LineNumber>" );
+                serviceLineXml.Append( "<BundledLineNumber>" + EscapeValue( pLine.BundledLineNumber ) + "</BundledLineNumber>" );
+                serviceLineXml.Append( "<AdjudicationDate>" + EscapeValue( pLine.AdjudicationDate ) + "</AdjudicationDate>" );
+                serviceLineXml.Append( "<PaidAmount>" + EscapeValue( pLine.PaidAmount ) + "</PaidAmount>" );
+                serviceLineXml.Append( "<PaidServiceUnitCount>" + EscapeValue( pLine.PaidServiceUnitCount ) + "</PaidServiceUnitCount>" );
 
-                serviceLineXml.Append( "<ProductServiceIDType>" + pLine.ProductServiceIDType + "</ProductServiceIDType>" );
-                serviceLineXml.Append( "<ProductServiceID>" + pLine.ProductServiceID + "</ProductServiceID>" );
-                serviceLineXml.Append( "<ProcedureDescription>" + pLine.ProcedureCodeDescription + "</ProcedureDescription>" );
-                serviceLineXml.Append( "<ProcedureModifier1>" + pLine.ProcedureModifier[0] + "</ProcedureModifier1>" );
-                serviceLineXml.Append( "<ProcedureModifier2>" + pLine.ProcedureModifier[1] + "</ProcedureModifier2>" );
-                serviceLineXml.Append( "<ProcedureModifier3>" + pLine.ProcedureModifier[2] + "</ProcedureModifier3>" );
-                serviceLineXml.Append( "<ProcedureModifier4>" + pLine.ProcedureModifier[3] + "</ProcedureModifier4>" );
+                serviceLineXml.Append( "<ProductServiceIDType>" + EscapeValue( pLine.ProductServiceIDType ) + "</ProductServiceIDType>" );
+                serviceLineXml.Append( "<ProductServiceID>" + EscapeValue( pLine.ProductServiceID ) + "</ProductServiceID>" );
+                serviceLineXml.Append( "<ProcedureDescription>" + EscapeValue( pLine.ProcedureCodeDescription ) + "</ProcedureDescription>" );
+                serviceLineXml.Append( "<ProcedureModifier1>" + EscapeValue( pLine.ProcedureModifier[0] ) + "</ProcedureModifier1>" );
+                serviceLineXml.Append( "<ProcedureModifier2>" + EscapeValue( pLine.ProcedureModifier[1] ) + "</ProcedureModifier2>" );
+                serviceLineXml.Append( "<ProcedureModifier3>" + EscapeValue( pLine.ProcedureModifier[2] ) + "</ProcedureModifier3>" );
+                serviceLineXml.Append( "<ProcedureModifier4>" + EscapeValue( pLine.ProcedureModifier[3] ) + "</ProcedureModifier4>" );
 
                 for ( int x = 0; x <= 4; x++ )
                 {
@@ -273,6 +274,11 @@ namespace GALDANEX.ProviderDesktop.Classes.Helpers
             }
             tag.Append( ">" );
             return tag.ToString();
+        }
+
+        private static string EscapeValue( object value )
+        {
+            return value == null ? string.Empty : SecurityElement.Escape( value.ToString() );
         }
 
     }
