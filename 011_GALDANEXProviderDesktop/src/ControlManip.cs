@@ -117,7 +117,7 @@ namespace GALDANEX.ProviderDesktop
         {
             if (ctrl.Enabled)
             {
-                ctrl.BackColor = Color.White;
+                ctrl.BackColor = backColor;
             }
             else
             {
@@ -256,7 +256,7 @@ namespace GALDANEX.ProviderDesktop
             foreach (Control c in ControlBefore.Parent.Controls)
             {
                 int TempDiff = Math.Abs(ControlToInsert.Location.Y - c.Location.Y);
-                if (iDifference == -1 || TempDiff < iDifference)
+                if (c != ControlToInsert && (iDifference == -1 || TempDiff < iDifference))
                 {
                     iDifference = TempDiff;
                     NextControl = c;
@@ -272,6 +272,8 @@ namespace GALDANEX.ProviderDesktop
 
             foreach (Control c in ControlBefore.Parent.Controls)
             {
+                if (c == ControlToInsert)
+                    continue;
                 if (c.Location.Y >= ControlBefore.Bottom)
                 {
                     ControlManip.MoveControl(c, 0, additionalHeight);
