@@ -232,9 +232,9 @@ namespace GALDANEX.ProviderDesktop
                 dbCmd.CommandText = sql;
                 AddParameters(dbCmd, values);
                 dbConn.Open();
-                retVal = dbCmd.ExecuteReader();
+                retVal = dbCmd.ExecuteReader(CommandBehavior.CloseConnection);
                 // The connection is left open because the returned reader reads through it. The
-                // caller owns the reader and whatever closing it needs.
+                // caller owns the reader, and closing it also closes the connection.
                 dbConn = null;
                 dbCmd = null;
             }
