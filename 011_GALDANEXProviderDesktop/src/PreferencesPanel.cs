@@ -343,10 +343,10 @@ namespace GALDANEX.ProviderDesktop
                         ActivateSaveButton();
                     }
 
-                    // The empty check has to stay ahead of Boolean.Parse. The || short-circuits,
-                    // so an empty AutoDown never reaches Parse, and it simply counts as
+                    // An empty AutoDown, or one that is not a valid boolean, simply counts as
                     // auto-download being off.
-                    if (Share.ProgramSetting("AutoDown") == String.Empty || !Boolean.Parse(Share.ProgramSetting("AutoDown")))
+                    bool autoDown;
+                    if (Share.ProgramSetting("AutoDown") == String.Empty || !Boolean.TryParse(Share.ProgramSetting("AutoDown"), out autoDown) || !autoDown)
                     {
                         newFileCheckMinutes.Enabled = false;
                     }
