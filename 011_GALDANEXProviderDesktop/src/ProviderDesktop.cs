@@ -502,7 +502,10 @@ namespace GALDANEX.ProviderDesktop.Classes.Helpers
                     // XslCompiledTransform can leave temporary files behind when stylesheet script
                     // is compiled, and EnableScript is on here, so they are deleted once the
                     // transform is done.
-                    transform.TemporaryFiles.Delete();
+                    if (transform.TemporaryFiles != null)
+                    {
+                        transform.TemporaryFiles.Delete();
+                    }
                     transform = null;
                 }
             }
@@ -550,7 +553,7 @@ namespace GALDANEX.ProviderDesktop.Classes.Helpers
                 // Every control at any depth that has non-empty display text gets its own record.
                 sb.Append(GetControlValues(ctrl, useControlTypeMatch));
                 // For a DataGridView this result is overwritten just below with the grid's XML.
-                strCtrlValue = ControlManip.GetDisplayText(ctrl, useControlTypeMatch, ctrl.GetType());
+                strCtrlValue = SecurityElement.Escape(ControlManip.GetDisplayText(ctrl, useControlTypeMatch, ctrl.GetType()));
 
                 //check for special control - datagridview
                 if (ctrl is DataGridView)
@@ -618,10 +621,10 @@ namespace GALDANEX.ProviderDesktop.Classes.Helpers
                 if (nodeValues.Length > 1)
                 {
                     lvl = doc.CreateElement(XMLSafeNodeName(nodeValues[0]));
-                    // Only &, ' and " are escaped. A < is left alone on purpose, because grid
-                    // values arrive as XML markup (from DataGridViewToXml) and must parse as child
-                    // elements. Plain text holding < or > can therefore make InnerXml throw.
-                    lvl.InnerXml = XMLEscapedString(nodeValues[1]);
+                    // Values arrive already escaped: plain text is escaped in GetControlValues,
+                    // and grid values arrive as XML markup (from DataGridViewToXml) and must parse
+                    // as child elements.
+                    lvl.InnerXml = nodeValues[1];
                     root.AppendChild(lvl);
                 }
             }
