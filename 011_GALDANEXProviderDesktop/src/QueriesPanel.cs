@@ -381,10 +381,11 @@ namespace GALDANEX.ProviderDesktop
                 }
                 else
                 {
-                    // A failed build reports its errors and warnings only as debug messages and
-                    // throws nothing, so the caller still treats it as success.
+                    // A failed build reports its errors and warnings as debug messages and then
+                    // throws, so the caller reports the failure.
                     ErrorHandling.DebugErrorMessage(_x12Gen.ErrorMessage.Replace("; ", Environment.NewLine));
                     ErrorHandling.DebugErrorMessage(_x12Gen.Warning.Replace("; ", Environment.NewLine));
+                    throw new Exception(_x12Gen.ErrorMessage.Replace("; ", Environment.NewLine));
                 }
             }
             catch (Exception ex)
