@@ -1038,12 +1038,17 @@ namespace GALDANEX.ProviderDesktop
 
                     TransformXML(xmlFile, xsltFilename, outputFilename, out errMsg);
                 }
+                else
+                {
+                    throw new Exception("Cannot load rules file: " + ruleFilename);
+                }
             }
             catch (Exception ex)
             {
-                // Errors are caught here and only stored in errMsg, so this method does not throw
-                // for conversion or transform errors.
+                // Errors are stored in errMsg and passed on to the caller, so conversion or
+                // transform errors are reported.
                 errMsg = ex.Message;
+                throw;
             }
             finally
             {
@@ -1127,7 +1132,10 @@ namespace GALDANEX.ProviderDesktop
                 {
                     // Script-enabled transforms compile temporary assemblies; deleting them keeps
                     // the temporary folder from filling up across repeated reports.
-                    myXslTrans.TemporaryFiles.Delete();
+                    if (myXslTrans.TemporaryFiles != null)
+                    {
+                        myXslTrans.TemporaryFiles.Delete();
+                    }
                     myXslTrans = null;
                 }
 
