@@ -86,10 +86,9 @@ namespace X12Gen
         }
 
         /// <summary>
-        /// Throws if the string has fewer than 250 characters. The chained constructor then parses
-        /// only the first 200.
+        /// The chained constructor parses only the first 200 characters.
         /// </summary>
-        public X12Envelope(ref string x12): this(x12.Substring(0, 250))
+        public X12Envelope(ref string x12): this(x12)
         { }
 
         public X12Envelope(ref System.Text.StringBuilder X12)
@@ -190,7 +189,7 @@ namespace X12Gen
                 // The format is receiver_time_sender_ms.type, for example
                 // "RCV_20240101093000_SND_5.810".
                 return string.Format("{0}_{1}_{2}_{3}.{4}",
-                    _isa.InterChangeReceiverID.Trim(), time, _isa.InterChangeSenderID.Trim(), timeMillisecond, _st.TransactionSetIDCode.Trim());
+                    _isa.InterChangeReceiverID.Trim(), time, _isa.InterChangeSenderID.Trim(), timeMillisecond, _type);
             }
             else
             {
@@ -246,7 +245,7 @@ namespace X12Gen
                     this.SetISA(headerSegment[0]);
                     // A TA1 interchange has no GS or ST, so GS and ST parsing is skipped and Type
                     // and Version are both set to "TA1".
-                    if (headerSegment[1].StartsWith(Classes.Beo.X12Segment.TA1))
+                    if (headerSegment[1].TrimStart().StartsWith(Classes.Beo.X12Segment.TA1))
                     {
                         _type = "TA1";
                         _version = "TA1";
