@@ -130,7 +130,7 @@ namespace X12Gen
                 SetGroupSegment(ref ediSegment);
 
                 // Set ST element values.
-                ediDataSegment.Set(ref ediSegment, ediSegment.Next());
+                ediDataSegment.Set(ref ediSegment, ediSegment == null ? null : ediSegment.Next());
                 SetTransactionSetSegment(ref ediSegment);
             }
 
@@ -183,12 +183,19 @@ namespace X12Gen
         }
 
         /// <summary>
-        /// This step has no null check and no try block, unlike the ISA and ST steps. A missing or
-        /// short GS segment throws out of the constructor instead of clearing IsX12. A segment with
-        /// another ID is skipped and IsX12 stays as it was.
+        /// Like the ISA and ST steps, a missing or short GS segment clears IsX12 rather than
+        /// throwing. A segment with another ID is skipped and IsX12 stays as it was.
         /// </summary>
         private void SetGroupSegment(ref ediDataSegment ediSegment)
         {
+            if (ediSegment == null)
+            {
+                this.isX12 = false;
+                return;
+            }
+
+            try
+            {
             if (ediSegment.ID == "GS")
             {
                 this.gsSegment.FunctionalIDCode = ediSegment.get_DataElement(1).Value.ToString();
@@ -199,6 +206,11 @@ namespace X12Gen
                 this.gsSegment.GroupControlNumber = ediSegment.get_DataElement(6).Value.ToString();
                 this.gsSegment.ResponsibleAgencyCode = ediSegment.get_DataElement(7).Value.ToString();
                 this.gsSegment.VersionNumber = ediSegment.get_DataElement(8).Value.ToString();
+            }
+            }
+            catch(Exception ex)
+            {
+                this.isX12 = false;
             }
         }
 
