@@ -93,13 +93,15 @@ namespace X12Gen
         /// <param name="DataSeparator">Data Terminator</param>
         public void AddISASegment(string ElementStream, char DataSeparator)
         {
-            // The interchange is always created as version 004010, whatever version was passed to
-            // BuildX12. AddGSSegment and AddSTsegment depend on the objects created here, so ISA
-            // has to come before GS, and GS before ST.
+            // The interchange is created as version 004010, the standard of every template; the
+            // group takes the version passed to BuildX12. AddGSSegment and AddSTsegment depend on
+            // the objects created here, so ISA has to come before GS, and GS before ST.
             ediInterchange.Set(ref _ediInterchange, _ediDoc.CreateInterchange("X", "004010"));
             ediDataSegment.Set(ref _ediDataSegment, _ediInterchange.GetDataSegmentHeader());
 
-            SetSegment(ref _ediDataSegment, ref ElementStream, DataSeparator);
+            // ISA has no composite elements, so the element separator is also passed as the
+            // composite separator; the component separator element is then set as it is.
+            SetSegment(ref _ediDataSegment, ref ElementStream, DataSeparator, DataSeparator);
         }
 
         /// <summary>
@@ -109,7 +111,7 @@ namespace X12Gen
         /// <param name="DataSeparator">Data Terminator</param>
         public void AddGSSegment(string ElementStream, char DataSeparator)
         {
-            ediGroup.Set(ref _ediGroup, _ediInterchange.CreateGroup("004010"));
+            ediGroup.Set(ref _ediGroup, _ediInterchange.CreateGroup(this._tranVersion));
             ediDataSegment.Set(ref this._ediDataSegment, _ediGroup.GetDataSegmentHeader());
             SetSegment(ref _ediDataSegment, ref ElementStream, DataSeparator);
         }
