@@ -48,7 +48,7 @@ namespace DaltaBex
                     File.Delete(filename);
 
                 //take care of any residual file with the same name
-                if (File.Exists(sourceDir + gcDLLFile))
+                if ("1" == addToNet && "" != folderNetname && File.Exists(sourceDir + gcDLLFile))
                 {
                     if (File.Exists(sourceDir + gcDLLFile + ".OLD"))
                         File.Delete(sourceDir + gcDLLFile + ".OLD");
