@@ -154,6 +154,8 @@ namespace GALDANEX
                 throw new Exception("File not found");
             }
             StreamReader sr = File.OpenText(ncpdpFileinfo.FullName);
+            try
+            {
             int segno = 0;
             string l = null;
             bool isFirstLine = true;
@@ -181,7 +183,11 @@ namespace GALDANEX
                     this.segments.Add(key, seg);
                 }
             }
-            sr.Close();
+            }
+            finally
+            {
+                sr.Close();
+            }
             sr = null;
         }
 
