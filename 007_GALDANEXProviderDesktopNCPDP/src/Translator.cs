@@ -230,8 +230,12 @@ namespace GALDANEX.ProviderDesktop.NCPDP
             r = null;
 
             // XslCompiledTransform can leave temporary files behind, for example when the
-            // stylesheet contains script, so they are deleted after each transform.
-            xslTran.TemporaryFiles.Delete();
+            // stylesheet contains script, so they are deleted after each transform; without
+            // debugging there is no collection to delete.
+            if (xslTran.TemporaryFiles != null)
+            {
+                xslTran.TemporaryFiles.Delete();
+            }
 
             xslTran = null;
 
