@@ -144,6 +144,11 @@ public class CommunicationManagerTests : IClassFixture<StandIn>
         Assert.Contains("~TRN*2*CLAIM0001~STC*A1:20*", response);
         Assert.Contains("~SE*15*0001~", response);
         Assert.Equal("status.x12", new MetadataStorage().LoadMetadata(path + "response.x12.metadata").Filename);
+
+        // A batch file is queued: PENDING comes back with no payload, and no response is written.
+        string batch = WriteWithMetadata(NewFolder(), "claim.x12", X276, "BATCH", "X12", "276", "PAYER01");
+        Assert.Equal("PENDING", Manager("test", "test", "TESTCLINIC").SendX12(batch).MessageCode);
+        Assert.False(File.Exists(batch + "response.x12"));
     }
 
     [Fact]

@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using GALDANEX.ProviderDesktop;
 using Xunit;
 
@@ -69,6 +72,10 @@ public class StartTests
         {
             using (ChangePassword change = new ChangePassword())
             {
+                // A wrong old password leaves the dialog open to retype.
+                Desktop.Set(change, "tbOldPassword", "wrong");
+                typeof(Button).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(change.GetType().GetField("btnChange", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(change), new object[] { EventArgs.Empty });
+                Assert.Equal(DialogResult.None, change.DialogResult);
                 Desktop.Set(change, "tbOldPassword", "old");
                 Desktop.Set(change, "tbNewPassword1", "new");
                 Desktop.Set(change, "tbNewPassword2", "new");

@@ -45,4 +45,22 @@ public class CustomActionTests
 		Assert.False(File.Exists(target + dll));
 		Assert.False(File.Exists(target + "setup.tmp"));
 	}
+
+	// Without the shared folder asked for, the library stays where it was installed.
+	[Theory]
+	[InlineData(typeof(GALDANEX.FileIO.WorkFile), "WelriVia.dll")]
+	[InlineData(typeof(GALDANEX.Starling.AtomicTransaction.AtomicTransaction), "EvsaFen.dll")]
+	public void CommitKeepsTheLibraryOfAnOrdinaryInstall(Type part, string dll)
+	{
+		string target = TestRun.TempDir() + "/";
+		File.WriteAllText(target + dll, "library");
+		Installer action = (Installer)Activator.CreateInstance(part.Assembly.GetType("DaltaBex.CustomAction"));
+		action.Context = new InstallContext();
+		action.Context.Parameters["check1"] = "0";
+		action.Context.Parameters["targetdir"] = target;
+		IDictionary state = new Hashtable();
+		action.Install(state);
+		action.Commit(state);
+		Assert.Equal("library", File.ReadAllText(target + dll));
+	}
 }

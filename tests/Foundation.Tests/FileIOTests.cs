@@ -1,4 +1,5 @@
 using System.IO;
+using System.Threading.Tasks;
 using GALDANEX.FileIO;
 using Xunit;
 
@@ -46,5 +47,14 @@ public class FileIOTests
 		Assert.False(claims.TestUsage);
 		Assert.Equal("004010X098A1", claims.TranVersion);
 		Assert.Equal(2, claims.CountCLM);
+	}
+
+	[Fact]
+	public void ReaderPassesOverAnEmptySegment()
+	{
+		X12Reader reader = new X12Reader(File.ReadAllText(TestRun.Data("270.x12")).Replace("ST*270*0001~", "ST*270*0001~~"));
+		Task<int> read = Task.Run(() => { while (reader.GetNextSegment() != null) { } return reader.SegmentCount; });
+		Assert.True(read.Wait(10000));
+		Assert.Equal(File.ReadAllLines(TestRun.Data("270.x12")).Length - 1, read.Result);
 	}
 }

@@ -29,13 +29,18 @@ public class ParserTests
 	}
 
 	[Fact]
-	public void NcpdpReadsAOneLineScriptFile()
+	public void NcpdpReadsAScriptFileOnOneLineOrOneSegmentALine()
 	{
 		NCPDP ncpdp = new NCPDP(new FileInfo(TestRun.Data("rxhres.txt")));
 		Assert.Equal("RXHRES", ncpdp.MessageType);
 		Assert.Equal("008001", ncpdp.MessageVersion);
 		Assert.Equal("TRACE1", ncpdp.GetValue("UIH-3"));
 		Assert.Equal("JANE", ncpdp.GetValue("PTT-3.2"));
+
+		// One segment a line: the UNA line is just the header, and its separators still hold.
+		string path = Path.Combine(TestRun.TempDir(), "lines.txt");
+		File.WriteAllText(path, File.ReadAllText(TestRun.Data("rxhres.txt")).Replace("'", "'\n"));
+		Assert.Equal("TRACE1", new NCPDP(new FileInfo(path)).GetValue("UIH-3"));
 	}
 
 	[Fact]
