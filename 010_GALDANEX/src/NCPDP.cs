@@ -154,6 +154,8 @@ namespace GALDANEX
                 throw new Exception("File not found");
             }
             StreamReader sr = File.OpenText(ncpdpFileinfo.FullName);
+            try
+            {
             int segno = 0;
             string l = null;
             bool isFirstLine = true;
@@ -181,7 +183,11 @@ namespace GALDANEX
                     this.segments.Add(key, seg);
                 }
             }
-            sr.Close();
+            }
+            finally
+            {
+                sr.Close();
+            }
             sr = null;
         }
 
@@ -195,7 +201,7 @@ namespace GALDANEX
                 {
                     throw new Exception("Header Segment not found.");
                 }
-                else if (headerSegment.Length > 9)
+                else if (headerSegment.Length >= HEADER_SEGMENT_SEPARATOR_POS)
                 {
                     // The HEADER_*_POS constants count from 1, so position 4 is the character
                     // right after the "UNA" ID.
