@@ -1,5 +1,5 @@
 // Stands in for the native EDI engine's acknowledgment (the CInternalAcknowledgment behind
-// 003_FenvazaFrameworkEDI's ediAcknowledgment): a 997 for the file the document loads, one
+// Fenvaza.FrameworkEDI's ediAcknowledgment): a 997 for the file the document loads, one
 // transaction set per functional group received, from the envelope checks of the load.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Stands in for the native EDI engine's document (the CInternalDocument behind
-// 003_FenvazaFrameworkEDI's ediDocument): it reads X12 by the delimiters its ISA gives, holds the
+// Fenvaza.FrameworkEDI's ediDocument): it reads X12 by the delimiters its ISA gives, holds the
 // segments in order, and writes them back as X12 with the envelope trailers counted.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stands in for the native EDI engine's object store. Each engine object that 003_FenvazaFrameworkEDI
+// Stands in for the native EDI engine's object store. Each engine object that Fenvaza.FrameworkEDI
 // wraps lives in a block of unmanaged memory laid out the way 003's wrappers read it, and each block
 // leads back to the managed object that does the engine's work.
 using System;

@@ -1,5 +1,5 @@
 // Stands in for the native EDI engine's C++ types (the engine's CInternal*/CType* objects, MFC CString,
-// OLE VARIANT and dispatch driver, CryptoAPI CSPCAPI*) that 003_FenvazaFrameworkEDI names through
+// OLE VARIANT and dispatch driver, CryptoAPI CSPCAPI*) that Fenvaza.FrameworkEDI names through
 // pointers. They carry fields only where 003 reads them; every other type is opaque.
 using System.Runtime.InteropServices;
 

@@ -1,4 +1,4 @@
-// Stands in for the native EDI engine's schema reader (behind 003_FenvazaFrameworkEDI's
+// Stands in for the native EDI engine's schema reader (behind Fenvaza.FrameworkEDI's
 // ediDocument.LoadSchema): it takes the loop structure of each transaction set from the .SETS
 // section of an SEF file and places the segments of a loaded file in those loops.
 using System;

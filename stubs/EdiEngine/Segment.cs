@@ -1,5 +1,5 @@
 // Stands in for the native EDI engine's data segments, data elements and element lists, the
-// objects behind 003_FenvazaFrameworkEDI's ediDataSegment, ediDataElement and ediDataElements.
+// objects behind Fenvaza.FrameworkEDI's ediDataSegment, ediDataElement and ediDataElements.
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 // Stands in for the native EDI engine's validation and its warnings (the objects behind
-// 003_FenvazaFrameworkEDI's ediWarnings and ediWarning): it checks the envelope counts and control
+// Fenvaza.FrameworkEDI's ediWarnings and ediWarning): it checks the envelope counts and control
 // numbers of a loaded file.
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 -- The 1.0 Access database d.galdanex as the OleDb stand-in reads it (a SQLite file): sqlite3 d.galdanex < d.galdanex.sql
 -- Its schema is in no file of the project: each table has the name and columns of the 2.0 table that its
--- migration step fills (011_GALDANEXProviderDesktop/Data/user.sql). The rows are a small sample.
+-- migration step fills (GALDANEX.ProviderDesktop/Data/user.sql). The rows are a small sample.
 CREATE TABLE FilesDirectories (pk_ID INTEGER PRIMARY KEY, Directory TEXT);
 INSERT INTO FilesDirectories VALUES (1, 'C:\Claims\Outbox');
 INSERT INTO FilesDirectories VALUES (2, 'C:\Pharmacy\Out');

@@ -5,7 +5,7 @@ using Xunit;
 
 public class FileIOTests
 {
-	const string Driver = "009_GALDANEXFileIO/bin/Debug/GALDANEX.FileIO.exe";
+	const string Driver = "GALDANEX.FileIO/bin/Debug/GALDANEX.FileIO.exe";
 
 	[Fact]
 	public void DriverLogsTheFirstGlanceOfAFile()

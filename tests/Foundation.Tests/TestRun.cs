@@ -5,7 +5,7 @@ using System.IO;
 static class TestRun
 {
 	public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-	public static readonly string Rules = Path.Combine(Root, "008_GALDANEXStarlingAtomicTransactio/Resources/270_004010X092A1.txt");
+	public static readonly string Rules = Path.Combine(Root, "GALDANEX.Starling.AtomicTransaction/Resources/270_004010X092A1.txt");
 
 	public static string Data(string name) { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", name); }
 

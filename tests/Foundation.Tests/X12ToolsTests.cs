@@ -5,7 +5,7 @@ using Xunit;
 
 public class X12ToolsTests
 {
-	const string X12toXML = "013_GALDANEX/bin/Debug/X12toXML.exe";
+	const string X12toXML = "X12toXML/bin/Debug/X12toXML.exe";
 
 	static string Copy(string dir, string name, string text = null)
 	{
@@ -20,7 +20,7 @@ public class X12ToolsTests
 		string dir = TestRun.TempDir();
 		string x12 = Copy(dir, "in.x12");
 		string output;
-		Assert.Equal(0, TestRun.Mono(X12toXML, "\"" + x12 + "\"", Path.Combine(TestRun.Root, "013_GALDANEX/bin/Debug"), out output));
+		Assert.Equal(0, TestRun.Mono(X12toXML, "\"" + x12 + "\"", Path.Combine(TestRun.Root, "X12toXML/bin/Debug"), out output));
 		Assert.Contains("XML File generated correctly at: " + Path.Combine(dir, "in.xml"), output);
 		XmlDocument xml = new XmlDocument();
 		xml.Load(Path.Combine(dir, "in.xml"));
@@ -97,7 +97,7 @@ public class X12ToolsTests
 					w.WriteLine((++n) + "\t15\telementcrosscheck\tbhtdate\t\t\t\t^2006\t^2006");
 			}
 		}
-		File.Copy(Path.Combine(TestRun.Root, "008_GALDANEXStarlingAtomicTransactio/Resources/ElementReference.txt"), Path.Combine(dir, "ElementReference.txt"));
+		File.Copy(Path.Combine(TestRun.Root, "GALDANEX.Starling.AtomicTransaction/Resources/ElementReference.txt"), Path.Combine(dir, "ElementReference.txt"));
 		string x12 = Copy(dir, "in.x12", File.ReadAllText(TestRun.Data("270.x12")).Replace("DTP*291*D8*20061215", "DTP*291*D8*20050101"));
 		string output;
 		TestRun.Mono(X12toXML, "in.x12 rules.txt log.txt", dir, out output);
@@ -119,7 +119,7 @@ public class X12ToolsTests
 		Copy(run, "C:/270strange.txt");
 		Process.Start(new ProcessStartInfo("cp", "C:/270strange.txt 'C:\\270strange.txt'") { WorkingDirectory = run, UseShellExecute = false }).WaitForExit();
 		string output;
-		TestRun.Mono("008_GALDANEXStarlingAtomicTransactio/bin/Debug/GALDANEX.Starling.AtomicTransaction.exe", "", run, out output, "\n");
+		TestRun.Mono("GALDANEX.Starling.AtomicTransaction/bin/Debug/GALDANEX.Starling.AtomicTransaction.exe", "", run, out output, "\n");
 		Assert.Contains("Done.  Press the Enter key to continue.", output);
 		Assert.Contains("AK5*A~", File.ReadAllText(Path.Combine(run, "C:", "270Strange.997")));
 		Assert.True(File.Exists(Path.Combine(run, "C:", "270strange.xml")));

@@ -1,4 +1,4 @@
-// Stands in for the native EDI engine's entry points that 003_FenvazaFrameworkEDI calls and no
+// Stands in for the native EDI engine's entry points that Fenvaza.FrameworkEDI calls and no
 // file of it declares. Those behind what 003's callers use do the work through the stand-in engine
 // (stubs/EdiEngine); the rest, the engine's security, mail, transport and schema-editing calls,
 // throw: only the native engine could serve them.

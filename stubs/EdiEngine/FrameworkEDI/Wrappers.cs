@@ -1,4 +1,4 @@
-// Stands in for the halves of 003_FenvazaFrameworkEDI's wrapper classes that were compiled with the
+// Stands in for the halves of Fenvaza.FrameworkEDI's wrapper classes that were compiled with the
 // native EDI engine: attaching a wrapper to an engine object, and the members through which 003's
 // callers load, walk and write X12, read warnings and get a 997. They work through the stand-in
 // engine in stubs/EdiEngine. Members only the native engine could serve throw.
