@@ -120,7 +120,7 @@ public class DentalClaimTests : IDisposable
 		return x12.FirstOrDefault(s => s.StartsWith(start));
 	}
 
-	// Jobs 1 and 4 (Fill Test Data): the test data's claim submitted: validated, made into an 837D
+	// Fill Test Data: the test data's claim submitted: validated, made into an 837D
 	// (envelope, submitter, receiver, billing and pay-to dentist, subscriber, payer, claim, referring
 	// and rendering dentists, its four lines with their teeth) and sent to the payer.
 	[Fact]
@@ -154,7 +154,7 @@ public class DentalClaimTests : IDisposable
 		Assert.Contains("IEA*1*", x12[x12.Length - 1]);
 	}
 
-	// Job 2: the tooth chart: a tooth clicked goes into the first line without a tooth, else into
+	// The tooth chart: a tooth clicked goes into the first line without a tooth, else into
 	// a new line, as its label says; the lines go out with their teeth.
 	[Fact]
 	public void ToothChart_FillsTheServiceLines()
@@ -189,7 +189,7 @@ public class DentalClaimTests : IDisposable
 		Assert.InRange(rights[0], 0, rights[1]);
 	}
 
-	// Job 3: dental COB: the panel shows at the end of the form and the other subscriber and payer
+	// Dental COB: the panel shows at the end of the form and the other subscriber and payer
 	// (2320, 2330A, 2330B) go out with the claim's adjustments and amounts, and the line's
 	// adjudication (2430).
 	[Fact]
@@ -208,7 +208,7 @@ public class DentalClaimTests : IDisposable
 		Assert.Equal("LX*2", line[3]);
 	}
 
-	// Job 4: Print writes the claim as a page, its lines and the COB adjudication included, and
+	// Print writes the claim as a page, its lines and the COB adjudication included, and
 	// gives it to the desktop's opener.
 	[Fact]
 	public void Print_WritesTheClaimPage()
@@ -226,7 +226,7 @@ public class DentalClaimTests : IDisposable
 		Assert.Contains("<td>300.00</td>", page);
 	}
 
-	// Job 4: Clear empties the form: fields, lines, paperwork, COB; its defaults come back.
+	// Clear empties the form: fields, lines, paperwork, COB; its defaults come back.
 	[Fact]
 	public void Clear_EmptiesTheForm()
 	{
@@ -243,7 +243,7 @@ public class DentalClaimTests : IDisposable
 		Assert.Equal(new object[] { "", 1, "", "0.00", "Pwk(0)", true, true, "P" }, cleared);
 	}
 
-	// Job 4: the claim's paperwork attachments (2300 PWK), counted on the button.
+	// The claim's paperwork attachments (2300 PWK), counted on the button.
 	[Fact]
 	public void Paperwork_GoesIntoThePwkSegments()
 	{

@@ -122,7 +122,7 @@ public class FilesPanelTests : IDisposable
         new GALDANEX.ProviderDesktop.CommunicationManager.CommunicationManager(Program.BaseUrl, "payer", "payer", "PAYER01").SendFiles(folder);
     }
 
-    // Job 1: Local Files lists the download folder; a double-click shows an X12 file's report, an
+    // Local Files lists the download folder; a double-click shows an X12 file's report, an
     // .html file in the HTML panel.
     [Fact]
     public void LocalFiles_ListTheDownloadFolder_AndOpenX12AndHtml()
@@ -167,7 +167,7 @@ public class FilesPanelTests : IDisposable
         Assert.Equal(new[] { "Provider Desktop - FilesPanel: Please select at least one file to fill the payload of the transmission." }, shown);
     }
 
-    // Jobs 2 and 3: a picked file takes the standard and type of its header (SCRIPT as Clinical Files
+    // A picked file takes the standard and type of its header (SCRIPT as Clinical Files
     // reads it); a sent file reaches the router and is kept, renamed by its status; Transmitted Files
     // lists it and polls an unknown status; a double-click shows a sent 837's report; a resend and a
     // second file of the same name each keep a copy and a row; a marked row is removed.
@@ -248,7 +248,7 @@ public class FilesPanelTests : IDisposable
         Assert.Equal(0, rowsAfterRemove);
     }
 
-    // Job 4: the router's files are listed and downloaded, each with its .metadata when not X12, X12
+    // The router's files are listed and downloaded, each with its .metadata when not X12, X12
     // into the download folder and the others into the clinical one, and archived on the router
     // (app setting archive); auto-download fetches what is left and follows the AutoDown setting.
     [Fact]
@@ -286,7 +286,7 @@ public class FilesPanelTests : IDisposable
         Assert.Equal(2, TransmittedFileDao.SelectTransmittedFile("20000101", "30000101", "X12").Length + TransmittedFileDao.SelectTransmittedFile("20000101", "30000101", "SCRIPT").Length);
     }
 
-    // Job 5: Clinical Files lists the non-X12 downloads in the provider and payer views, shows a
+    // Clinical Files lists the non-X12 downloads in the provider and payer views, shows a
     // file's metadata, and renders an RXHRES as a PDF through 007 and an HL7 file as its report.
     [Fact]
     public void ClinicalFiles_ViewsMetadataAndPayloads()

@@ -109,7 +109,7 @@ public class InstitutionalClaimTests : IDisposable
 		return x12.FirstOrDefault(s => s.StartsWith(start));
 	}
 
-	// Job 1: an institutional claim entered (Fill Test Data) and submitted: validated, made into an
+	// An institutional claim entered (Fill Test Data) and submitted: validated, made into an
 	// 837I (envelope, billing provider, subscriber, payer, claim with its codes, providers, line)
 	// and sent to the payer through the router.
 	[Fact]
@@ -168,7 +168,7 @@ public class InstitutionalClaimTests : IDisposable
 		Assert.Equal(new[] { "Provider Desktop - SubmissionsPanel", "Provider Desktop - SubmissionsPanel" }, captions);
 	}
 
-	// Job 2: the home health option shows its panel between the form's parts and adds its loops
+	// The home health option shows its panel between the form's parts and adds its loops
 	// (2305 CR7 and HSD, the treatment codes' HI); the regular claim has none of them.
 	[Fact]
 	public void HomeHealth_AddsItsLoops_TheRegularOptionDoesNot()
@@ -187,7 +187,7 @@ public class InstitutionalClaimTests : IDisposable
 		Assert.Null(Segment(x12, "HI*TC:"));
 	}
 
-	// Job 3: coordination of benefits: the other subscriber and payer (2320, 2330A/B) with the
+	// Coordination of benefits: the other subscriber and payer (2320, 2330A/B) with the
 	// claim's adjustments and amounts; an outpatient bill type (431) gives the outpatient
 	// adjudication (MOA); the line's adjudication (2430).
 	[Fact]
@@ -208,7 +208,7 @@ public class InstitutionalClaimTests : IDisposable
 		Assert.Equal(new[] { "SVD*OTHPAYER*60*HC:99213*0343*1", "CAS*CO*45*20", "DTP*573*D8*20040320" }, x12.SkipWhile(s => !s.StartsWith("SVD*")).Take(3).ToArray());
 	}
 
-	// Job 3, the builder's other branch: an inpatient bill type (111) gives the inpatient
+	// The builder's other branch: an inpatient bill type (111) gives the inpatient
 	// adjudication (MIA), not the outpatient one; the authorization goes into 2330B's REFs.
 	[Fact]
 	public void Cob_InpatientBillType_GivesTheInpatientAdjudication()
@@ -227,7 +227,7 @@ public class InstitutionalClaimTests : IDisposable
 		Assert.Contains("REF*G1*AUTH77", x12.SkipWhile(s => !s.StartsWith("NM1*PR*2*OTHER")).ToArray());
 	}
 
-	// Job 4: Print writes the claim as a page, its lines and COB adjudication included, and gives
+	// Print writes the claim as a page, its lines and COB adjudication included, and gives
 	// it to the desktop's opener (here a stand-in xdg-open first on the PATH).
 	[Fact]
 	public void Print_WritesTheClaimPage()
@@ -246,7 +246,7 @@ public class InstitutionalClaimTests : IDisposable
 		Assert.Contains("<td>60.00</td>", page);
 	}
 
-	// Job 4: Clear empties the form: fields, lines, paperwork; its defaults come back.
+	// Clear empties the form: fields, lines, paperwork; its defaults come back.
 	[Fact]
 	public void Clear_EmptiesTheForm()
 	{
@@ -266,7 +266,7 @@ public class InstitutionalClaimTests : IDisposable
 		Assert.Equal(new object[] { "", 1, "", "Pwk(0)", "18" }, new object[] { name, lines, revenue, paperwork, relationship });
 	}
 
-	// Job 4: the claim's paperwork (2300 PWK, counted on the button) and a line's (2400 PWK).
+	// The claim's paperwork (2300 PWK, counted on the button) and a line's (2400 PWK).
 	[Fact]
 	public void Paperwork_GoesIntoThePwkSegments()
 	{

@@ -153,7 +153,7 @@ public class MonitorTests
 		return uploads;
 	}
 
-	// Job 1: two claims dropped in the watched folder while the monitor runs go to the router
+	// Two claims dropped in the watched folder while the monitor runs go to the router
 	// (kept in the transmitted folder and the upload history), each step logged; Stop ends it.
 	[Fact]
 	public void Monitor_SendsTheClaimsDroppedInAWatchedFolder()
@@ -182,7 +182,7 @@ public class MonitorTests
 		Assert.Contains("Monitor stopped.", log);
 	}
 
-	// Job 2: View Log gives today's log to the desktop's opener (here a stand-in xdg-open first on the PATH).
+	// View Log gives today's log to the desktop's opener (here a stand-in xdg-open first on the PATH).
 	[Fact]
 	public void ViewLog_OpensTodaysLog()
 	{
@@ -200,7 +200,7 @@ public class MonitorTests
 		Assert.Equal(new[] { LogFile() }, opened);
 	}
 
-	// Job 3: a file whose extension is not mapped is left alone, and so is an X12 file of the
+	// A file whose extension is not mapped is left alone, and so is an X12 file of the
 	// mapped extension that is not a claim (told once).
 	[Fact]
 	public void Monitor_LeavesAloneWhatIsNoClaimOfTheMap()

@@ -18,7 +18,7 @@ public class PatientRepositoryTests
     {
     }
 
-    // Job 1: a patient with a subscriber is added and saved, found again by name, changed and deleted.
+    // A patient with a subscriber is added and saved, found again by name, changed and deleted.
     [Fact]
     public void Repository_AddsSearchesChangesAndDeletesAPatient()
     {
@@ -57,7 +57,7 @@ public class PatientRepositoryTests
         Assert.Empty(left);
     }
 
-    // Job 1: after Make New in the chooser the repository stores the typed patient as a new one, not
+    // After Make New in the chooser the repository stores the typed patient as a new one, not
     // over the patient selected before.
     [Fact]
     public void MakeNew_StoresTheTypedPatientAsANewOne()
@@ -88,7 +88,7 @@ public class PatientRepositoryTests
         Assert.Equal("Chidi", PatientDao.Load(stored.Patient.ID).First);
     }
 
-    // Job 2: the search opened from the repository lists subscribers by the patient's last name, by
+    // The search opened from the repository lists subscribers by the patient's last name, by
     // filter or all, shows who a subscriber covers, and links the checked one to the patient.
     [Fact]
     public void SubscriberSearch_FiltersListsShowsDependentsAndLinks()
@@ -133,7 +133,7 @@ public class PatientRepositoryTests
         Assert.Equal(2, PatientSubscriberRelationshipDao.LoadDependentsBySubscriber(covered.Subscriber).Length);
     }
 
-    // Job 1 from the patient list: the repository opened for a stored pairing shows and saves the
+    // From the patient list: the repository opened for a stored pairing shows and saves the
     // patient's own state, not the default one.
     [Fact]
     public void Repository_OpenedForAPairing_SavesThePatientsOwnState()
@@ -154,7 +154,7 @@ public class PatientRepositoryTests
         Assert.Equal("UT", PatientDao.Load(stored.Patient.ID).State);
     }
 
-    // Job 3: a required field left empty (or a badly written date) is refused by the form's own
+    // A required field left empty (or a badly written date) is refused by the form's own
     // validation, marked red, and nothing is stored.
     [Fact]
     public void Repository_RefusesAnEmptyRequiredField()

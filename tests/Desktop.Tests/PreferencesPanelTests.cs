@@ -76,7 +76,7 @@ public class PreferencesPanelTests
         Call(owner, handler, null, new DataGridViewCellEventArgs(column, row));
     }
 
-    // Job 1: General settings are loaded into the controls; a changed default enables Apply Changes,
+    // General settings are loaded into the controls; a changed default enables Apply Changes,
     // which keeps it for the next start; the folders of the Directories tab are kept and put in the files map.
     [Fact]
     public void General_AppliedChangesAreKeptAfterARestart()
@@ -115,7 +115,7 @@ public class PreferencesPanelTests
         Assert.Equal("Prewrapped", map.Directories.Find(d => d.Directory == downloads + "HL7").Extensions[0].fk_type.Type);
     }
 
-    // Job 1 (rule): a box default enables Apply Changes only when it differs from the stored setting.
+    // Rule: a box default enables Apply Changes only when it differs from the stored setting.
     [Fact]
     public void BoxDefaults_EnableSaveOnlyOnAChange()
     {
@@ -132,7 +132,7 @@ public class PreferencesPanelTests
         });
     }
 
-    // Job 2: directories, extensions and file types are added and removed and committed with Apply Changes.
+    // Directories, extensions and file types are added and removed and committed with Apply Changes.
     [Fact]
     public void FilesMap_AddedAndRemovedEntriesAreCommitted()
     {
@@ -179,7 +179,7 @@ public class PreferencesPanelTests
         Assert.Null(map.Directories.Find(d => d.Directory == source));
     }
 
-    // Job 2 (rule): a commit that fails on the way restores the files map as it was.
+    // Rule: a commit that fails on the way restores the files map as it was.
     [Fact]
     public void FilesMap_AFailingCommitRestoresTheTables()
     {
@@ -211,7 +211,7 @@ public class PreferencesPanelTests
         return x12[102];
     }
 
-    // Job 3: a click on a transaction's Test/Production cell switches it; once applied, the usage
+    // A click on a transaction's Test/Production cell switches it; once applied, the usage
     // indicator the X12 writers put in ISA15 (X12Util.SetUsageIndicator) follows it.
     [Fact]
     public void Testing_ToggledUsageIsSavedAndReadBack()
@@ -240,7 +240,7 @@ public class PreferencesPanelTests
         Assert.Equal('T', UsageIndicator());
     }
 
-    // Job 4: the submitter comes from the router's domain information and is stored with Update;
+    // The submitter comes from the router's domain information and is stored with Update;
     // its contacts are added and changed, and a contact without a name is refused.
     [Fact]
     public void Submitter_FilledFromTheRouter_ContactsAddedAndChanged()
@@ -277,7 +277,7 @@ public class PreferencesPanelTests
         Assert.Equal("jane@clinic.example", details.Find(d => d.valueType == "EM").value);
     }
 
-    // Job 5: providers are added and edited through ProviderForm (the stored state stays), listed,
+    // Providers are added and edited through ProviderForm (the stored state stays), listed,
     // filtered and removed.
     [Fact]
     public void Providers_AddedEditedFilteredAndRemoved()
@@ -328,7 +328,7 @@ public class PreferencesPanelTests
         Assert.Empty(ProviderDao.LoadByInfo(new Provider { Last = "Welby" }));
     }
 
-    // Job 5b: a provider's other IDs are added on ProviderForm, shown again and one removed on an edit
+    // A provider's other IDs are added on ProviderForm, shown again and one removed on an edit
     // (Save replaces them), offered by the Queries panel for that provider, and go with the provider.
     [Fact]
     public void Providers_OtherIdsKeptAndOfferedByQueries()
@@ -372,7 +372,7 @@ public class PreferencesPanelTests
         });
     }
 
-    // Job 6: the payers come from the router's payer list and are listed.
+    // The payers come from the router's payer list and are listed.
     [Fact]
     public void Payers_FilledFromTheRouterAndListed()
     {
@@ -386,7 +386,7 @@ public class PreferencesPanelTests
         Assert.Equal("77 Plan Way", PayerDao.Load("payer77").Address);
     }
 
-    // Job 7: address book entries are added (alias and TPN required), edited, filtered and deleted.
+    // Address book entries are added (alias and TPN required), edited, filtered and deleted.
     [Fact]
     public void AddressBook_AddEditFilterDelete()
     {
@@ -420,7 +420,7 @@ public class PreferencesPanelTests
         Assert.Null(Array.Find(new AddressBookDao().Load().Addresses, a => a.Alias == "Lab"));
     }
 
-    // Job 7 (rule): an exported book imported with merge adds only entries with a new alias and TPN;
+    // Rule: an exported book imported with merge adds only entries with a new alias and TPN;
     // with replace the file's entries take the place of the book's.
     [Fact]
     public void AddressBook_ExportThenImportMergeAndReplace()
@@ -444,7 +444,7 @@ public class PreferencesPanelTests
         Assert.Equal("PAYER01", replaced[0].Domain);
     }
 
-    // Job 8: the patient list shows the repository's patients, filters them by name, opens the
+    // The patient list shows the repository's patients, filters them by name, opens the
     // repository on a row, and Remove deletes a patient after a confirmation.
     [Fact]
     public void PatientList_ListFilterRemove()

@@ -146,7 +146,7 @@ public class QueriesPanelTests : IDisposable
         Choose(panel, "ddlSubscriberGender276", "F");
     }
 
-    // Job 1 (standard tab): a subscriber and a dependent; the 270 goes out and the 271 computed from
+    // Standard tab: a subscriber and a dependent; the 270 goes out and the 271 computed from
     // it comes back with the dependent's loops and an EB for the service type.
     [Fact]
     public void Eligibility270_Standard_SubscriberAndDependent_ShowsThe271()
@@ -168,7 +168,7 @@ public class QueriesPanelTests : IDisposable
         Assert.Contains("NM1*03*1*DOE*JIM~\nDMG*D8*20050302~\nEB*1**30~", answer);
     }
 
-    // Job 1 (extended tab), with RequestX12 on: the 270 itself is shown, the subscriber's address,
+    // Extended tab, with RequestX12 on: the 270 itself is shown, the subscriber's address,
     // gender and trace and one EQ per service type, the first with the service ID and coverage.
     [Fact]
     public void Eligibility270_Extended_WithRequestX12_ShowsThe270()
@@ -209,7 +209,7 @@ public class QueriesPanelTests : IDisposable
         Assert.DoesNotContain("Response X12", string.Join("|", shown.ToArray()));
     }
 
-    // Job 2 (standard tab): the 276 for a claim by its ID and service dates; the 277 answers it.
+    // Standard tab: the 276 for a claim by its ID and service dates; the 277 answers it.
     [Fact]
     public void ClaimStatus276_Standard_ShowsThe277()
     {
@@ -230,7 +230,7 @@ public class QueriesPanelTests : IDisposable
         Assert.Contains("REF*1K*CLM123~\nDTP*232*RD8*20260105-20260106~", answer);
     }
 
-    // Job 2 (extended tab): a dependent's claim with its references, charge and a service line from
+    // Extended tab: a dependent's claim with its references, charge and a service line from
     // the grid; the 277 answers with the lines.
     [Fact]
     public void ClaimStatus276_Extended_DependentWithServiceLine_ShowsThe277()
@@ -262,7 +262,7 @@ public class QueriesPanelTests : IDisposable
         Assert.Contains("REF*1K*PCN999~\nAMT*T3*125~\nSVC*HC:99213*125***1~\nREF*FJ*1~\nDTP*472*RD8*20260105-20260105~", answer);
     }
 
-    // Job 3: Fill Test Data, then Submit: the 278 carries the request and a segment from each of the
+    // Fill Test Data, then Submit: the 278 carries the request and a segment from each of the
     // six sub-tabs, and the payer's 278 answers the review.
     [Fact]
     public void Services278_TestData_ShowsThe278Answer()
@@ -289,7 +289,7 @@ public class QueriesPanelTests : IDisposable
         Assert.Contains("SV1*HC:99213**UN*1~", answer);
     }
 
-    // Job 4: Clear empties each tab; a submit with the required fields empty is refused (the fields in
+    // Clear empties each tab; a submit with the required fields empty is refused (the fields in
     // red), and nothing is sent.
     [Fact]
     public void ClearEachTab_ThenSubmit_IsRefused()
@@ -351,7 +351,7 @@ public class QueriesPanelTests : IDisposable
         Assert.Contains("\nChoose the request type\n", shown[3]);
     }
 
-    // Job 5: a 270 hashtable built by the panel, completed with the keys no field of the standard tab
+    // A 270 hashtable built by the panel, completed with the keys no field of the standard tab
     // fills, passes its template; without a required key the check names it.
     [Fact]
     public void HashtableValidation_ChecksA270AgainstItsTemplate()

@@ -69,7 +69,7 @@ public class ReportsPanelTests : IDisposable
         return error != string.Empty ? error : File.ReadAllText(html);
     }
 
-    // Job 1: a date range lists the X12 files downloaded in it with their transaction counts; a
+    // A date range lists the X12 files downloaded in it with their transaction counts; a
     // double-click shows the file's HTML report and marks the file viewed.
     [Fact]
     public void DateRange_ListsItsFiles_DoubleClickShowsTheReportAndMarksItViewed()
@@ -111,7 +111,7 @@ public class ReportsPanelTests : IDisposable
         Assert.Equal(1, TransmittedFileDao.SelectTransmittedFile("20240110", "20240111", "X12")[0].Viewed);
     }
 
-    // Job 2: a report made through the engine's SEF loops (997, 271, 277, 864) holds the values of its file.
+    // A report made through the engine's SEF loops (997, 271, 277, 864) holds the values of its file.
     [Fact]
     public void Report_ThroughTheSefLoops_HoldsTheFilesValues()
     {
@@ -120,7 +120,7 @@ public class ReportsPanelTests : IDisposable
         Assert.Contains("DEDUCTIBLE MET 200.00", report271);
     }
 
-    // Job 3: a transaction with no X12Parameters row gets the code's own error, in the panel too.
+    // A transaction with no X12Parameters row gets the code's own error, in the panel too.
     [Fact]
     public void UnsupportedTransaction_GivesTheCodesError()
     {

@@ -16,7 +16,7 @@ public class StartTests
         _desktop = desktop;
     }
 
-    // Job 1: the sign-in dialog refuses a wrong password and stays; the right one signs in, fills the
+    // The sign-in dialog refuses a wrong password and stays; the right one signs in, fills the
     // privileges, shows the message of the day, and the main window opens for the session.
     [Fact]
     public void SignIn_RefusesAWrongPassword_TheRightOneOpensTheMainWindow()
@@ -60,7 +60,7 @@ public class StartTests
         Assert.Contains("User: test", session);
     }
 
-    // Job 2: Change Password from the main window; the next sign-in needs the new password.
+    // Change Password from the main window; the next sign-in needs the new password.
     [Fact]
     public void ChangePassword_TheNextSignInNeedsTheNewPassword()
     {

@@ -137,7 +137,7 @@ public class SubmissionsPanelTests : IDisposable
 		return x12.FirstOrDefault(s => s.StartsWith(start));
 	}
 
-	// Job 1: a professional claim entered (Fill Test Data) and submitted: validated, made into an
+	// A professional claim entered (Fill Test Data) and submitted: validated, made into an
 	// 837P (envelope, submitter, receiver, billing provider, subscriber, payer, claim, line) and
 	// sent to the payer through the router.
 	[Fact]
@@ -188,7 +188,7 @@ public class SubmissionsPanelTests : IDisposable
 		Assert.NotEmpty(x12);
 	}
 
-	// Job 2: each billing option's panel shows below the form's first part and adds its loop (the
+	// Each billing option's panel shows below the form's first part and adds its loop (the
 	// oxygen test data fills both quantities, of which its panel takes one: the user empties one).
 	[Theory]
 	[InlineData("rbOptionAmbulanceHCFA1500", "_AmbulancePanel", "CR1*LB*", null)]
@@ -214,7 +214,7 @@ public class SubmissionsPanelTests : IDisposable
 		Assert.NotNull(Segment(x12, segment));
 	}
 
-	// Job 3: coordination of benefits: the other subscriber and payer (2320, 2330A/B) with the
+	// Coordination of benefits: the other subscriber and payer (2320, 2330A/B) with the
 	// claim's adjustments and amounts, and the line's adjudication (2430).
 	[Fact]
 	public void Cob_AddsTheOtherPayerLoops()
@@ -237,7 +237,7 @@ public class SubmissionsPanelTests : IDisposable
 		Assert.StartsWith("DTP*573*D8*", line[2]);
 	}
 
-	// Job 4: Print writes the claim as a page, its lines and COB adjudication included, and gives
+	// Print writes the claim as a page, its lines and COB adjudication included, and gives
 	// it to the desktop's opener.
 	[Fact]
 	public void Print_WritesTheClaimPage()
@@ -260,7 +260,7 @@ public class SubmissionsPanelTests : IDisposable
 		Assert.Contains("<td>60.00</td>", page);
 	}
 
-	// Job 4: Clear empties the form: fields, lines, paperwork; its defaults come back.
+	// Clear empties the form: fields, lines, paperwork; its defaults come back.
 	[Fact]
 	public void Clear_EmptiesTheForm()
 	{
@@ -280,7 +280,7 @@ public class SubmissionsPanelTests : IDisposable
 		Assert.Equal(new object[] { "", 1, "", "0.00", "Pwk(0)" }, new object[] { name, lines, procedure, total, paperwork });
 	}
 
-	// Job 4: the claim's paperwork attachments (2300 PWK), counted on the button.
+	// The claim's paperwork attachments (2300 PWK), counted on the button.
 	[Fact]
 	public void Paperwork_GoesIntoThePwkSegments()
 	{
@@ -297,7 +297,7 @@ public class SubmissionsPanelTests : IDisposable
 		Assert.Contains("PWK*OZ*EL***AC*ATT123", x12);
 	}
 
-	// Job 4: a line's national drug codes (as the NDC form keeps them) go into its 2410 loop.
+	// A line's national drug codes (as the NDC form keeps them) go into its 2410 loop.
 	[Fact]
 	public void NationalDrugCodes_GoIntoTheLinesDrugLoop()
 	{
