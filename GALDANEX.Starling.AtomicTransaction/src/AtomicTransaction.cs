@@ -654,29 +654,29 @@ namespace GALDANEX.Starling.AtomicTransaction{
 									}
 								}
 								for(int k=0;k<er.SubelementRules.Count;k++){
-									 SubelementRule womprat = (SubelementRule)er.SubelementRules[k];
-									if(womprat!=null){
+									 SubelementRule subelementRule = (SubelementRule)er.SubelementRules[k];
+									if(subelementRule!=null){
 										if(logExtraction) {
-											log.LogEntry("subelement rule ["+womprat.Name+"] found.");
+											log.LogEntry("subelement rule ["+subelementRule.Name+"] found.");
 										}
 										writer.WriteStartElement("subelement");
-										if(womprat.Name.Trim()!=string.Empty){
-											writer.WriteAttributeString("name",womprat.Name);
+										if(subelementRule.Name.Trim()!=string.Empty){
+											writer.WriteAttributeString("name",subelementRule.Name);
 										}
-										writer.WriteAttributeString("required",womprat.Required.ToString().ToLower());
-										if(womprat.Use.Trim()!=string.Empty){
-											writer.WriteAttributeString("use",womprat.Use);
+										writer.WriteAttributeString("required",subelementRule.Required.ToString().ToLower());
+										if(subelementRule.Use.Trim()!=string.Empty){
+											writer.WriteAttributeString("use",subelementRule.Use);
 										}
-										if(womprat.ValidatingRegex.Trim()!=string.Empty){
-											writer.WriteAttributeString("validatingregex",womprat.ValidatingRegex);
+										if(subelementRule.ValidatingRegex.Trim()!=string.Empty){
+											writer.WriteAttributeString("validatingregex",subelementRule.ValidatingRegex);
 										}
-										writer.WriteAttributeString("minlength",womprat.MinLength.ToString());
-										writer.WriteAttributeString("maxlength",womprat.MaxLength.ToString());
-										if(womprat.CrossReferenceName.Trim()!=string.Empty){
-											writer.WriteAttributeString("crossreferencename",womprat.CrossReferenceName);
+										writer.WriteAttributeString("minlength",subelementRule.MinLength.ToString());
+										writer.WriteAttributeString("maxlength",subelementRule.MaxLength.ToString());
+										if(subelementRule.CrossReferenceName.Trim()!=string.Empty){
+											writer.WriteAttributeString("crossreferencename",subelementRule.CrossReferenceName);
 										}
-										for(int l=0;l<womprat.ElementCrossCheckRules.Count;l++){
-											ElementCrossCheckRule zim = (ElementCrossCheckRule)womprat.ElementCrossCheckRules[l];
+										for(int l=0;l<subelementRule.ElementCrossCheckRules.Count;l++){
+											ElementCrossCheckRule zim = (ElementCrossCheckRule)subelementRule.ElementCrossCheckRules[l];
 											if(zim!=null){
 												if(logExtraction) {
 													log.LogEntry("cross check rule ["+zim.Name+"] found.");
