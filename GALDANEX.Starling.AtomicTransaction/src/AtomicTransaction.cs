@@ -676,26 +676,26 @@ namespace GALDANEX.Starling.AtomicTransaction{
 											writer.WriteAttributeString("crossreferencename",subelementRule.CrossReferenceName);
 										}
 										for(int l=0;l<subelementRule.ElementCrossCheckRules.Count;l++){
-											ElementCrossCheckRule zim = (ElementCrossCheckRule)subelementRule.ElementCrossCheckRules[l];
-											if(zim!=null){
+											ElementCrossCheckRule subelementCrossCheck = (ElementCrossCheckRule)subelementRule.ElementCrossCheckRules[l];
+											if(subelementCrossCheck!=null){
 												if(logExtraction) {
-													log.LogEntry("cross check rule ["+zim.Name+"] found.");
+													log.LogEntry("cross check rule ["+subelementCrossCheck.Name+"] found.");
 												}
 												writer.WriteStartElement("xcheck");
-												if(zim.Name.Trim()!=string.Empty){
-													writer.WriteAttributeString("name",zim.Name);
+												if(subelementCrossCheck.Name.Trim()!=string.Empty){
+													writer.WriteAttributeString("name",subelementCrossCheck.Name);
 												}
-												writer.WriteAttributeString("valid",zim.Valid.ToString().ToLower());
-												if(zim.ValidatingRegex.Trim()!=string.Empty){
-													writer.WriteAttributeString("validatingregex",zim.ValidatingRegex);
+												writer.WriteAttributeString("valid",subelementCrossCheck.Valid.ToString().ToLower());
+												if(subelementCrossCheck.ValidatingRegex.Trim()!=string.Empty){
+													writer.WriteAttributeString("validatingregex",subelementCrossCheck.ValidatingRegex);
 												}
-												writer.WriteAttributeString("othercompositenumber",zim.OtherCompositeNumber.ToString());
-												writer.WriteAttributeString("otherelementnumber",zim.OtherElementNumber.ToString());
-												if(zim.OtherRememberedName.Trim()!=string.Empty){
-													writer.WriteAttributeString("otherrememberedname",zim.OtherRememberedName);
+												writer.WriteAttributeString("othercompositenumber",subelementCrossCheck.OtherCompositeNumber.ToString());
+												writer.WriteAttributeString("otherelementnumber",subelementCrossCheck.OtherElementNumber.ToString());
+												if(subelementCrossCheck.OtherRememberedName.Trim()!=string.Empty){
+													writer.WriteAttributeString("otherrememberedname",subelementCrossCheck.OtherRememberedName);
 												}
-												if(zim.OtherValidatingRegex.Trim()!=string.Empty){
-													writer.WriteAttributeString("othervalidatingregex",zim.OtherValidatingRegex);
+												if(subelementCrossCheck.OtherValidatingRegex.Trim()!=string.Empty){
+													writer.WriteAttributeString("othervalidatingregex",subelementCrossCheck.OtherValidatingRegex);
 												}
 												writer.WriteEndElement();
 											}
