@@ -529,15 +529,15 @@ namespace GALDANEX.Starling.AtomicTransaction{
 				}
 				
 				string[] rows = completeFile.Split("\n".ToCharArray());
-				string[] booksWithIDs;
-				foreach(string id in rows){
-					booksWithIDs = id.Split("\t".ToCharArray());
+				string[] fields;
+				foreach(string row in rows){
+					fields = row.Split("\t".ToCharArray());
 					// Fixes binary files' extra non-term'd line at end of file! ;)
-					if (booksWithIDs[0][0] == 0) {
+					if (fields[0][0] == 0) {
 						break;
 					}
-					if (!ElementReferences.Contains(booksWithIDs[0].Trim()))
-						ElementReferences.Add(booksWithIDs[0].Trim(), booksWithIDs[1].TrimEnd("\r".ToCharArray()).Trim());
+					if (!ElementReferences.Contains(fields[0].Trim()))
+						ElementReferences.Add(fields[0].Trim(), fields[1].TrimEnd("\r".ToCharArray()).Trim());
 				}
 				bFile.Close();
 				bFile = null;
