@@ -158,14 +158,14 @@ namespace GALDANEX.Starling.AtomicTransaction
                //check the elements against their legal value or regular expression
                string transactionElementRegExp = ((SubelementRule)this.Rule.SubelementRules[i-1]).ValidatingRegex;
                transactionElementRegExp = transactionElementRegExp.Trim();
-               bool combinationFailed = false;
+               bool isMatch = false;
                string sampleString = currentSubelement;
                try
                {
                   Regex regularRegEx = new Regex(transactionElementRegExp, RegexOptions.IgnoreCase);
-                  // Despite the name, true means the value matched; the error is raised when it is
+                  // True means the value matched; the error is raised when it is
                   // false.
-                  combinationFailed=regularRegEx.IsMatch(sampleString);
+                  isMatch=regularRegEx.IsMatch(sampleString);
                }
 
                catch(Exception ex)
@@ -173,7 +173,7 @@ namespace GALDANEX.Starling.AtomicTransaction
                   // A pattern that fails to compile here matches everything, so the value is not
                   // reported.
                   Regex regularRegEx = new Regex(@"^.*$", RegexOptions.IgnoreCase);
-                  combinationFailed=regularRegEx.IsMatch(sampleString);
+                  isMatch=regularRegEx.IsMatch(sampleString);
                   Console.WriteLine("Bad regular expression exception"+ex.ToString());
                }
 
@@ -181,7 +181,7 @@ namespace GALDANEX.Starling.AtomicTransaction
                if((currentSubelement.Length!=0) || !(use == "optional" ))
                {
 
-                  if(!(combinationFailed))
+                  if(!(isMatch))
                   {
                      AK4EventArgs ea=new AK4EventArgs(this.currentElement.ToString()+this.compositeSeparator+i.ToString(), 
                         System.Int32.MaxValue, AtomicTransaction.Errors.SegmentNotInDefinedTransactionSet, this.subelements[i-1] + "|" + transactionElementRegExp);
