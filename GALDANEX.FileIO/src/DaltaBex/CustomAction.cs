@@ -42,14 +42,14 @@ public override void Commit(IDictionary savedState)
     {
       base.Commit(savedState);
       // check1 is "1" when the user asked for the library to be placed in the shared .Net folder.
-      string dotNetCanned = Context.Parameters["check1"];
+      string addToNet = Context.Parameters["check1"];
       // targetdir is joined to file names without a separator, so it is expected to end with a
       // backslash.
       string targetFolder = Context.Parameters["targetdir"];
 
       try
       {
-        if ("1" == dotNetCanned)
+        if ("1" == addToNet)
         {
           // Add a Single-Threaded Apartment State (STA) thread, as required for gui popup
           Start1Thread();
@@ -70,7 +70,7 @@ public override void Commit(IDictionary savedState)
         }
 
         // the installer locks the WelriVia.dll file, so try renaming, unlocking, and deleting in one step
-        if ("1" == dotNetCanned && "" != folderNetname && File.Exists(targetFolder + gcDLLFile))
+        if ("1" == addToNet && "" != folderNetname && File.Exists(targetFolder + gcDLLFile))
         {
           if (File.Exists(targetFolder + gcDLLFile + ".OLD"))
           {
