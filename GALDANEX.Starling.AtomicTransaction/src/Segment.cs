@@ -185,8 +185,8 @@ namespace GALDANEX.Starling.AtomicTransaction
 						validatingRegex = validatingRegex.Trim();
 						bool isMatch = false;
 						string targetToBeValidated = elements[i];
-						Regex subelement = new Regex(validatingRegex, RegexOptions.IgnoreCase);
-						isMatch = subelement.IsMatch(targetToBeValidated);
+						Regex regex = new Regex(validatingRegex, RegexOptions.IgnoreCase);
+						isMatch = regex.IsMatch(targetToBeValidated);
 						// An empty optional element is exempt from the format check even if its
 						// regex would reject an empty string.
 						if (!(elements[i].Length==0 && 
@@ -235,16 +235,16 @@ namespace GALDANEX.Starling.AtomicTransaction
 								// so a number at or past the segment length throws.
 								targetToBeValidated = elements[otherElementNumber];
 							}
-							Regex subelement = new Regex(validatingRegex, RegexOptions.IgnoreCase);
-							isMatch = subelement.IsMatch(targetToBeValidated);
+							Regex regex = new Regex(validatingRegex, RegexOptions.IgnoreCase);
+							isMatch = regex.IsMatch(targetToBeValidated);
 							if (isMatch)
 							{
 								validatingRegex = ((ElementCrossCheckRule)((ElementRule)this.Rule.ElementRules[i]).ElementCrossCheckRules[j]).ValidatingRegex;
 								validatingRegex = validatingRegex.Trim();
 								isMatch = false;
 								targetToBeValidated = elements[i];
-								subelement = new Regex(validatingRegex, RegexOptions.IgnoreCase);
-								isMatch = subelement.IsMatch(targetToBeValidated);
+								regex = new Regex(validatingRegex, RegexOptions.IgnoreCase);
+								isMatch = regex.IsMatch(targetToBeValidated);
 								// AK4 5
 								if (!isMatch)
 								{
