@@ -823,8 +823,8 @@ namespace GALDANEX.Starling.AtomicTransaction{
 				writer.WriteAttributeString("sourceX12",X12File.FullName);
 			}
 
-            string dw = x12Reader.ISALoop.ISASegment;
-			segment = new Segment(this, dw, workFile.ElementSeperator,workFile.CompositeElementSeparator, "ISA");
+            string rawSegment = x12Reader.ISALoop.ISASegment;
+			segment = new Segment(this, rawSegment, workFile.ElementSeperator,workFile.CompositeElementSeparator, "ISA");
 			haveNewSegment = true;
 
 			if(logValidation || logXMLGeneration) {
@@ -847,44 +847,44 @@ namespace GALDANEX.Starling.AtomicTransaction{
 				// ST to 2, and SE, GE and IEA to the rule numbers recorded by LoadRules. The
 				// matching 997 envelope segments are written before the rule is tested.
 				if(haveNewSegment){
-                    if (dw.Length >= 3)
+                    if (rawSegment.Length >= 3)
                     {
                         // Substring(0, 3) is only guarded by Length >= 3 here; a shorter segment
                         // skips all envelope handling.
-                        if (dw.Substring(0, 3).ToLower() == "isa")
+                        if (rawSegment.Substring(0, 3).ToLower() == "isa")
                         {
                             Write997ISA();
                             Write997GS();
                             Write997TA1();
                             currentRule = 0;
                         }
-                        else if (dw.Substring(0, 2).ToLower() == "gs")
+                        else if (rawSegment.Substring(0, 2).ToLower() == "gs")
                         {
                             Write997ST();
                             Write997AK1();
                             currentRule = 1;
                         }
-                        else if (dw.Substring(0, 2).ToLower() == "st" && dw.Substring (0,3).ToLower () != "stc")
+                        else if (rawSegment.Substring(0, 2).ToLower() == "st" && rawSegment.Substring (0,3).ToLower () != "stc")
                         {
                             processingEvelopes = false;
                             Write997AK2();
                             currentRule = 2;
 
                         }
-                        else if (dw.Substring(0, 2).ToLower() == "se")
+                        else if (rawSegment.Substring(0, 2).ToLower() == "se")
                         {
                             Write997AK5();
                             currentRule = seRuleNumber;
                             processingEvelopes = true;
 
                         }
-                        else if (dw.Substring(0, 2).ToLower() == "ge")
+                        else if (rawSegment.Substring(0, 2).ToLower() == "ge")
                         {
                             Write997AK9();
                             Write997SE();
                             currentRule = geRuleNumber;
                         }
-                        else if (dw.Substring(0, 3).ToLower() == "iea")
+                        else if (rawSegment.Substring(0, 3).ToLower() == "iea")
                         {
                             Write997GE();
                             Write997IEA();
@@ -1084,13 +1084,13 @@ namespace GALDANEX.Starling.AtomicTransaction{
 						}
 					}
 					if(readNextSegment){
-						dw = x12Reader.GetNextSegment();
+						rawSegment = x12Reader.GetNextSegment();
 
 						if(x12Reader.EOF){
 							endOfFile=true;
 							log.LogEntry("End of X12 file encountered after a match.");
 						}else{
-                            segment = new Segment(this, dw, workFile.ElementSeperator, workFile.CompositeElementSeparator, currentLoop);
+                            segment = new Segment(this, rawSegment, workFile.ElementSeperator, workFile.CompositeElementSeparator, currentLoop);
 							haveNewSegment=true;
 							if(logValidation || logXMLGeneration) {
 								if(segment.X12.Length > 20) {
@@ -1136,13 +1136,13 @@ namespace GALDANEX.Starling.AtomicTransaction{
 					}else if(currentRule == SegmentRule.Error || currentRule >= rules.Count) { // Error
 						AK3EventArgs e = new AK3EventArgs(segment[0], x12Reader.SegmentCount - x12Reader.LastST + 1, currentLoop, AtomicTransaction.Errors.UnexpectedSegment );
 						segment.DoAK3(e);
-						dw = x12Reader.GetNextSegment();						
+						rawSegment = x12Reader.GetNextSegment();						
 
 						if(x12Reader.EOF){
 							endOfFile=true;
 							log.LogEntry("End of X12 file encountered without a match.");
 						}else{
-                            segment = new Segment(this, dw, workFile.ElementSeperator, workFile.CompositeElementSeparator, currentLoop);
+                            segment = new Segment(this, rawSegment, workFile.ElementSeperator, workFile.CompositeElementSeparator, currentLoop);
 							haveNewSegment=true;
 							if(logValidation) {
 								log.LogEntry("Skipping previous segment read due to error encountered.");
