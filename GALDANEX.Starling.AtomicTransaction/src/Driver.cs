@@ -35,24 +35,24 @@ namespace GALDANEX.Starling.AtomicTransaction
                 FileInfo RulesFile = new FileInfo(@"C:\null2.file");
                 FileInfo XMLFile = new FileInfo(@"C:\null3.file");
 
-                AtomicTransaction X12file = new AtomicTransaction();
-                X12file.ShowRegularExpressions = true;
-                X12file.LogEnabled = true;
+                AtomicTransaction transaction = new AtomicTransaction();
+                transaction.ShowRegularExpressions = true;
+                transaction.LogEnabled = true;
                 FileInfo Logfile = new FileInfo(@"C:\270strange.log");
-                X12file.LogFile = Logfile;
-                X12file.LogValidation = true;
-                X12file.LogXMLGeneration = true;
+                transaction.LogFile = Logfile;
+                transaction.LogValidation = true;
+                transaction.LogXMLGeneration = true;
                 FileInfo X12file1 = new FileInfo(@"C:\270strange.txt");
-                X12file.X12File = X12file1;
+                transaction.X12File = X12file1;
                 FileInfo RuleFile = new FileInfo(@"..\..\Resources\270_004010X092A1.txt");
-                X12file.RuleFile = RuleFile;
+                transaction.RuleFile = RuleFile;
                 // XML and the acknowledgement file are produced only when the rule file loaded
                 // without errors.
-                if (X12file.RulesLoadedSuccessfully)
+                if (transaction.RulesLoadedSuccessfully)
                 {
-                    X12file.FunctionalAcknowledgementFile = new FileInfo(@"C:\270Strange.997");
-                    X12file.XMLFile = new FileInfo(@"C:\270strange.xml");
-                    X12file.GenerateXml();
+                    transaction.FunctionalAcknowledgementFile = new FileInfo(@"C:\270Strange.997");
+                    transaction.XMLFile = new FileInfo(@"C:\270strange.xml");
+                    transaction.GenerateXml();
                 }
 
             }
