@@ -38,14 +38,11 @@ namespace GALDANEX.Starling.AtomicTransaction
                 AtomicTransaction transaction = new AtomicTransaction();
                 transaction.ShowRegularExpressions = true;
                 transaction.LogEnabled = true;
-                FileInfo Logfile = new FileInfo(@"C:\270strange.log");
-                transaction.LogFile = Logfile;
+                transaction.LogFile = new FileInfo(@"C:\270strange.log");
                 transaction.LogValidation = true;
                 transaction.LogXMLGeneration = true;
-                FileInfo X12file1 = new FileInfo(@"C:\270strange.txt");
-                transaction.X12File = X12file1;
-                FileInfo RuleFile = new FileInfo(@"..\..\Resources\270_004010X092A1.txt");
-                transaction.RuleFile = RuleFile;
+                transaction.X12File = new FileInfo(@"C:\270strange.txt");
+                transaction.RuleFile = new FileInfo(@"..\..\Resources\270_004010X092A1.txt");
                 // XML and the acknowledgement file are produced only when the rule file loaded
                 // without errors.
                 if (transaction.RulesLoadedSuccessfully)
