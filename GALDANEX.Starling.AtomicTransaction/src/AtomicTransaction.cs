@@ -488,8 +488,7 @@ namespace GALDANEX.Starling.AtomicTransaction{
 			}
 			// ElementReference.txt is read from the rule file's folder; without it LoadRules
 			// throws FileLoadException.
-			FileInfo ruleHashTable = new FileInfo(RuleFile.DirectoryName.ToString() + "\\ElementReference.txt");
-			LoadHashTable(ruleHashTable);
+			LoadHashTable(new FileInfo(RuleFile.DirectoryName.ToString() + "\\ElementReference.txt"));
 			return true;
 		}
 		// Loads the element reference file into a Hashtable
@@ -524,8 +523,7 @@ namespace GALDANEX.Starling.AtomicTransaction{
 					decoder.GetChars(bBuffer, 0, bBuffer.Length, cBuffer, 0);
 					
 					//convert the char array into a string and store (meh, LOT of data all at once)...
-					string chunkText = new string(cBuffer);
-					completeFile = completeFile + chunkText;
+					completeFile = completeFile + new string(cBuffer);
 				}
 				
 				string[] rows = completeFile.Split("\n".ToCharArray());
