@@ -638,8 +638,7 @@ public string TextFileSpecification
 				{
 					// Only the first three characters of the type select which segments are
 					// counted.
-					string tran_type = tran.type.Substring(0, 3);
-					switch (tran_type)
+					switch (tran.type.Substring(0, 3))
 					{
 						case "997":
 						case "270":
