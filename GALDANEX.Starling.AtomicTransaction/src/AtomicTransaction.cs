@@ -488,8 +488,7 @@ namespace GALDANEX.Starling.AtomicTransaction{
 			}
 			// ElementReference.txt is read from the rule file's folder; without it LoadRules
 			// throws FileLoadException.
-			FileInfo ruleHashTable = new FileInfo(RuleFile.DirectoryName.ToString() + "\\ElementReference.txt");
-			LoadHashTable(ruleHashTable);
+			LoadHashTable(new FileInfo(RuleFile.DirectoryName.ToString() + "\\ElementReference.txt"));
 			return true;
 		}
 		// Loads the element reference file into a Hashtable
@@ -524,20 +523,19 @@ namespace GALDANEX.Starling.AtomicTransaction{
 					decoder.GetChars(bBuffer, 0, bBuffer.Length, cBuffer, 0);
 					
 					//convert the char array into a string and store (meh, LOT of data all at once)...
-					string chunkText = new string(cBuffer);
-					completeFile = completeFile + chunkText;
+					completeFile = completeFile + new string(cBuffer);
 				}
 				
 				string[] rows = completeFile.Split("\n".ToCharArray());
-				string[] booksWithIDs;
-				foreach(string id in rows){
-					booksWithIDs = id.Split("\t".ToCharArray());
+				string[] fields;
+				foreach(string row in rows){
+					fields = row.Split("\t".ToCharArray());
 					// Fixes binary files' extra non-term'd line at end of file! ;)
-					if (booksWithIDs[0][0] == 0) {
+					if (fields[0][0] == 0) {
 						break;
 					}
-					if (!ElementReferences.Contains(booksWithIDs[0].Trim()))
-						ElementReferences.Add(booksWithIDs[0].Trim(), booksWithIDs[1].TrimEnd("\r".ToCharArray()).Trim());
+					if (!ElementReferences.Contains(fields[0].Trim()))
+						ElementReferences.Add(fields[0].Trim(), fields[1].TrimEnd("\r".ToCharArray()).Trim());
 				}
 				bFile.Close();
 				bFile = null;
@@ -654,48 +652,48 @@ namespace GALDANEX.Starling.AtomicTransaction{
 									}
 								}
 								for(int k=0;k<er.SubelementRules.Count;k++){
-									 SubelementRule womprat = (SubelementRule)er.SubelementRules[k];
-									if(womprat!=null){
+									 SubelementRule subelementRule = (SubelementRule)er.SubelementRules[k];
+									if(subelementRule!=null){
 										if(logExtraction) {
-											log.LogEntry("subelement rule ["+womprat.Name+"] found.");
+											log.LogEntry("subelement rule ["+subelementRule.Name+"] found.");
 										}
 										writer.WriteStartElement("subelement");
-										if(womprat.Name.Trim()!=string.Empty){
-											writer.WriteAttributeString("name",womprat.Name);
+										if(subelementRule.Name.Trim()!=string.Empty){
+											writer.WriteAttributeString("name",subelementRule.Name);
 										}
-										writer.WriteAttributeString("required",womprat.Required.ToString().ToLower());
-										if(womprat.Use.Trim()!=string.Empty){
-											writer.WriteAttributeString("use",womprat.Use);
+										writer.WriteAttributeString("required",subelementRule.Required.ToString().ToLower());
+										if(subelementRule.Use.Trim()!=string.Empty){
+											writer.WriteAttributeString("use",subelementRule.Use);
 										}
-										if(womprat.ValidatingRegex.Trim()!=string.Empty){
-											writer.WriteAttributeString("validatingregex",womprat.ValidatingRegex);
+										if(subelementRule.ValidatingRegex.Trim()!=string.Empty){
+											writer.WriteAttributeString("validatingregex",subelementRule.ValidatingRegex);
 										}
-										writer.WriteAttributeString("minlength",womprat.MinLength.ToString());
-										writer.WriteAttributeString("maxlength",womprat.MaxLength.ToString());
-										if(womprat.CrossReferenceName.Trim()!=string.Empty){
-											writer.WriteAttributeString("crossreferencename",womprat.CrossReferenceName);
+										writer.WriteAttributeString("minlength",subelementRule.MinLength.ToString());
+										writer.WriteAttributeString("maxlength",subelementRule.MaxLength.ToString());
+										if(subelementRule.CrossReferenceName.Trim()!=string.Empty){
+											writer.WriteAttributeString("crossreferencename",subelementRule.CrossReferenceName);
 										}
-										for(int l=0;l<womprat.ElementCrossCheckRules.Count;l++){
-											ElementCrossCheckRule zim = (ElementCrossCheckRule)womprat.ElementCrossCheckRules[l];
-											if(zim!=null){
+										for(int l=0;l<subelementRule.ElementCrossCheckRules.Count;l++){
+											ElementCrossCheckRule subelementCrossCheck = (ElementCrossCheckRule)subelementRule.ElementCrossCheckRules[l];
+											if(subelementCrossCheck!=null){
 												if(logExtraction) {
-													log.LogEntry("cross check rule ["+zim.Name+"] found.");
+													log.LogEntry("cross check rule ["+subelementCrossCheck.Name+"] found.");
 												}
 												writer.WriteStartElement("xcheck");
-												if(zim.Name.Trim()!=string.Empty){
-													writer.WriteAttributeString("name",zim.Name);
+												if(subelementCrossCheck.Name.Trim()!=string.Empty){
+													writer.WriteAttributeString("name",subelementCrossCheck.Name);
 												}
-												writer.WriteAttributeString("valid",zim.Valid.ToString().ToLower());
-												if(zim.ValidatingRegex.Trim()!=string.Empty){
-													writer.WriteAttributeString("validatingregex",zim.ValidatingRegex);
+												writer.WriteAttributeString("valid",subelementCrossCheck.Valid.ToString().ToLower());
+												if(subelementCrossCheck.ValidatingRegex.Trim()!=string.Empty){
+													writer.WriteAttributeString("validatingregex",subelementCrossCheck.ValidatingRegex);
 												}
-												writer.WriteAttributeString("othercompositenumber",zim.OtherCompositeNumber.ToString());
-												writer.WriteAttributeString("otherelementnumber",zim.OtherElementNumber.ToString());
-												if(zim.OtherRememberedName.Trim()!=string.Empty){
-													writer.WriteAttributeString("otherrememberedname",zim.OtherRememberedName);
+												writer.WriteAttributeString("othercompositenumber",subelementCrossCheck.OtherCompositeNumber.ToString());
+												writer.WriteAttributeString("otherelementnumber",subelementCrossCheck.OtherElementNumber.ToString());
+												if(subelementCrossCheck.OtherRememberedName.Trim()!=string.Empty){
+													writer.WriteAttributeString("otherrememberedname",subelementCrossCheck.OtherRememberedName);
 												}
-												if(zim.OtherValidatingRegex.Trim()!=string.Empty){
-													writer.WriteAttributeString("othervalidatingregex",zim.OtherValidatingRegex);
+												if(subelementCrossCheck.OtherValidatingRegex.Trim()!=string.Empty){
+													writer.WriteAttributeString("othervalidatingregex",subelementCrossCheck.OtherValidatingRegex);
 												}
 												writer.WriteEndElement();
 											}
@@ -823,8 +821,8 @@ namespace GALDANEX.Starling.AtomicTransaction{
 				writer.WriteAttributeString("sourceX12",X12File.FullName);
 			}
 
-            string dw = x12Reader.ISALoop.ISASegment;
-			segment = new Segment(this, dw, workFile.ElementSeperator,workFile.CompositeElementSeparator, "ISA");
+            string rawSegment = x12Reader.ISALoop.ISASegment;
+			segment = new Segment(this, rawSegment, workFile.ElementSeperator,workFile.CompositeElementSeparator, "ISA");
 			haveNewSegment = true;
 
 			if(logValidation || logXMLGeneration) {
@@ -847,44 +845,44 @@ namespace GALDANEX.Starling.AtomicTransaction{
 				// ST to 2, and SE, GE and IEA to the rule numbers recorded by LoadRules. The
 				// matching 997 envelope segments are written before the rule is tested.
 				if(haveNewSegment){
-                    if (dw.Length >= 3)
+                    if (rawSegment.Length >= 3)
                     {
                         // Substring(0, 3) is only guarded by Length >= 3 here; a shorter segment
                         // skips all envelope handling.
-                        if (dw.Substring(0, 3).ToLower() == "isa")
+                        if (rawSegment.Substring(0, 3).ToLower() == "isa")
                         {
                             Write997ISA();
                             Write997GS();
                             Write997TA1();
                             currentRule = 0;
                         }
-                        else if (dw.Substring(0, 2).ToLower() == "gs")
+                        else if (rawSegment.Substring(0, 2).ToLower() == "gs")
                         {
                             Write997ST();
                             Write997AK1();
                             currentRule = 1;
                         }
-                        else if (dw.Substring(0, 2).ToLower() == "st" && dw.Substring (0,3).ToLower () != "stc")
+                        else if (rawSegment.Substring(0, 2).ToLower() == "st" && rawSegment.Substring (0,3).ToLower () != "stc")
                         {
                             processingEvelopes = false;
                             Write997AK2();
                             currentRule = 2;
 
                         }
-                        else if (dw.Substring(0, 2).ToLower() == "se")
+                        else if (rawSegment.Substring(0, 2).ToLower() == "se")
                         {
                             Write997AK5();
                             currentRule = seRuleNumber;
                             processingEvelopes = true;
 
                         }
-                        else if (dw.Substring(0, 2).ToLower() == "ge")
+                        else if (rawSegment.Substring(0, 2).ToLower() == "ge")
                         {
                             Write997AK9();
                             Write997SE();
                             currentRule = geRuleNumber;
                         }
-                        else if (dw.Substring(0, 3).ToLower() == "iea")
+                        else if (rawSegment.Substring(0, 3).ToLower() == "iea")
                         {
                             Write997GE();
                             Write997IEA();
@@ -1084,13 +1082,13 @@ namespace GALDANEX.Starling.AtomicTransaction{
 						}
 					}
 					if(readNextSegment){
-						dw = x12Reader.GetNextSegment();
+						rawSegment = x12Reader.GetNextSegment();
 
 						if(x12Reader.EOF){
 							endOfFile=true;
 							log.LogEntry("End of X12 file encountered after a match.");
 						}else{
-                            segment = new Segment(this, dw, workFile.ElementSeperator, workFile.CompositeElementSeparator, currentLoop);
+                            segment = new Segment(this, rawSegment, workFile.ElementSeperator, workFile.CompositeElementSeparator, currentLoop);
 							haveNewSegment=true;
 							if(logValidation || logXMLGeneration) {
 								if(segment.X12.Length > 20) {
@@ -1136,13 +1134,13 @@ namespace GALDANEX.Starling.AtomicTransaction{
 					}else if(currentRule == SegmentRule.Error || currentRule >= rules.Count) { // Error
 						AK3EventArgs e = new AK3EventArgs(segment[0], x12Reader.SegmentCount - x12Reader.LastST + 1, currentLoop, AtomicTransaction.Errors.UnexpectedSegment );
 						segment.DoAK3(e);
-						dw = x12Reader.GetNextSegment();						
+						rawSegment = x12Reader.GetNextSegment();						
 
 						if(x12Reader.EOF){
 							endOfFile=true;
 							log.LogEntry("End of X12 file encountered without a match.");
 						}else{
-                            segment = new Segment(this, dw, workFile.ElementSeperator, workFile.CompositeElementSeparator, currentLoop);
+                            segment = new Segment(this, rawSegment, workFile.ElementSeperator, workFile.CompositeElementSeparator, currentLoop);
 							haveNewSegment=true;
 							if(logValidation) {
 								log.LogEntry("Skipping previous segment read due to error encountered.");
