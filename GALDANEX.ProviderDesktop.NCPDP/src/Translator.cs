@@ -42,7 +42,7 @@ namespace GALDANEX.ProviderDesktop.NCPDP
         /// <returns></returns>
         public string ToXML(string ncpdp)
         {
-            string delimiter;
+            string elementName;
             bool bDrugLoopOn = false;
 
             // Throws ArgumentOutOfRangeException if the text is shorter than nine characters. Run
@@ -131,9 +131,9 @@ namespace GALDANEX.ProviderDesktop.NCPDP
                         //------------------------------------------------
                         // Table name is the first element of the array
                         //------------------------------------------------
-                        delimiter = string.Format("{0}.{1:n0}", tableData[0], ii);
+                        elementName = string.Format("{0}.{1:n0}", tableData[0], ii);
 
-                        xWriter.WriteStartElement(delimiter);
+                        xWriter.WriteStartElement(elementName);
 
                         //------------------------------------------------
                         // Element may be a composite of multiple elements
@@ -159,7 +159,7 @@ namespace GALDANEX.ProviderDesktop.NCPDP
                                     //------------------------------------------------
                                     for (int jj = 0; jj < simpleData.Length; jj++)
                                     {
-                                        string simpleName = string.Format("{0}.{1:n0}", delimiter, jj + 1);
+                                        string simpleName = string.Format("{0}.{1:n0}", elementName, jj + 1);
                                         xWriter.WriteElementString(simpleName, simpleData[jj]);
                                     }
                                 }
