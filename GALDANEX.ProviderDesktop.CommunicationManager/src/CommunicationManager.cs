@@ -78,15 +78,15 @@ namespace GALDANEX.ProviderDesktop.CommunicationManager
                         // Strips from the first occurrence of ".metadata", so "claim.txt.metadata"
                         // gives the payload path "claim.txt". A directory or base name that itself
                         // contains ".metadata" earlier would be cut at that earlier point.
-                        string metadataFile = name.Remove(name.IndexOf(METADATA_FILE_EXTENSION));
-                        file.FilenameOnDisk = Path.GetFileName(metadataFile);
+                        string payloadFile = name.Remove(name.IndexOf(METADATA_FILE_EXTENSION));
+                        file.FilenameOnDisk = Path.GetFileName(payloadFile);
 
                         try
                         {
                             // The payload is the companion file without the extension, so every
                             // "X.metadata" needs a sibling "X" or this entry is recorded with an
                             // exception.
-                            xmitOut.payload = File.ReadAllBytes(metadataFile);
+                            xmitOut.payload = File.ReadAllBytes(payloadFile);
                         }
                         catch (Exception ex)
                         {
@@ -1111,16 +1111,16 @@ namespace GALDANEX.ProviderDesktop.CommunicationManager
             if (numberRetry < 1)
                 numberRetry = 1;
 
-            string retry = CheckStatus(TransmissionID);
+            string status = CheckStatus(TransmissionID);
             // "Unknown" ends polling at once, the same as a final status.
-            while (string.Compare(retry, "PENDING", true) == 0 && numberRetryCheck < numberRetry)
+            while (string.Compare(status, "PENDING", true) == 0 && numberRetryCheck < numberRetry)
             {
-                retry = CheckStatus(TransmissionID);
+                status = CheckStatus(TransmissionID);
                 numberRetryCheck++;
 
                 System.Threading.Thread.Sleep(5000);
             }
-            return retry;
+            return status;
         }
 
         /// <summary>Download Submitter information for Login domain. This information can be used to fill in
