@@ -545,8 +545,8 @@ namespace X12Gen
         /// <param name="LevelHash">Hashtable hold all Hashtable data</param>
         private void GenerateX12Element(XmlNode SegmentNode, string SegmentName, string LoopName, ref Hashtable LevelHash, int instantNum)
         {
-            int segTerminatorStart = 0;
-            int segTerminatorEnd = 0;
+            int targetElement = 0;
+            int targetComponent = 0;
             int ElementNumberStart = 0;
             int ElementNumberIndex = 0;
             string ElementName = string.Empty;
@@ -581,13 +581,13 @@ namespace X12Gen
                 ElementNumber = GetXmlAttributeValue(node.Attributes, "Number");
                 if (ElementNumber.Contains("-"))
                 {
-                    segTerminatorStart = Convert.ToInt16(ElementNumber.Split('-')[0]);
-                    segTerminatorEnd = Convert.ToInt16(ElementNumber.Split('-')[1]);
+                    targetElement = Convert.ToInt16(ElementNumber.Split('-')[0]);
+                    targetComponent = Convert.ToInt16(ElementNumber.Split('-')[1]);
                 }
                 else
                 {
-                    segTerminatorStart = Convert.ToInt16(ElementNumber);
-                    segTerminatorEnd = 0;
+                    targetElement = Convert.ToInt16(ElementNumber);
+                    targetComponent = 0;
                 }
 
                 ElementValue = node.InnerText.ToString();
@@ -611,18 +611,18 @@ namespace X12Gen
 
                 // '*' is padded in until the target element is reached. Going from element 1 to
                 // element 4 adds "***". The component counter restarts at 1 for each new element.
-                while (segTerminatorStart > ElementNumberIndex)
+                while (targetElement > ElementNumberIndex)
                 {
                     ElementName = ElementName + "*";
                     ElementNumberIndex = ElementNumberIndex + 1;
                     ElementNumberStart = 1;
                 }
 
-                if (segTerminatorEnd != 0)
+                if (targetComponent != 0)
                 {
                     // Within the element, ':' is added for each component number that is skipped.
                     // Component 3 after component 1 adds "::".
-                    for (; segTerminatorEnd > ElementNumberStart; ElementNumberStart = ElementNumberStart + 1)
+                    for (; targetComponent > ElementNumberStart; ElementNumberStart = ElementNumberStart + 1)
                     {
                         ElementName = ElementName + ':';
                     }
