@@ -77,8 +77,7 @@ namespace GALDANEX.ProviderDesktop.NCPDP
             //------------------------------------------------
             // Split up the segments of the file
             //------------------------------------------------
-            string scrubbedncpdp = ncpdp;
-            List<string> data = new List<string>(scrubbedncpdp.Split(_segmentSeparator));
+            List<string> data = new List<string>(ncpdp.Split(_segmentSeparator));
             data.RemoveAt(0);
 
             //------------------------------------------------
