@@ -914,9 +914,7 @@ namespace GALDANEX.ProviderDesktop.CommunicationManager
                 // rethrown as a CommunicationManagerException.
                 if (xmitIn.TransmissionHeader.message_code.Contains("UP") && xmitIn.payload.Length > 0)
                 {
-                    byte[] payload = xmitIn.payload;
-
-                    string metadataString = System.Text.Encoding.UTF8.GetString(payload);
+                    string metadataString = System.Text.Encoding.UTF8.GetString(xmitIn.payload);
 
                     XmlTextReader xReader = new XmlTextReader(metadataString, 
                         System.Xml.XmlNodeType.Document, null);

@@ -50,8 +50,7 @@ namespace GALDANEX.ProviderDesktop.CommunicationManager.Beo
 
 			if (this.UseAuthentication)
 			{
-				NetworkCredential credential = new NetworkCredential(this.UserName, this.UserPassword);
-				wproxy.Credentials = credential;
+				wproxy.Credentials = new NetworkCredential(this.UserName, this.UserPassword);
 			}
 			return wproxy;
 		}
