@@ -810,9 +810,7 @@ namespace X12Gen
                 // empty stream.
                 if (SegementElement.Length >= 3)
                 {
-                    int TYPE = SegementElement[2].Length;
-
-                    switch (TYPE)
+                    switch (SegementElement[2].Length)
                     {
                         case 4:
                             SegementElement[1] = "TM";
