@@ -201,7 +201,7 @@ namespace GALDANEX.DataMigration
                 txtDBLocation2.Text = Program.PathToUhint2;
             }
 
-            // #3 Check if we are supposed to show the migration data location btn
+            // Check if we are supposed to show the migration data location btn
             if (bool.Parse(ConfigurationManager.AppSettings["allowUserDbChange"].ToString()))
             {
                 btnBrowseNewDb.Visible = false;
