@@ -571,8 +571,8 @@ namespace Xceed.Compression.CompressionEngine.Managed
                 // Save the adler32 of the preset dictionary:
                 if (s.strstart != 0) 
                 { 
-                    putShortMSB (s, (uint) strm.adler >> 16);
-                    putShortMSB (s, (uint) (strm.adler & 0xffff));
+                    putShortMSB (s, strm.adler >> 16);
+                    putShortMSB (s, strm.adler & 0xffff);
                 }
 
                 // The header is done, so the checksum restarts at 1 for the uncompressed data.
@@ -685,9 +685,9 @@ namespace Xceed.Compression.CompressionEngine.Managed
 
 
             // Write the zlib trailer (adler32)
-            putShortMSB(s, (uint) s.strm.adler >> 16);
+            putShortMSB(s, s.strm.adler >> 16);
             // The adler32 trailer is big-endian, high 16 bits first.
-            putShortMSB(s, (uint) (s.strm.adler & 0xffff));
+            putShortMSB(s, s.strm.adler & 0xffff);
     
             flush_pending(s.strm);
             
@@ -831,7 +831,7 @@ namespace Xceed.Compression.CompressionEngine.Managed
 			// Copies at most avail_out bytes; the rest stays pending for the next call.
 			uint len = (uint) s.pending;
 
-			if (len > strm.avail_out) len = (uint) strm.avail_out;
+			if (len > strm.avail_out) len = strm.avail_out;
 			if (len == 0) return;
 
             Array.Copy(s.pending_buf, s.pending_out, strm.next_out, strm.next_out_index, len);
@@ -1202,7 +1202,7 @@ namespace Xceed.Compression.CompressionEngine.Managed
             do 
             {
                 // Allow to read from a unsigned byte window (ie s.lookahead)
-                more = (uint) (s.window_size - s.lookahead - s.strstart);
+                more = s.window_size - s.lookahead - s.strstart;
 
 
                 // The window is empty, so a whole w_size can be read.
@@ -1256,7 +1256,7 @@ namespace Xceed.Compression.CompressionEngine.Managed
                     return;
 
                 // Reads at the end of the current data, at most the free space.
-                n = (uint) read_buf(s.strm, s.window, (uint) (s.strstart + s.lookahead), more);
+                n = (uint) read_buf(s.strm, s.window, s.strstart + s.lookahead, more);
                 s.lookahead += n; 
 
                 // Initialize the hash value now that we have some input:
@@ -1319,7 +1319,7 @@ namespace Xceed.Compression.CompressionEngine.Managed
 
             // Positions at or below limit are more than max_dist back; 0 also excludes window
             // index 0.
-            uint limit = (s.strstart > s.max_dist) ? (uint) (s.strstart - s.max_dist) : 0;
+            uint limit = (s.strstart > s.max_dist) ? s.strstart - s.max_dist : 0;
 
             uint wmask = s.w_mask;
             uint strend = s.strstart + s.max_match;
@@ -1425,7 +1425,7 @@ namespace Xceed.Compression.CompressionEngine.Managed
             strm.avail_in -= len;
 
     		if (((internal_state) strm.state).noheader == 0)
-				strm.adler = (uint) (XZLib.Adler32(strm.adler, strm.next_in, strm.next_in_index, len));
+				strm.adler = XZLib.Adler32(strm.adler, strm.next_in, strm.next_in_index, len);
 
             Array.Copy(strm.next_in, strm.next_in_index, buf, startindex, len);
 
