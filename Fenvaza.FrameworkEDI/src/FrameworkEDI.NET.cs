@@ -365,7 +365,7 @@ namespace Fenvaza.FrameworkEDI
 				// result is false.
 				iRetVal = *(int *)((int) m_pAccessibleObject - 84 + 292);
 			}
-			return (0 != (int) iRetVal);
+			return (0 != iRetVal);
 		}
 		#endregion // Method ediScmDataSegment.IsApplied
 	}
@@ -888,7 +888,7 @@ namespace Fenvaza.FrameworkEDI
                     iRetVal = *(int *)((int) m_pAccessibleObject - 0x2f8 + 0x230);
                 }
 
-                return (0 != (int) iRetVal);
+                return (0 != iRetVal);
             }
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 			set
@@ -1046,7 +1046,7 @@ namespace Fenvaza.FrameworkEDI
 					iRetVal = Module.aad( (CInternalSchemas *)m_pAccessibleObject);
 				}
 
-				return (0 != (int) iRetVal);
+				return (0 != iRetVal);
 			}
 			[param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 			set
@@ -1077,7 +1077,7 @@ namespace Fenvaza.FrameworkEDI
 					iRetVal = Module.aaf( (CInternalSchemas *)m_pAccessibleObject);
 				}
 
-				return (0 != (int) iRetVal);
+				return (0 != iRetVal);
 			}
 			[param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 			set

@@ -17,7 +17,7 @@ namespace Fenvaza.FrameworkEDI
         /// </summary>
         public override void Dispose()
         {
-            Dispose(true,(int)(1));
+            Dispose(true,1);
             GC.SuppressFinalize(this);
         }
     }
