@@ -446,15 +446,15 @@ namespace Xceed.Compression.CompressionEngine.Managed
 			// 32768 - 262 = 32506 for the default window; matches farther back than this are never
 			// used.
 			s.max_dist = MAX_DIST(s);
-			s.max_match = 258;     // MAX_MATCH
-			s.min_lookahead = 262; // MIN_LOOKAHEAD
+			s.max_match = (uint)Constant.MAX_MATCH;
+			s.min_lookahead = (uint)Constant.MIN_LOOKAHEAD;
              // memLevel 8 gives hash_bits 15 and 32768 hash heads.
              s.hash_bits = (uint) memLevel + 7;
             s.hash_size = 1U << (int)s.hash_bits;
             s.hash_mask = s.hash_size - 1;
             // Rounds hash_bits/3 up so three shifts push the oldest byte out of the hash; 15 bits
             // gives 5, and 5*3 >= 15.
-            s.hash_shift = ((s.hash_bits + 3 - 1) / 3);
+            s.hash_shift = ((s.hash_bits + (uint)Constant.MIN_MATCH - 1) / (uint)Constant.MIN_MATCH);
 
             // Double-sized so input can be read into the upper half and slid down by fill_window.
             s.window = new byte[2U * s.w_size];
@@ -795,7 +795,7 @@ namespace Xceed.Compression.CompressionEngine.Managed
 			s.block_start = 0;
 			s.lookahead = 0;
 			// MIN_MATCH-1 means no match yet.
-			s.match_length = s.prev_length = 3-1; // MIN_MATCH-1
+			s.match_length = s.prev_length = (uint)Constant.MIN_MATCH-1;
 			s.match_available = 0;
 			s.ins_h = 0;
         }
@@ -965,7 +965,7 @@ namespace Xceed.Compression.CompressionEngine.Managed
 
                 // Insert the string window[strstart .. strstart+2] in the
                 // dictionary, and set hash_head to the head of the hash chain:
-				if (s.lookahead >= 3)
+				if (s.lookahead >= (uint)Constant.MIN_MATCH)
                     INSERT_STRING(s, s.strstart, ref hash_head);
                     
                 // Find the longest match, discarding those <= prev_length.
@@ -980,16 +980,16 @@ namespace Xceed.Compression.CompressionEngine.Managed
 					s.match_length = longest_match (s, hash_head);
                 }
 
-                if (s.match_length >= 3)
+                if (s.match_length >= (uint)Constant.MIN_MATCH)
                 {
 					 // Distances are stored 1-based and lengths minus MIN_MATCH (3), as _tr_tally
 					 // expects.
-					 _tr_tally_dist(s, s.strstart - s.match_start, s.match_length - 3, out bflush);
+					 _tr_tally_dist(s, s.strstart - s.match_start, s.match_length - (uint)Constant.MIN_MATCH, out bflush);
 					 
                      s.lookahead -= s.match_length;
 
                      // Insert new strings in the hash table only if the match length is not too large. This saves time but degrades compression.
-                     if (s.match_length <= s.max_lazy_match && s.lookahead >= 3) 
+                     if (s.match_length <= s.max_lazy_match && s.lookahead >= (uint)Constant.MIN_MATCH) 
                      {
                         // The first byte of the match was inserted before the search, so one fewer
                         // insert is needed.
@@ -1076,7 +1076,7 @@ namespace Xceed.Compression.CompressionEngine.Managed
                 // Insert the string window[strstart .. strstart+2] in the
                 // dictionary, and set hash_head to the head of the hash chain:
 
-                if (s.lookahead >= 3)
+                if (s.lookahead >= (uint)Constant.MIN_MATCH)
 					INSERT_STRING(s, s.strstart, ref hash_head);
 
                 // Find the longest match, discarding those <= prev_length.
@@ -1084,7 +1084,7 @@ namespace Xceed.Compression.CompressionEngine.Managed
                 s.prev_length = s.match_length;
                 // Keeps the previous position's match so it can be compared with this one.
                 s.prev_match = s.match_start;
-                s.match_length = 3-1;
+                s.match_length = (uint)Constant.MIN_MATCH-1;
 
 				// Once prev_length reaches max_lazy_match the previous match is good enough, and
 				// no search is made.
@@ -1097,23 +1097,23 @@ namespace Xceed.Compression.CompressionEngine.Managed
                        s.match_length = longest_match (s, hash_head);
 
                     // Ignore short matches when filtering, and MIN_MATCH matches that are too far (TOO_FAR = 4096)
-                    if (s.match_length <= 5 && (s.strategy == CompressionStrategy.Z_FILTERED || (s.match_length == 3 && (s.strstart - s.match_start) > 4096)))
-                        s.match_length = 3-1;
+                    if (s.match_length <= 5 && (s.strategy == CompressionStrategy.Z_FILTERED || (s.match_length == (uint)Constant.MIN_MATCH && (s.strstart - s.match_start) > (uint)Constant.TOO_FAR)))
+                        s.match_length = (uint)Constant.MIN_MATCH-1;
                 }
 
                 // If there was a match at the previous step and the current
                 // match is not better, output the previous match:
 
-                if (s.prev_length >= 3 && s.match_length <= s.prev_length)
+                if (s.prev_length >= (uint)Constant.MIN_MATCH && s.match_length <= s.prev_length)
 				{
                     // The last position whose 3-byte string is fully inside the valid data; later
                     // positions are not inserted.
-                    uint max_insert = s.strstart + s.lookahead - 3;
+                    uint max_insert = s.strstart + s.lookahead - (uint)Constant.MIN_MATCH;
 
                                      
                     // Do not insert strings in hash table beyond this.
                     
-                    _tr_tally_dist(s, s.strstart -1 - s.prev_match,s.prev_length - 3, out bflush);
+                    _tr_tally_dist(s, s.strstart -1 - s.prev_match,s.prev_length - (uint)Constant.MIN_MATCH, out bflush);
                 
                     // Insert in hash table all strings up to the end of the match.
                     // strstart-1 and strstart are already inserted. If there is not
@@ -1136,7 +1136,7 @@ namespace Xceed.Compression.CompressionEngine.Managed
                     while (tempInt != 0);
 
                     s.match_available = 0;
-                    s.match_length = 3-1;
+                    s.match_length = (uint)Constant.MIN_MATCH-1;
                     s.strstart++;
 		
                     if (bflush)
@@ -1260,7 +1260,7 @@ namespace Xceed.Compression.CompressionEngine.Managed
                 s.lookahead += n; 
 
                 // Initialize the hash value now that we have some input:
-                if (s.lookahead >= 3)
+                if (s.lookahead >= (uint)Constant.MIN_MATCH)
                 {
                      // Primes the rolling hash with two bytes; INSERT_STRING adds the third.
                      s.ins_h = s.window[s.strstart];
@@ -1289,7 +1289,7 @@ namespace Xceed.Compression.CompressionEngine.Managed
                 dist--;
                 
                 // Here, lc is the match length - MIN_MATCH
-                s.dyn_ltree[Tree._length_code[lc] + 256 + 1].freq_code++;
+                s.dyn_ltree[Tree._length_code[lc] + (int)Constant.LITERALS + 1].freq_code++;
                 s.dyn_dtree[(int) Tree.d_code(dist)].freq_code++;
             }
 
@@ -1465,7 +1465,7 @@ namespace Xceed.Compression.CompressionEngine.Managed
         private static uint MAX_DIST(internal_state s)
         {
             // 32768 - 262 = 32506 for a 32K window.
-            return s.w_size - 262; // MIN_LOOKAHEAD
+            return s.w_size - (uint)Constant.MIN_LOOKAHEAD;
         }
 
         //Update a hash index using the current byte as long as the ins_h is valid   
@@ -1491,7 +1491,7 @@ namespace Xceed.Compression.CompressionEngine.Managed
         static private uint INSERT_STRING(internal_state s, uint str, ref uint match_head)
         {
 			// Adds the third byte of the string at str to ins_h; the first two are already in it.
-			UPDATE_HASH(s, ref s.ins_h,(s.window[(str) + (3 - 1)])); 
+			UPDATE_HASH(s, ref s.ins_h,(s.window[(str) + ((uint)Constant.MIN_MATCH - 1)])); 
             // Links the string to the previous chain head and returns that head through match_head
             // for the match search.
             s.prev[(str) & s.w_mask] = (ushort)(match_head = s.head[s.ins_h]); 
