@@ -34,7 +34,7 @@ namespace Fenvaza.FrameworkEDI
 
 		public unsafe ediSecurityAlgorithms GetAlgorithms()
 		{
-			ediSecurityAlgorithms ediSecurityAlgorithm = null;
+			ediSecurityAlgorithms algorithms = null;
 			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				// The algorithms pointer is stored at +56 from the accessible pointer. A null
@@ -42,18 +42,18 @@ namespace Fenvaza.FrameworkEDI
 				CSPCAPIAlgorithms* ptr = *(CSPCAPIAlgorithms**)((nint)base.m_pAccessibleObject + 56);
 				if (ptr != null)
 				{
-					ediSecurityAlgorithm = new ediSecurityAlgorithms();
+					algorithms = new ediSecurityAlgorithms();
 					// The pointer is attached as-is with no 84 adjustment. Its layout has to match
 					// what this wrapper expects.
-					ediSecurityAlgorithm.AttachAccessibleObject((CTypeObjAccessible*)ptr);
+					algorithms.AttachAccessibleObject((CTypeObjAccessible*)ptr);
 				}
 			}
-			return ediSecurityAlgorithm;
+			return algorithms;
 		}
 
 		public unsafe ediSecurityKeyContainers GetKeyContainers()
 		{
-			ediSecurityKeyContainers ediSecurityKeyContainer = null;
+			ediSecurityKeyContainers keyContainers = null;
 			if (base.m_pAccessibleObject != (CTypeObjAccessible*)IntPtr.Zero)
 			{
 				// The key containers pointer is stored at +52. As with algorithms, a null pointer
@@ -61,11 +61,11 @@ namespace Fenvaza.FrameworkEDI
 				CSPCAPIKeyContainers* ptr = *(CSPCAPIKeyContainers**)((nint)base.m_pAccessibleObject + 52);
 				if (ptr != null)
 				{
-					ediSecurityKeyContainer = new ediSecurityKeyContainers();
-					ediSecurityKeyContainer.AttachAccessibleObject((CTypeObjAccessible*)ptr);
+					keyContainers = new ediSecurityKeyContainers();
+					keyContainers.AttachAccessibleObject((CTypeObjAccessible*)ptr);
 				}
 			}
-			return ediSecurityKeyContainer;
+			return keyContainers;
 		}
 
 		public unsafe override void Dispose()
