@@ -1223,8 +1223,8 @@ namespace Xceed.Compression.CompressionEngine.Managed
 
 						// Hash heads that pointed into the discarded half become 0, which means
 						// empty.
-						uint wsize;
-						n = wsize = s.hash_size;
+						uint left;
+						n = left = s.hash_size;
 
                         uint m;
 						uint t;
@@ -1232,19 +1232,19 @@ namespace Xceed.Compression.CompressionEngine.Managed
 						{
 							m = s.head[--n];
 							s.head[n] = (ushort)(m >= w_size ? m - w_size : 0);
-                            t = --wsize;
+                            t = --left;
  						}
 						while(t != 0);
 
 						// prev links are rebased the same way, so chains never point into
 						// overwritten data.
-						n = wsize = w_size;
+						n = left = w_size;
 						
 						do 
 						{
 							m = s.prev[--n];
 							s.prev[n] = (ushort) (m >= w_size ? m - w_size : 0);                            
-							t = --wsize;
+							t = --left;
 						}
 						while (t != 0);
 
@@ -1356,7 +1356,7 @@ namespace Xceed.Compression.CompressionEngine.Managed
                 // We check for insufficient lookahead only every 8th comparison; the 
                 // 256th check will be made at strstart+258.
 
-                byte scan_index; 
+                byte scan_byte; 
                 byte[] match_array;
                 // Eight comparisons per pass; strend is tested only once per pass, so the scan can
                 // overshoot strend slightly.
@@ -1377,11 +1377,11 @@ namespace Xceed.Compression.CompressionEngine.Managed
                     if (s.window[++scan] != s.window[++match2])
                         break;
                     
-                    scan_index = s.window[++scan];
+                    scan_byte = s.window[++scan];
                     match_array = s.window;
                     match2++;
                 }
-                while(scan_index == match_array[match2] && scan < strend);
+                while(scan_byte == match_array[match2] && scan < strend);
 
                 // Length of the match from the scan's end point; for example, scan reaching strend
                 // gives 258.
