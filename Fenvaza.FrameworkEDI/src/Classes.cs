@@ -68,8 +68,7 @@ namespace Fenvaza.FrameworkEDI
                     // The setter goes through the native setter rather than writing offset 372
                     // directly, so the native side can validate or act on the change. A negative
                     // return is a failure and is raised as the last native error.
-                    int num = Module.SecuritySetEnableEncryption((CInternalSecurity*)pAccessibleObject, value ? 1 : 0);
-                    if (num < 0) {
+                    if (Module.SecuritySetEnableEncryption((CInternalSecurity*)pAccessibleObject, value ? 1 : 0) < 0) {
                         base.ThrowLastError();
                     }
                 }
@@ -113,8 +112,7 @@ namespace Fenvaza.FrameworkEDI
                     else {
                         pAccessibleObject = null;
                     }
-                    int num = Module.SecuritySetEnableAuthentication((CInternalSecurity*)pAccessibleObject, value ? 1 : 0);
-                    if (num < 0) {
+                    if (Module.SecuritySetEnableAuthentication((CInternalSecurity*)pAccessibleObject, value ? 1 : 0) < 0) {
                         base.ThrowLastError();
                     }
                 }
@@ -157,8 +155,7 @@ namespace Fenvaza.FrameworkEDI
                     else {
                         pAccessibleObject = null;
                     }
-                    int num = Module.SecuritySetEnableCompression((CInternalSecurity*)pAccessibleObject, value ? 1 : 0);
-                    if (num < 0) {
+                    if (Module.SecuritySetEnableCompression((CInternalSecurity*)pAccessibleObject, value ? 1 : 0) < 0) {
                         base.ThrowLastError();
                     }
                 }
@@ -202,8 +199,7 @@ namespace Fenvaza.FrameworkEDI
                     else {
                         pAccessibleObject = null;
                     }
-                    int num = Module.SecuritySetEnableAssurance((CInternalSecurity*)pAccessibleObject, value ? 1 : 0);
-                    if (num < 0) {
+                    if (Module.SecuritySetEnableAssurance((CInternalSecurity*)pAccessibleObject, value ? 1 : 0) < 0) {
                         base.ThrowLastError();
                     }
                 }
@@ -241,8 +237,7 @@ namespace Fenvaza.FrameworkEDI
                     }
                     // The enum is passed as its underlying int value, so an undefined value is
                     // passed through too; only the native return code decides whether it fails.
-                    int num = Module.SecuritySetServiceProviderType((CInternalSecurity*)pAccessibleObject, (int)value);
-                    if (num < 0) {
+                    if (Module.SecuritySetServiceProviderType((CInternalSecurity*)pAccessibleObject, (int)value) < 0) {
                         base.ThrowLastError();
                     }
                 }
@@ -312,8 +307,7 @@ namespace Fenvaza.FrameworkEDI
                     else {
                         pAccessibleObject = null;
                     }
-                    int num = Module.SecuritySetEnableHexFilter((CInternalSecurity*)pAccessibleObject, value ? 1 : 0);
-                    if (num < 0) {
+                    if (Module.SecuritySetEnableHexFilter((CInternalSecurity*)pAccessibleObject, value ? 1 : 0) < 0) {
                         base.ThrowLastError();
                     }
                 }
@@ -502,8 +496,7 @@ namespace Fenvaza.FrameworkEDI
                     }
                     // A negative int becomes a large unsigned value here. For example, -1 is
                     // passed as 0xFFFFFFFF, which sets all the bits.
-                    int num = Module.HttpCfgSetSendFlags((CInternalHttpCfg*)pAccessibleObject, (uint)value);
-                    if (num < 0) {
+                    if (Module.HttpCfgSetSendFlags((CInternalHttpCfg*)pAccessibleObject, (uint)value) < 0) {
                         base.ThrowLastError();
                     }
                 }
@@ -539,8 +532,7 @@ namespace Fenvaza.FrameworkEDI
                     else {
                         pAccessibleObject = null;
                     }
-                    int num = Module.HttpCfgSetReceiveFlags((CInternalHttpCfg*)pAccessibleObject, (uint)value);
-                    if (num < 0) {
+                    if (Module.HttpCfgSetReceiveFlags((CInternalHttpCfg*)pAccessibleObject, (uint)value) < 0) {
                         base.ThrowLastError();
                     }
                 }
@@ -730,8 +722,7 @@ namespace Fenvaza.FrameworkEDI
                     else {
                         pAccessibleObject = null;
                     }
-                    int num = Module.MapiCfgSetAddressType((CInternalMapiCfg*)pAccessibleObject, (int)value);
-                    if (num < 0) {
+                    if (Module.MapiCfgSetAddressType((CInternalMapiCfg*)pAccessibleObject, (int)value) < 0) {
                         base.ThrowLastError();
                     }
                 }
