@@ -214,8 +214,7 @@ namespace GALDANEX.DataMigration
 
         private void CheckForAccessOpen()
         {
-            Process[] processList = Process.GetProcesses();
-            foreach(Process p in processList)
+            foreach(Process p in Process.GetProcesses())
             {
                 // Every running Access process triggers its own prompt.
                 if (p.ProcessName.ToLower() == "msaccess")
