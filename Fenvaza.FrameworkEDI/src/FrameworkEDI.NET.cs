@@ -830,10 +830,10 @@ namespace Fenvaza.FrameworkEDI
             remove { _dirChgNotify = (DirChangeNotifyDelegate) Delegate.Remove( _dirChgNotify, value); }
 		}
         [System.Runtime.CompilerServices.SpecialName]
-		public void raise_DirChangeNotify( ediDirChangeNotify pDllNotify)
+		public void raise_DirChangeNotify( ediDirChangeNotify pDirChangeNotify)
 		{
             if (_dirChgNotify != null)
-                _dirChgNotify( pDllNotify);
+                _dirChgNotify( pDirChangeNotify);
 		}
         #endregion // Events ediDocument
 
