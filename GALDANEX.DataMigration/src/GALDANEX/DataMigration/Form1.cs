@@ -201,7 +201,7 @@ namespace GALDANEX.DataMigration
                 txtDBLocation2.Text = Program.PathToUhint2;
             }
 
-            // #3 Check if we are supposed to show the migration data location btn
+            // Check if we are supposed to show the migration data location btn
             if (bool.Parse(ConfigurationManager.AppSettings["allowUserDbChange"].ToString()))
             {
                 btnBrowseNewDb.Visible = false;
@@ -214,8 +214,7 @@ namespace GALDANEX.DataMigration
 
         private void CheckForAccessOpen()
         {
-            Process[] processList = Process.GetProcesses();
-            foreach(Process p in processList)
+            foreach(Process p in Process.GetProcesses())
             {
                 // Every running Access process triggers its own prompt.
                 if (p.ProcessName.ToLower() == "msaccess")
