@@ -342,13 +342,13 @@ namespace GALDANEX.ProviderDesktop
             // The bill type is split by character. For example, "131" gives FacilityTypeCode "13"
             // and ClaimFrequencyCode "1". Characters after the third are ignored, and with fewer
             // than three characters neither key is added.
-            var burnoutBill = tbBillTypeUB92.Text.ToCharArray();
-            if (burnoutBill.Length >= 3)
+            var billTypeChars = tbBillTypeUB92.Text.ToCharArray();
+            if (billTypeChars.Length >= 3)
             {
 
                 submitterHashtable.Add((hashName + "FacilityTypeCode"),
-                                       burnoutBill[0].ToString() + burnoutBill[1].ToString());
-                submitterHashtable.Add((hashName + "ClaimFrequencyCode"), burnoutBill[2].ToString());
+                                       billTypeChars[0].ToString() + billTypeChars[1].ToString());
+                submitterHashtable.Add((hashName + "ClaimFrequencyCode"), billTypeChars[2].ToString());
             }
 
             // The radio button is read directly. Anything other than "Yes" checked, including
