@@ -26,7 +26,7 @@ namespace GALDANEX.ProviderDesktop
             // duplicate key, each prefix-plus-field key may be added only once per table.
             var envelopHashtable = new Hashtable(StringComparer.CurrentCultureIgnoreCase);
 
-            var submitterHashtable = new Hashtable(StringComparer.CurrentCultureIgnoreCase);
+            var claimDataHashtable = new Hashtable(StringComparer.CurrentCultureIgnoreCase);
 
             // Holds one entry per service row, keyed "1", "2" and so on, each pointing to that
             // row's own table.
@@ -164,38 +164,38 @@ namespace GALDANEX.ProviderDesktop
             hashName = "Provider-2000A_";
             // The specialty drop-down value goes into ProviderType and the typed text into
             // TaxonomyCode. The two are not checked against each other.
-            submitterHashtable.Add((hashName + "ProviderType"),
+            claimDataHashtable.Add((hashName + "ProviderType"),
                                     ControlManip.GetSafeSelectedValueString(ref ddlSpecialtyUB92));
-            submitterHashtable.Add((hashName + "TaxonomyCode"), tbSpecialtyUB92.Text);
+            claimDataHashtable.Add((hashName + "TaxonomyCode"), tbSpecialtyUB92.Text);
 
             hashName = "BillingProvider-2010AA_";
             // The drop-down shows "Last, First": the names are the chosen provider's own (a first
             // name makes the NM1 a person's).
             Provider billingProvider = ChosenProvider(ref ddlProviderLastNameUB92);
-            submitterHashtable.Add((hashName + "LastName"), billingProvider.Last);
-            submitterHashtable.Add((hashName + "FirstName"), billingProvider.First);
-            submitterHashtable.Add((hashName + "SuffixName"), "");
-            submitterHashtable.Add((hashName + "IdQual"),
+            claimDataHashtable.Add((hashName + "LastName"), billingProvider.Last);
+            claimDataHashtable.Add((hashName + "FirstName"), billingProvider.First);
+            claimDataHashtable.Add((hashName + "SuffixName"), "");
+            claimDataHashtable.Add((hashName + "IdQual"),
                                 ControlManip.GetSafeSelectedValueString(ref ddlFedTaxIDUB92));
-            submitterHashtable.Add((hashName + "Id"), tbFedTaxIDUB92.Text);
-            submitterHashtable.Add((hashName + "AddressLine1"), tbProviderAddressUB92.Text);
-            submitterHashtable.Add((hashName + "City"), tbProviderCityUB92.Text);
-            submitterHashtable.Add((hashName + "State"), ControlManip.GetSafeSelectedValueString(ref ddlProviderStateUB92));
-            submitterHashtable.Add((hashName + "PostalCode"), tbProviderPostalCodeUB92.Text);
-            submitterHashtable.Add((hashName + "RefIdQual1"),
+            claimDataHashtable.Add((hashName + "Id"), tbFedTaxIDUB92.Text);
+            claimDataHashtable.Add((hashName + "AddressLine1"), tbProviderAddressUB92.Text);
+            claimDataHashtable.Add((hashName + "City"), tbProviderCityUB92.Text);
+            claimDataHashtable.Add((hashName + "State"), ControlManip.GetSafeSelectedValueString(ref ddlProviderStateUB92));
+            claimDataHashtable.Add((hashName + "PostalCode"), tbProviderPostalCodeUB92.Text);
+            claimDataHashtable.Add((hashName + "RefIdQual1"),
                                     ControlManip.GetSafeSelectedValueString(ref ddlProviderNoUB92));
-            submitterHashtable.Add((hashName + "RefId1"),
+            claimDataHashtable.Add((hashName + "RefId1"),
                                     tbProviderNoUB92.Text);
-            submitterHashtable.Add((hashName + "ContactName"), tbProviderContactNameUB92.Text);
+            claimDataHashtable.Add((hashName + "ContactName"), tbProviderContactNameUB92.Text);
             // The provider contact is always sent with qualifier "TE". The number is passed
             // through X12SafePhoneNumber no matter what was typed.
-            submitterHashtable.Add((hashName + "CommNumberQual1"), "TE");
-            submitterHashtable.Add((hashName + "CommNumber1"), X12Util.X12SafePhoneNumber(tbProviderContactPhoneNoUB92.Text));
+            claimDataHashtable.Add((hashName + "CommNumberQual1"), "TE");
+            claimDataHashtable.Add((hashName + "CommNumber1"), X12Util.X12SafePhoneNumber(tbProviderContactPhoneNoUB92.Text));
 
             hashName = "Subscriber-2000B_";
             // "0" marks the subscriber as the patient, so no separate patient loop is added. "1"
             // means a Patient-2000C/2010CA loop follows.
-            submitterHashtable.Add((hashName + "HasPatientLoop"), relationshipCode);
+            claimDataHashtable.Add((hashName + "HasPatientLoop"), relationshipCode);
             // With coordination of benefits, the sequence depends on the other insurer's
             // responsibility. If the other insurer is "P", this payer becomes "S". Any other
             // value, including none, leaves this payer as "P".
@@ -205,101 +205,101 @@ namespace GALDANEX.ProviderDesktop
                 if (ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubRespSeq) == "P")
                 {
                     // real *other* primary
-                    submitterHashtable.Add((hashName + "InsuranceSequence"), "S");
+                    claimDataHashtable.Add((hashName + "InsuranceSequence"), "S");
                 }
                 else
                 {
                     // the patient payer becomes "P" (for 2010BB)
-                    submitterHashtable.Add((hashName + "InsuranceSequence"), "P");
+                    claimDataHashtable.Add((hashName + "InsuranceSequence"), "P");
                 }
             }
             else
             {
-                submitterHashtable.Add((hashName + "InsuranceSequence"), "P");
+                claimDataHashtable.Add((hashName + "InsuranceSequence"), "P");
             }
             // The subscriber-level relationship code is written only when the patient is the
             // subscriber. Otherwise it goes into Patient-2000C below.
             if (relationshipCode == "0")
-                submitterHashtable.Add((hashName + "RelationshipCode"),
+                claimDataHashtable.Add((hashName + "RelationshipCode"),
                                     ControlManip.GetSafeSelectedValueString(ref ddlPatientRelationshipUB92));
             // The group number goes into InsurancePolicyNumber (SBR03) and the group name into
             // InsurancePlanName (SBR04), as the professional builder sends them. Both texts are
             // copied as typed.
-            submitterHashtable.Add((hashName + "InsurancePolicyNumber"), tbInsuranceGroupNoUB92.Text);
-            submitterHashtable.Add((hashName + "InsurancePlanName"), tbGroupNameUB92.Text);
-            submitterHashtable.Add((hashName + "InsuranceTypeCode"), "");
-            submitterHashtable.Add((hashName + "ClaimFilingInd"),
+            claimDataHashtable.Add((hashName + "InsurancePolicyNumber"), tbInsuranceGroupNoUB92.Text);
+            claimDataHashtable.Add((hashName + "InsurancePlanName"), tbGroupNameUB92.Text);
+            claimDataHashtable.Add((hashName + "InsuranceTypeCode"), "");
+            claimDataHashtable.Add((hashName + "ClaimFilingInd"),
                                     ControlManip.GetSafeSelectedValueString(ref ddlClaimFilingUB92));
 
             hashName = "SubscriberName-2010BA_";
-            submitterHashtable.Add((hashName + "LastName"), tbInsuredLastNameUB92.Text);
-            submitterHashtable.Add((hashName + "FirstName"), tbInsuredFirstNameUB92.Text);
-            submitterHashtable.Add((hashName + "MiddleName"), tbInsuredMiddleNameUB92.Text);
-            submitterHashtable.Add((hashName + "SuffixName"), tbInsuredSuffixUB92.Text);
-            submitterHashtable.Add((hashName + "IdQual"), "MI");
+            claimDataHashtable.Add((hashName + "LastName"), tbInsuredLastNameUB92.Text);
+            claimDataHashtable.Add((hashName + "FirstName"), tbInsuredFirstNameUB92.Text);
+            claimDataHashtable.Add((hashName + "MiddleName"), tbInsuredMiddleNameUB92.Text);
+            claimDataHashtable.Add((hashName + "SuffixName"), tbInsuredSuffixUB92.Text);
+            claimDataHashtable.Add((hashName + "IdQual"), "MI");
 
-            submitterHashtable.Add((hashName + "Id"), tbMemberIDUB92.Text);
+            claimDataHashtable.Add((hashName + "Id"), tbMemberIDUB92.Text);
 
             // Address, birth date, gender and the SY and Y4 references belong to the subscriber
             // loop only when the subscriber is the patient. Otherwise the same patient fields go
             // into Patient-2010CA instead.
             if (relationshipCode == "0")
             {
-                submitterHashtable.Add((hashName + "AddressLine1"), tbPatientAddressUB92.Text);
+                claimDataHashtable.Add((hashName + "AddressLine1"), tbPatientAddressUB92.Text);
 
-                submitterHashtable.Add((hashName + "City"), tbPatientCityUB92.Text);
-                submitterHashtable.Add((hashName + "State"),
+                claimDataHashtable.Add((hashName + "City"), tbPatientCityUB92.Text);
+                claimDataHashtable.Add((hashName + "State"),
                      ControlManip.GetSafeSelectedValueString(ref ddlPatientStateUB92));
-                submitterHashtable.Add((hashName + "PostalCode"), tbPatientAddressZipUB92.Text);
+                claimDataHashtable.Add((hashName + "PostalCode"), tbPatientAddressZipUB92.Text);
                 // The birth date is passed through ConvertToX12Date. The Patient-2010CA birth date
                 // below uses the same conversion.
-                submitterHashtable.Add((hashName + "BirthDate"), ConvertToX12Date(tbBirthdateUB92.Text));
-                submitterHashtable.Add((hashName + "Gender"),
+                claimDataHashtable.Add((hashName + "BirthDate"), ConvertToX12Date(tbBirthdateUB92.Text));
+                claimDataHashtable.Add((hashName + "Gender"),
                                                 ControlManip.GetSafeSelectedValueString(ref ddlSexUB92));
-                submitterHashtable.Add((hashName + "RefIdQual1"), "SY");
-                submitterHashtable.Add((hashName + "RefId1"), tbPatientIDSSNUB92.Text);
-                submitterHashtable.Add((hashName + "RefIdQual2"), "Y4");
-                submitterHashtable.Add((hashName + "RefId2"), tbPropertyAndCasualtyIns.Text);
+                claimDataHashtable.Add((hashName + "RefIdQual1"), "SY");
+                claimDataHashtable.Add((hashName + "RefId1"), tbPatientIDSSNUB92.Text);
+                claimDataHashtable.Add((hashName + "RefIdQual2"), "Y4");
+                claimDataHashtable.Add((hashName + "RefId2"), tbPropertyAndCasualtyIns.Text);
             }
 
             //------------
             hashName = "PayerName-2010BC_";
 
-            submitterHashtable.Add((hashName + "IdQual"), "PI");
+            claimDataHashtable.Add((hashName + "IdQual"), "PI");
             // Index 0 is treated as no selection. A real clearinghouse payer entry is a composite
             // value split on '-': part 1 becomes the payer name and part 2 the payer id. Without a
             // selection, the loaded payer's name is used together with receiverId, which already
             // reflects the payer override.
             if (cbxClearinghousePayerIns.SelectedIndex > 0)
             {
-                submitterHashtable.Add((hashName + "PayerName"), Share.GetCompositeValue(ControlManip.GetSafeSelectedValueString(ref cbxClearinghousePayerIns), '-',1));
-                submitterHashtable.Add((hashName + "Id"), Share.GetCompositeValue(ControlManip.GetSafeSelectedValueString(ref cbxClearinghousePayerIns), '-', 2));
+                claimDataHashtable.Add((hashName + "PayerName"), Share.GetCompositeValue(ControlManip.GetSafeSelectedValueString(ref cbxClearinghousePayerIns), '-',1));
+                claimDataHashtable.Add((hashName + "Id"), Share.GetCompositeValue(ControlManip.GetSafeSelectedValueString(ref cbxClearinghousePayerIns), '-', 2));
             }
             else
             {
-                submitterHashtable.Add((hashName + "PayerName"), sPayerName);
-                submitterHashtable.Add((hashName + "Id"), receiverId);
+                claimDataHashtable.Add((hashName + "PayerName"), sPayerName);
+                claimDataHashtable.Add((hashName + "Id"), receiverId);
             }
             // The payer address always comes from the loaded payer record, even when the name and
             // id come from the clearinghouse list. Each field goes through X12Safe first.
-            submitterHashtable.Add((hashName + "AddressLine1"), X12Safe(payer.Address));
-            submitterHashtable.Add((hashName + "AddressLine2"), X12Safe(payer.Address2));
-            submitterHashtable.Add((hashName + "City"), X12Safe(payer.City));
-            submitterHashtable.Add((hashName + "State"), X12Safe(payer.State));
-            submitterHashtable.Add((hashName + "PostalCode"), X12Safe(payer.Zip));
+            claimDataHashtable.Add((hashName + "AddressLine1"), X12Safe(payer.Address));
+            claimDataHashtable.Add((hashName + "AddressLine2"), X12Safe(payer.Address2));
+            claimDataHashtable.Add((hashName + "City"), X12Safe(payer.City));
+            claimDataHashtable.Add((hashName + "State"), X12Safe(payer.State));
+            claimDataHashtable.Add((hashName + "PostalCode"), X12Safe(payer.Zip));
 
             // The responsible-party keys are added whatever the relationship, so an empty form
             // still produces this loop's keys with empty values.
             hashName = "ResponsiblePartyName-2010BD_"; 
-            submitterHashtable.Add((hashName + "LastName"), tbResponsiblePartyLastNameUB92.Text); 
-            submitterHashtable.Add((hashName + "FirstName"), tbResponsiblePartyFirstNameUB92.Text); 
-            submitterHashtable.Add((hashName + "MiddleName"), tbResponsiblePartyMiddleInitialUB92.Text); 
-            submitterHashtable.Add((hashName + "SuffixName"), tbResponsiblePartySuffixUB92.Text); 
-            submitterHashtable.Add((hashName + "AddressLine1"), tbResponsiblePartyAddressUB92.Text); 
-            submitterHashtable.Add((hashName + "AddressLine2"), tbResponsiblePartyAddress2UB92.Text); 
-            submitterHashtable.Add((hashName + "City"), tbResponsiblePartyCityUB92.Text); 
-            submitterHashtable.Add((hashName + "State"), ControlManip.GetSafeSelectedValueString(ref ddlResponsiblePartyStateUB92)); 
-            submitterHashtable.Add((hashName + "PostalCode"), tbResponsiblePartyZipUB92.Text);
+            claimDataHashtable.Add((hashName + "LastName"), tbResponsiblePartyLastNameUB92.Text); 
+            claimDataHashtable.Add((hashName + "FirstName"), tbResponsiblePartyFirstNameUB92.Text); 
+            claimDataHashtable.Add((hashName + "MiddleName"), tbResponsiblePartyMiddleInitialUB92.Text); 
+            claimDataHashtable.Add((hashName + "SuffixName"), tbResponsiblePartySuffixUB92.Text); 
+            claimDataHashtable.Add((hashName + "AddressLine1"), tbResponsiblePartyAddressUB92.Text); 
+            claimDataHashtable.Add((hashName + "AddressLine2"), tbResponsiblePartyAddress2UB92.Text); 
+            claimDataHashtable.Add((hashName + "City"), tbResponsiblePartyCityUB92.Text); 
+            claimDataHashtable.Add((hashName + "State"), ControlManip.GetSafeSelectedValueString(ref ddlResponsiblePartyStateUB92)); 
+            claimDataHashtable.Add((hashName + "PostalCode"), tbResponsiblePartyZipUB92.Text);
 
             // Only for a patient who is not the subscriber. The patient's own name and
             // payer-assigned id are used here, while the address, birth date, gender, SY and Y4
@@ -307,37 +307,37 @@ namespace GALDANEX.ProviderDesktop
             if (relationshipCode == "1")
             {
                 hashName = "Patient-2000C_";
-                submitterHashtable.Add((hashName + "RelationshipCode"),
+                claimDataHashtable.Add((hashName + "RelationshipCode"),
                                     ControlManip.GetSafeSelectedValueString(ref ddlPatientRelationshipUB92));
 
                 hashName = "Patient-2010CA_";
-                submitterHashtable.Add((hashName + "LastName"), tbPatientNameLastNameUB92.Text);
-                submitterHashtable.Add((hashName + "FirstName"), tbPatientNameFirstNameUB92.Text);
-                submitterHashtable.Add((hashName + "MiddleName"), tbPatientNameMiddleInitialUB92.Text);
-                submitterHashtable.Add((hashName + "SuffixName"), tbPatientNameSuffixUB92.Text);
-                submitterHashtable.Add((hashName + "IdQual"), "MI");
-                submitterHashtable.Add((hashName + "Id"), tbPayerAssignedPatIdUB92.Text);
-                submitterHashtable.Add((hashName + "AddressLine1"), tbPatientAddressUB92.Text);
-                submitterHashtable.Add((hashName + "AddressLine2"), "");
-                submitterHashtable.Add((hashName + "City"), tbPatientCityUB92.Text);
-                submitterHashtable.Add((hashName + "State"),
+                claimDataHashtable.Add((hashName + "LastName"), tbPatientNameLastNameUB92.Text);
+                claimDataHashtable.Add((hashName + "FirstName"), tbPatientNameFirstNameUB92.Text);
+                claimDataHashtable.Add((hashName + "MiddleName"), tbPatientNameMiddleInitialUB92.Text);
+                claimDataHashtable.Add((hashName + "SuffixName"), tbPatientNameSuffixUB92.Text);
+                claimDataHashtable.Add((hashName + "IdQual"), "MI");
+                claimDataHashtable.Add((hashName + "Id"), tbPayerAssignedPatIdUB92.Text);
+                claimDataHashtable.Add((hashName + "AddressLine1"), tbPatientAddressUB92.Text);
+                claimDataHashtable.Add((hashName + "AddressLine2"), "");
+                claimDataHashtable.Add((hashName + "City"), tbPatientCityUB92.Text);
+                claimDataHashtable.Add((hashName + "State"),
                                         ControlManip.GetSafeSelectedValueString(ref ddlPatientStateUB92));
-                submitterHashtable.Add((hashName + "PostalCode"), tbPatientAddressZipUB92.Text);
-                submitterHashtable.Add((hashName + "BirthDate"), ConvertToX12Date(tbBirthdateUB92.Text));
-                submitterHashtable.Add((hashName + "Gender"),
+                claimDataHashtable.Add((hashName + "PostalCode"), tbPatientAddressZipUB92.Text);
+                claimDataHashtable.Add((hashName + "BirthDate"), ConvertToX12Date(tbBirthdateUB92.Text));
+                claimDataHashtable.Add((hashName + "Gender"),
                                         ControlManip.GetSafeSelectedValueString(ref ddlSexUB92));
-                submitterHashtable.Add((hashName + "RefIdQual1"), "SY");
-                submitterHashtable.Add((hashName + "RefId1"), tbPatientIDSSNUB92.Text);
+                claimDataHashtable.Add((hashName + "RefIdQual1"), "SY");
+                claimDataHashtable.Add((hashName + "RefId1"), tbPatientIDSSNUB92.Text);
 
-                submitterHashtable.Add((hashName + "RefIdQual2"), "Y4");
-                submitterHashtable.Add((hashName + "RefId2"), tbPropertyAndCasualtyIns.Text);
+                claimDataHashtable.Add((hashName + "RefIdQual2"), "Y4");
+                claimDataHashtable.Add((hashName + "RefId2"), tbPropertyAndCasualtyIns.Text);
             }
 
             // From here to the service lines, hashName is mostly "Claim-2300_". The home-health
             // block changes it and sets it back, and the provider and COB loops change it again;
             // it is reset before the total is written.
             hashName = "Claim-2300_";
-            submitterHashtable.Add((hashName + "PatientAccountNumber"), tbPatientControlNumberUB92.Text);
+            claimDataHashtable.Add((hashName + "PatientAccountNumber"), tbPatientControlNumberUB92.Text);
             
             // The bill type is split by character. For example, "131" gives FacilityTypeCode "13"
             // and ClaimFrequencyCode "1". Characters after the third are ignored, and with fewer
@@ -346,9 +346,9 @@ namespace GALDANEX.ProviderDesktop
             if (billTypeChars.Length >= 3)
             {
 
-                submitterHashtable.Add((hashName + "FacilityTypeCode"),
+                claimDataHashtable.Add((hashName + "FacilityTypeCode"),
                                        billTypeChars[0].ToString() + billTypeChars[1].ToString());
-                submitterHashtable.Add((hashName + "ClaimFrequencyCode"), billTypeChars[2].ToString());
+                claimDataHashtable.Add((hashName + "ClaimFrequencyCode"), billTypeChars[2].ToString());
             }
 
             // The radio button is read directly. Anything other than "Yes" checked, including
@@ -358,7 +358,7 @@ namespace GALDANEX.ProviderDesktop
             {
                 signatureOnFile = "Y";
             }
-            submitterHashtable.Add((hashName + "ProviderSignatureOnFile"), signatureOnFile);
+            claimDataHashtable.Add((hashName + "ProviderSignatureOnFile"), signatureOnFile);
 
             // Checked gives "A"; unchecked gives "C".
             var acceptMedicareAssignment = "C";
@@ -366,18 +366,18 @@ namespace GALDANEX.ProviderDesktop
             {
                 acceptMedicareAssignment = "A";
             }
-            submitterHashtable.Add((hashName + "AcceptMedicareAssignment"), acceptMedicareAssignment);
-            submitterHashtable.Add((hashName + "AssignmentOfBenefitsInd"),
+            claimDataHashtable.Add((hashName + "AcceptMedicareAssignment"), acceptMedicareAssignment);
+            claimDataHashtable.Add((hashName + "AssignmentOfBenefitsInd"),
                                                 ControlManip.GetSafeSelectedValueString(ref ddlAssignmentBenefitsUB92));
-            submitterHashtable.Add((hashName + "ReleaseOfInformationCode"),
+            claimDataHashtable.Add((hashName + "ReleaseOfInformationCode"),
                                                 ControlManip.GetSafeSelectedValueString(ref ddlRelInfoUB92));
             // These claim fields are always sent empty, and the EOB indicator is always "N".
-            submitterHashtable.Add((hashName + "PatientSignatureSourceCode"), "");
-            submitterHashtable.Add((hashName + "RelatedCausesCode1"), "");
-            submitterHashtable.Add((hashName + "RelatedCausesCode2"), "");
-            submitterHashtable.Add((hashName + "RelatedCausesCode3"), "");
-            submitterHashtable.Add((hashName + "AutoAccidentState"), "");
-            submitterHashtable.Add((hashName + "@EOBIndicator"), "N");
+            claimDataHashtable.Add((hashName + "PatientSignatureSourceCode"), "");
+            claimDataHashtable.Add((hashName + "RelatedCausesCode1"), "");
+            claimDataHashtable.Add((hashName + "RelatedCausesCode2"), "");
+            claimDataHashtable.Add((hashName + "RelatedCausesCode3"), "");
+            claimDataHashtable.Add((hashName + "AutoAccidentState"), "");
+            claimDataHashtable.Add((hashName + "@EOBIndicator"), "N");
 
             //DTP... DHR ...
             j = 0;
@@ -386,7 +386,7 @@ namespace GALDANEX.ProviderDesktop
             // numbering. The discharge hour is sent with "00" added after the text as typed.
             if (tbDHRUB92.Text.Trim() != String.Empty)
             {
-                AddHashtableLoopSegment(ref submitterHashtable,
+                AddHashtableLoopSegment(ref claimDataHashtable,
                                         ref j,
                                         hashName,
                                         "DatePeriodQual",
@@ -409,7 +409,7 @@ namespace GALDANEX.ProviderDesktop
                     serviceLineDateTo = serviceLineDateTo + "-" 
                                         + ConvertToX12Date(tbStatementPeriodThroughUB92.Text);
                 }
-                AddHashtableLoopSegment(ref submitterHashtable
+                AddHashtableLoopSegment(ref claimDataHashtable
                                         , ref j
                                         , hashName
                                         , "DatePeriodQual"
@@ -474,7 +474,7 @@ namespace GALDANEX.ProviderDesktop
                 
                // This call uses the overload with a DateType key, so the admission segment carries
                // its own date qualifier as well as the period.
-               AddHashtableLoopSegment(ref submitterHashtable
+               AddHashtableLoopSegment(ref claimDataHashtable
                                        , ref j
                                        , hashName
                                        , "DatePeriodQual"
@@ -487,9 +487,9 @@ namespace GALDANEX.ProviderDesktop
             }
 
             // Admission type, source and patient status are copied as typed, even when empty.
-            submitterHashtable.Add((hashName + "Admission"), tbAdmissionTypeUB92.Text);
-            submitterHashtable.Add((hashName + "AdmissionSource"), tbAdmissionSrcUB92.Text);
-            submitterHashtable.Add((hashName + "PatientStatus"), tbSTATUB92.Text);
+            claimDataHashtable.Add((hashName + "Admission"), tbAdmissionTypeUB92.Text);
+            claimDataHashtable.Add((hashName + "AdmissionSource"), tbAdmissionSrcUB92.Text);
+            claimDataHashtable.Add((hashName + "PatientStatus"), tbSTATUB92.Text);
 
             //SVC .. Paperwork
             if (_frmPaperworkClaimUb92 != null)
@@ -507,10 +507,10 @@ namespace GALDANEX.ProviderDesktop
                         pwkcount++;
                         var pwkindex = pwkcount.ToString();
 
-                        submitterHashtable.Add((hashName + "PwkTypeCode" + pwkindex), 
+                        claimDataHashtable.Add((hashName + "PwkTypeCode" + pwkindex), 
                            _frmPaperworkClaimUb92.GetDataGridValue(_frmPaperworkClaimUb92.AttathmentTypeColumnName, rowIndex));
 
-                        submitterHashtable.Add((hashName + "PwkTransmissionCode" + pwkindex), 
+                        claimDataHashtable.Add((hashName + "PwkTransmissionCode" + pwkindex), 
                             _frmPaperworkClaimUb92.GetDataGridValue(_frmPaperworkClaimUb92.TransmissionMethodColumnName, rowIndex));
 
                         var attachmentControlNumber = _frmPaperworkClaimUb92.GetDataGridValue(_frmPaperworkClaimUb92.AttachmentControlNumberColumnName, rowIndex);
@@ -520,8 +520,8 @@ namespace GALDANEX.ProviderDesktop
                         if (attachmentControlNumber != string.Empty)
                         {
 
-                            submitterHashtable.Add((hashName + "PwkIdQual" + pwkindex), "AC");
-                            submitterHashtable.Add((hashName + "PwkId" + pwkindex), attachmentControlNumber);
+                            claimDataHashtable.Add((hashName + "PwkIdQual" + pwkindex), "AC");
+                            claimDataHashtable.Add((hashName + "PwkId" + pwkindex), attachmentControlNumber);
                         }
                     }
 
@@ -531,7 +531,7 @@ namespace GALDANEX.ProviderDesktop
             l = 0;
             // Both amount segments read tbEstAmountDue1UB92. This call writes it with qualifier
             // C5, and the next call writes it with F3.
-            AddHashtableLoopSegment(ref submitterHashtable,
+            AddHashtableLoopSegment(ref claimDataHashtable,
                                         ref l,
                                         hashName,
                                         "AmountQual",
@@ -539,7 +539,7 @@ namespace GALDANEX.ProviderDesktop
                                         "Amount",
                                         tbEstAmountDue1UB92.Text);
 
-            AddHashtableLoopSegment(ref submitterHashtable,
+            AddHashtableLoopSegment(ref claimDataHashtable,
                                         ref l,
                                         hashName,
                                         "AmountQual",
@@ -548,21 +548,21 @@ namespace GALDANEX.ProviderDesktop
                                         tbEstAmountDue1UB92.Text);
             //REF...
             k = 0;
-            AddHashtableLoopSegment(ref submitterHashtable, 
+            AddHashtableLoopSegment(ref claimDataHashtable, 
                                         ref k, 
                                         hashName, 
                                         "RefIdQual", 
                                         "F8", 
                                         "RefId", 
                                         tbClaimNumberUB92.Text);
-            AddHashtableLoopSegment(ref submitterHashtable,
+            AddHashtableLoopSegment(ref claimDataHashtable,
                                         ref k,
                                         hashName,
                                         "RefIdQual",
                                         ControlManip.GetSafeSelectedValueString(ref ddlTreatmentCodesUB92),
                                         "RefId",
                                         tbTreatmentCodesUB92.Text);
-            AddHashtableLoopSegment(ref submitterHashtable,
+            AddHashtableLoopSegment(ref claimDataHashtable,
                                         ref k,
                                         hashName,
                                         "RefIdQual",
@@ -570,8 +570,8 @@ namespace GALDANEX.ProviderDesktop
                                         "RefId",
                                         tbMedicalRecordNoUB92.Text);
             // The remark qualifier and text are always added, even when both are empty.
-            submitterHashtable.Add((hashName + "ClaimNoteQual"), ControlManip.GetSafeSelectedValueString(ref ddlRemarksUB92));
-            submitterHashtable.Add((hashName + "ClaimNote"), tbRemarksUB92.Text);
+            claimDataHashtable.Add((hashName + "ClaimNoteQual"), ControlManip.GetSafeSelectedValueString(ref ddlRemarksUB92));
+            claimDataHashtable.Add((hashName + "ClaimNote"), tbRemarksUB92.Text);
 
             //HI.. Diagnosis codes
             var tmpDiagCodeQualifier = rbICD9_Institutional.Checked ? "BK" : "ABK";
@@ -603,27 +603,27 @@ namespace GALDANEX.ProviderDesktop
             // "25000". Empty text boxes add no key, so the numbered slots can have gaps.
             if (tbPrinDiagCodeUB92.Text != String.Empty)
             {
-                submitterHashtable.Add((hashName + "PrincipalDiagnosisCodeQual"), tmpDiagCodeQualifier);
-                submitterHashtable.Add((hashName + "PrincipalDiagnosisCode"), tbPrinDiagCodeUB92.Text.Replace(".", ""));
+                claimDataHashtable.Add((hashName + "PrincipalDiagnosisCodeQual"), tmpDiagCodeQualifier);
+                claimDataHashtable.Add((hashName + "PrincipalDiagnosisCode"), tbPrinDiagCodeUB92.Text.Replace(".", ""));
             }
             // The admitting diagnosis always takes slot 1 and the E-code slot 2, whether or not
             // the other one is filled.
             if (tbADMDiagCodeUB92.Text != String.Empty)
             {
-                submitterHashtable.Add((hashName + "DiagnosisCodeQual1"), tmpADMDiagQualifier);
-                submitterHashtable.Add((hashName + "DiagnosisCode1"), tbADMDiagCodeUB92.Text.Replace(".", ""));
+                claimDataHashtable.Add((hashName + "DiagnosisCodeQual1"), tmpADMDiagQualifier);
+                claimDataHashtable.Add((hashName + "DiagnosisCode1"), tbADMDiagCodeUB92.Text.Replace(".", ""));
             }
             if (tbECodeUB92.Text != String.Empty)
             {
-                submitterHashtable.Add((hashName + "DiagnosisCodeQual2"), tmpECodeQualifier);
-                submitterHashtable.Add((hashName + "DiagnosisCode2"), tbECodeUB92.Text.Replace(".", ""));
+                claimDataHashtable.Add((hashName + "DiagnosisCodeQual2"), tmpECodeQualifier);
+                claimDataHashtable.Add((hashName + "DiagnosisCode2"), tbECodeUB92.Text.Replace(".", ""));
             }
             // The test reads the drop-down again, not tmpPCCode. The value written as DRGCode is
             // tmpPCCode, which for BQ may already have been rewritten above.
             if (ControlManip.GetSafeSelectedValueString(ref ddlPCCodeUB92) != String.Empty)
             {
-                submitterHashtable.Add((hashName + "DRGCodeQual"), "DR");
-                submitterHashtable.Add((hashName + "DRGCode"), tmpPCCode);
+                claimDataHashtable.Add((hashName + "DRGCodeQual"), "DR");
+                claimDataHashtable.Add((hashName + "DRGCode"), tmpPCCode);
             }
 
             // Each other-diagnosis box is tied to a fixed slot, 1 to 8. An empty box leaves its
@@ -631,67 +631,67 @@ namespace GALDANEX.ProviderDesktop
             if (tbDiagCode68UB92.Text != string.Empty)
             {
 
-                submitterHashtable.Add((hashName + "OtherDiagnosisCodeQual1"), tmpOtherDiagQualifier);
-                submitterHashtable.Add((hashName + "OtherDiagnosisCode1"), tbDiagCode68UB92.Text.Replace(".",""));
+                claimDataHashtable.Add((hashName + "OtherDiagnosisCodeQual1"), tmpOtherDiagQualifier);
+                claimDataHashtable.Add((hashName + "OtherDiagnosisCode1"), tbDiagCode68UB92.Text.Replace(".",""));
             }
             if (tbDiagCode69UB92.Text != string.Empty)
             {
 
-                submitterHashtable.Add((hashName + "OtherDiagnosisCodeQual2"), tmpOtherDiagQualifier);
-                submitterHashtable.Add((hashName + "OtherDiagnosisCode2"), tbDiagCode69UB92.Text.Replace(".", ""));
+                claimDataHashtable.Add((hashName + "OtherDiagnosisCodeQual2"), tmpOtherDiagQualifier);
+                claimDataHashtable.Add((hashName + "OtherDiagnosisCode2"), tbDiagCode69UB92.Text.Replace(".", ""));
             }
             if (tbDiagCode70UB92.Text != string.Empty)
             {
 
-                submitterHashtable.Add((hashName + "OtherDiagnosisCodeQual3"), tmpOtherDiagQualifier);
-                submitterHashtable.Add((hashName + "OtherDiagnosisCode3"), tbDiagCode70UB92.Text.Replace(".", ""));
+                claimDataHashtable.Add((hashName + "OtherDiagnosisCodeQual3"), tmpOtherDiagQualifier);
+                claimDataHashtable.Add((hashName + "OtherDiagnosisCode3"), tbDiagCode70UB92.Text.Replace(".", ""));
             }
             if (tbDiagCode71UB92.Text != string.Empty)
             {
 
-                submitterHashtable.Add((hashName + "OtherDiagnosisCodeQual4"), tmpOtherDiagQualifier);
-                submitterHashtable.Add((hashName + "OtherDiagnosisCode4"), tbDiagCode71UB92.Text.Replace(".", ""));
+                claimDataHashtable.Add((hashName + "OtherDiagnosisCodeQual4"), tmpOtherDiagQualifier);
+                claimDataHashtable.Add((hashName + "OtherDiagnosisCode4"), tbDiagCode71UB92.Text.Replace(".", ""));
             }
 
             if (tbDiagCode72UB92.Text != string.Empty)
             {
 
-                submitterHashtable.Add((hashName + "OtherDiagnosisCodeQual5"), tmpOtherDiagQualifier);
-                submitterHashtable.Add((hashName + "OtherDiagnosisCode5"), tbDiagCode72UB92.Text.Replace(".", ""));
+                claimDataHashtable.Add((hashName + "OtherDiagnosisCodeQual5"), tmpOtherDiagQualifier);
+                claimDataHashtable.Add((hashName + "OtherDiagnosisCode5"), tbDiagCode72UB92.Text.Replace(".", ""));
             }
             if (tbDiagCode73UB92.Text != string.Empty)
             {
 
-                submitterHashtable.Add((hashName + "OtherDiagnosisCodeQual6"), tmpOtherDiagQualifier);
-                submitterHashtable.Add((hashName + "OtherDiagnosisCode6"), tbDiagCode73UB92.Text.Replace(".", ""));
+                claimDataHashtable.Add((hashName + "OtherDiagnosisCodeQual6"), tmpOtherDiagQualifier);
+                claimDataHashtable.Add((hashName + "OtherDiagnosisCode6"), tbDiagCode73UB92.Text.Replace(".", ""));
             }
             if (tbDiagCode74UB92.Text != string.Empty)
             {
 
-                submitterHashtable.Add((hashName + "OtherDiagnosisCodeQual7"), tmpOtherDiagQualifier);
-                submitterHashtable.Add((hashName + "OtherDiagnosisCode7"), tbDiagCode74UB92.Text.Replace(".", ""));
+                claimDataHashtable.Add((hashName + "OtherDiagnosisCodeQual7"), tmpOtherDiagQualifier);
+                claimDataHashtable.Add((hashName + "OtherDiagnosisCode7"), tbDiagCode74UB92.Text.Replace(".", ""));
             }
             if (tbDiagCode75UB92.Text != string.Empty)
             {
 
-                submitterHashtable.Add((hashName + "OtherDiagnosisCodeQual8"), tmpOtherDiagQualifier);
-                submitterHashtable.Add((hashName + "OtherDiagnosisCode8"), tbDiagCode75UB92.Text.Replace(".", ""));
+                claimDataHashtable.Add((hashName + "OtherDiagnosisCodeQual8"), tmpOtherDiagQualifier);
+                claimDataHashtable.Add((hashName + "OtherDiagnosisCode8"), tbDiagCode75UB92.Text.Replace(".", ""));
             }
             //Proc..
             //Prinipal Procedure Information
 
             if (tmpDrgQualifier != String.Empty)
             {
-                submitterHashtable.Add((hashName + "PrincipalProcedureCodeQual"), (tmpDrgQualifier));
-                submitterHashtable.Add((hashName + "PrincipalProcedureCode"), tbPrincipalProcCodeUB92.Text.Replace(".", ""));
+                claimDataHashtable.Add((hashName + "PrincipalProcedureCodeQual"), (tmpDrgQualifier));
+                claimDataHashtable.Add((hashName + "PrincipalProcedureCode"), tbPrincipalProcCodeUB92.Text.Replace(".", ""));
                 // The date qualifier is always "D8". The date is parsed with the program's
                 // DateFormat setting and written as yyyyMMdd.
                 if (tbPrincipalProcDateUB92.Text.Trim() != String.Empty)
                 {
-                    submitterHashtable.Add((hashName + "PrincipalProcedureDateQual"), "D8");
+                    claimDataHashtable.Add((hashName + "PrincipalProcedureDateQual"), "D8");
 
                     var selectedDate = GALDANEXDateFormatProvider.ToDateTime(dateFormat, tbPrincipalProcDateUB92.Text);
-                    submitterHashtable.Add((hashName + "PrincipalProcedureDate"),
+                    claimDataHashtable.Add((hashName + "PrincipalProcedureDate"),
                                                            selectedDate.ToString("yyyyMMdd"));
                 }
             }
@@ -700,16 +700,16 @@ namespace GALDANEX.ProviderDesktop
             {
                 // Every other-procedure code takes tmpPCCode as its qualifier, meaning the
                 // drop-down value as changed by the BQ case.
-                submitterHashtable.Add((hashName + "OtherProcedureCodeQual1"), (tmpPCCode));
-                submitterHashtable.Add((hashName + "OtherProcedureCode1"),tbOtherProcCode1UB92.Text.Replace(".",""));
+                claimDataHashtable.Add((hashName + "OtherProcedureCodeQual1"), (tmpPCCode));
+                claimDataHashtable.Add((hashName + "OtherProcedureCode1"),tbOtherProcCode1UB92.Text.Replace(".",""));
                 if (tbOtherProcDate1UB92.Text.Trim() != String.Empty)
                 {
                     // The date key is added only when the date box is not blank. Without it, the
                     // code is sent with no date.
-                    submitterHashtable.Add((hashName + "OtherProcedureDateCode1"), "D8");
+                    claimDataHashtable.Add((hashName + "OtherProcedureDateCode1"), "D8");
 
                     var selectedDate = GALDANEXDateFormatProvider.ToDateTime(dateFormat, tbOtherProcDate1UB92.Text);
-                    submitterHashtable.Add((hashName + "OtherProcedureDate1"),
+                    claimDataHashtable.Add((hashName + "OtherProcedureDate1"),
                                                 selectedDate.ToString("yyyyMMdd"));
                 }
             }
@@ -717,28 +717,28 @@ namespace GALDANEX.ProviderDesktop
             //Other Procedure Information #2
             if (tbOtherProcCode2UB92.Text != String.Empty)
             {
-                submitterHashtable.Add((hashName + "OtherProcedureCodeQual2"), (tmpPCCode));
-                submitterHashtable.Add((hashName + "OtherProcedureCode2"), tbOtherProcCode2UB92.Text.Replace(".", ""));
+                claimDataHashtable.Add((hashName + "OtherProcedureCodeQual2"), (tmpPCCode));
+                claimDataHashtable.Add((hashName + "OtherProcedureCode2"), tbOtherProcCode2UB92.Text.Replace(".", ""));
                 if (tbOtherProcDate2UB92.Text.Trim() != String.Empty)
                 {
-                    submitterHashtable.Add((hashName + "OtherProcedureDateCode2"), "D8");
+                    claimDataHashtable.Add((hashName + "OtherProcedureDateCode2"), "D8");
 
                     var selectedDate = GALDANEXDateFormatProvider.ToDateTime(dateFormat, tbOtherProcDate2UB92.Text);
-                    submitterHashtable.Add((hashName + "OtherProcedureDate2"),
+                    claimDataHashtable.Add((hashName + "OtherProcedureDate2"),
                                                 selectedDate.ToString("yyyyMMdd"));
                 }
             }
             //Other Procedure Information #3
             if (tbOtherProcCode3UB92.Text != String.Empty)
             {
-                submitterHashtable.Add((hashName + "OtherProcedureCodeQual3"), (tmpPCCode));
-                submitterHashtable.Add((hashName + "OtherProcedureCode3"), tbOtherProcCode3UB92.Text.Replace(".", ""));
+                claimDataHashtable.Add((hashName + "OtherProcedureCodeQual3"), (tmpPCCode));
+                claimDataHashtable.Add((hashName + "OtherProcedureCode3"), tbOtherProcCode3UB92.Text.Replace(".", ""));
                 if (tbOtherProcDate3UB92.Text.Trim() != String.Empty)
                 {
-                    submitterHashtable.Add((hashName + "OtherProcedureDateCode3"), "D8");
+                    claimDataHashtable.Add((hashName + "OtherProcedureDateCode3"), "D8");
 
                     var selectedDate = GALDANEXDateFormatProvider.ToDateTime(dateFormat, tbOtherProcDate3UB92.Text);
-                    submitterHashtable.Add((hashName + "OtherProcedureDate3"),
+                    claimDataHashtable.Add((hashName + "OtherProcedureDate3"),
                                                 selectedDate.ToString("yyyyMMdd"));
                 }
             }
@@ -746,28 +746,28 @@ namespace GALDANEX.ProviderDesktop
             //Other Procedure Information #4
             if (tbOtherProcCode4UB92.Text != String.Empty)
             {
-                submitterHashtable.Add((hashName + "OtherProcedureCodeQual4"), (tmpPCCode));
-                submitterHashtable.Add((hashName + "OtherProcedureCode4"), tbOtherProcCode4UB92.Text.Replace(".", ""));
+                claimDataHashtable.Add((hashName + "OtherProcedureCodeQual4"), (tmpPCCode));
+                claimDataHashtable.Add((hashName + "OtherProcedureCode4"), tbOtherProcCode4UB92.Text.Replace(".", ""));
                 if (tbOtherProcDate4UB92.Text.Trim() != String.Empty)
                 {
-                    submitterHashtable.Add((hashName + "OtherProcedureDateCode4"), "D8");
+                    claimDataHashtable.Add((hashName + "OtherProcedureDateCode4"), "D8");
 
                     // Procedure dates 4 and 5 are converted with ConvertToX12Date. Dates 1 to 3
                     // are parsed with the DateFormat setting.
-                    submitterHashtable.Add((hashName + "OtherProcedureDate4"),
+                    claimDataHashtable.Add((hashName + "OtherProcedureDate4"),
                                         ConvertToX12Date(tbOtherProcDate4UB92.Text));
                 }
             }
             //Other Procedure Information #5
             if (tbOtherProcCode5UB92.Text != String.Empty)
             {
-                submitterHashtable.Add((hashName + "OtherProcedureCodeQual5"), (tmpPCCode));
-                submitterHashtable.Add((hashName + "OtherProcedureCode5"), tbOtherProcCode5UB92.Text.Replace(".", ""));
+                claimDataHashtable.Add((hashName + "OtherProcedureCodeQual5"), (tmpPCCode));
+                claimDataHashtable.Add((hashName + "OtherProcedureCode5"), tbOtherProcCode5UB92.Text.Replace(".", ""));
                 if (tbOtherProcDate5UB92.Text.Trim() != String.Empty)
                 {
-                    submitterHashtable.Add((hashName + "OtherProcedureDateCode5"), "D8");
+                    claimDataHashtable.Add((hashName + "OtherProcedureDateCode5"), "D8");
 
-                    submitterHashtable.Add((hashName + "OtherProcedureDate5"),
+                    claimDataHashtable.Add((hashName + "OtherProcedureDate5"),
                                            ConvertToX12Date(tbOtherProcDate5UB92.Text));
                 }
             }
@@ -776,7 +776,7 @@ namespace GALDANEX.ProviderDesktop
             l = 0;
             if (tbOccurrence32CodeUB92.Text != String.Empty)
             {
-                AddHashtableLoopOccurrenceSegment(ref submitterHashtable,
+                AddHashtableLoopOccurrenceSegment(ref claimDataHashtable,
                                                   ref l,
                                                   hashName,
                                                   "BH",
@@ -786,7 +786,7 @@ namespace GALDANEX.ProviderDesktop
             }
             if (tbOccurrence32Code2UB92.Text != String.Empty)
             {
-                AddHashtableLoopOccurrenceSegment(ref submitterHashtable,
+                AddHashtableLoopOccurrenceSegment(ref claimDataHashtable,
                                                   ref l,
                                                   hashName,
                                                   "BH",
@@ -796,7 +796,7 @@ namespace GALDANEX.ProviderDesktop
             }
             if (tbOccurrence33CodeUB92.Text != String.Empty)
             {
-                AddHashtableLoopOccurrenceSegment(ref submitterHashtable,
+                AddHashtableLoopOccurrenceSegment(ref claimDataHashtable,
                                                   ref l,
                                                   hashName,
                                                   "BH",
@@ -806,7 +806,7 @@ namespace GALDANEX.ProviderDesktop
             }
             if (tbOccurrence33Code2UB92.Text != String.Empty)
             {
-                AddHashtableLoopOccurrenceSegment(ref submitterHashtable,
+                AddHashtableLoopOccurrenceSegment(ref claimDataHashtable,
                                                   ref l,
                                                   hashName,
                                                   "BH",
@@ -816,7 +816,7 @@ namespace GALDANEX.ProviderDesktop
             }
             if (tbOccurrence34CodeUB92.Text != String.Empty)
             {
-                AddHashtableLoopOccurrenceSegment(ref submitterHashtable,
+                AddHashtableLoopOccurrenceSegment(ref claimDataHashtable,
                                                   ref l,
                                                   hashName,
                                                   "BH",
@@ -826,7 +826,7 @@ namespace GALDANEX.ProviderDesktop
             }
             if (tbOccurrence34Code2UB92.Text != String.Empty)
             {
-                AddHashtableLoopOccurrenceSegment(ref submitterHashtable,
+                AddHashtableLoopOccurrenceSegment(ref claimDataHashtable,
                                                   ref l,
                                                   hashName,
                                                   "BH",
@@ -836,7 +836,7 @@ namespace GALDANEX.ProviderDesktop
             }
             if (tbOccurrence35CodeUB92.Text != String.Empty)
             {
-                AddHashtableLoopOccurrenceSegment(ref submitterHashtable,
+                AddHashtableLoopOccurrenceSegment(ref claimDataHashtable,
                                                   ref l,
                                                   hashName,
                                                   "BH",
@@ -846,7 +846,7 @@ namespace GALDANEX.ProviderDesktop
             }
             if (tbOccurrence35Code2UB92.Text != String.Empty)
             {
-                AddHashtableLoopOccurrenceSegment(ref submitterHashtable,
+                AddHashtableLoopOccurrenceSegment(ref claimDataHashtable,
                                                   ref l,
                                                   hashName,
                                                   "BH",
@@ -875,10 +875,10 @@ namespace GALDANEX.ProviderDesktop
                 // These keys start with a lower-case "occurrenceSpan" while the date-code key
                 // starts with an upper-case letter. This makes no difference here, because the
                 // table's keys ignore case.
-                submitterHashtable.Add((hashName + "occurrenceSpanCodeQual1"), "BI");
-                submitterHashtable.Add((hashName + "occurrenceSpanCode1"), tbOccurrenceSpanCodeUB92.Text);
-                submitterHashtable.Add((hashName + "OccurrenceSpanDateCode1"), "RD8");
-                submitterHashtable.Add((hashName + "occurrenceSpanDate1"), serviceLineDateTo);
+                claimDataHashtable.Add((hashName + "occurrenceSpanCodeQual1"), "BI");
+                claimDataHashtable.Add((hashName + "occurrenceSpanCode1"), tbOccurrenceSpanCodeUB92.Text);
+                claimDataHashtable.Add((hashName + "OccurrenceSpanDateCode1"), "RD8");
+                claimDataHashtable.Add((hashName + "occurrenceSpanDate1"), serviceLineDateTo);
             }
 
             if (tbOccurrenceSpanCode2UB92.Text != String.Empty)
@@ -889,10 +889,10 @@ namespace GALDANEX.ProviderDesktop
                 {
                     serviceLineDateTo = serviceLineDateTo + "-" + ConvertToX12Date(tbOccurrenceSpanThroughDate2UB92.Text);
                 }
-                submitterHashtable.Add((hashName + "occurrenceSpanCodeQual2"), "BI");
-                submitterHashtable.Add((hashName + "occurrenceSpanCode2"), tbOccurrenceSpanCode2UB92.Text);
-                submitterHashtable.Add((hashName + "OccurrenceSpanDateCode2"), "RD8");
-                submitterHashtable.Add((hashName + "occurrenceSpanDate2"), serviceLineDateTo);
+                claimDataHashtable.Add((hashName + "occurrenceSpanCodeQual2"), "BI");
+                claimDataHashtable.Add((hashName + "occurrenceSpanCode2"), tbOccurrenceSpanCode2UB92.Text);
+                claimDataHashtable.Add((hashName + "OccurrenceSpanDateCode2"), "RD8");
+                claimDataHashtable.Add((hashName + "occurrenceSpanDate2"), serviceLineDateTo);
             }
             //HI.. Value codes
             if(tbValueCodes39Code1UB92.Text!=string.Empty)
@@ -901,118 +901,118 @@ namespace GALDANEX.ProviderDesktop
                 // field 40 uses 5 to 8 and field 41 uses 9 to 12. An empty code leaves its slot
                 // out. The amount is sent as typed, with no numeric check, and is included even
                 // when empty as long as the code is filled.
-                submitterHashtable.Add((hashName + "ValueCodeQual1"), "BE");
-                submitterHashtable.Add((hashName + "ValueCode1"), tbValueCodes39Code1UB92.Text);
-                submitterHashtable.Add((hashName + "ValueAmount1"), tbValueCodes39Amount1UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueCodeQual1"), "BE");
+                claimDataHashtable.Add((hashName + "ValueCode1"), tbValueCodes39Code1UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueAmount1"), tbValueCodes39Amount1UB92.Text);
             }
             if(tbValueCodes39Code2UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "ValueCodeQual2"), "BE");
-                submitterHashtable.Add((hashName + "ValueCode2"), tbValueCodes39Code2UB92.Text);
-                submitterHashtable.Add((hashName + "ValueAmount2"), tbValueCodes39Amount2UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueCodeQual2"), "BE");
+                claimDataHashtable.Add((hashName + "ValueCode2"), tbValueCodes39Code2UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueAmount2"), tbValueCodes39Amount2UB92.Text);
             }
             if(tbValueCodes39Code3UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "ValueCodeQual3"), "BE");
-                submitterHashtable.Add((hashName + "ValueCode3"), tbValueCodes39Code3UB92.Text);
-                submitterHashtable.Add((hashName + "ValueAmount3"), tbValueCodes39Amount3UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueCodeQual3"), "BE");
+                claimDataHashtable.Add((hashName + "ValueCode3"), tbValueCodes39Code3UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueAmount3"), tbValueCodes39Amount3UB92.Text);
             }
             if(tbValueCodes39Code4UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "ValueCodeQual4"), "BE");
-                submitterHashtable.Add((hashName + "ValueCode4"), tbValueCodes39Code4UB92.Text);
-                submitterHashtable.Add((hashName + "ValueAmount4"), tbValueCodes39Amount4UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueCodeQual4"), "BE");
+                claimDataHashtable.Add((hashName + "ValueCode4"), tbValueCodes39Code4UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueAmount4"), tbValueCodes39Amount4UB92.Text);
             }
             if(tbValueCodes40Code1UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "ValueCodeQual5"), "BE");
-                submitterHashtable.Add((hashName + "ValueCode5"), tbValueCodes40Code1UB92.Text);
-                submitterHashtable.Add((hashName + "ValueAmount5"), tbValueCodes40Amount1UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueCodeQual5"), "BE");
+                claimDataHashtable.Add((hashName + "ValueCode5"), tbValueCodes40Code1UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueAmount5"), tbValueCodes40Amount1UB92.Text);
             }
             if(tbValueCodes40Code2UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "ValueCodeQual6"), "BE");
-                submitterHashtable.Add((hashName + "ValueCode6"), tbValueCodes40Code2UB92.Text);
-                submitterHashtable.Add((hashName + "ValueAmount6"), tbValueCodes40Amount2UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueCodeQual6"), "BE");
+                claimDataHashtable.Add((hashName + "ValueCode6"), tbValueCodes40Code2UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueAmount6"), tbValueCodes40Amount2UB92.Text);
             }
             if(tbValueCodes40Code3UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "ValueCodeQual7"), "BE");
-                submitterHashtable.Add((hashName + "ValueCode7"), tbValueCodes40Code3UB92.Text);
-                submitterHashtable.Add((hashName + "ValueAmount7"), tbValueCodes40Amount3UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueCodeQual7"), "BE");
+                claimDataHashtable.Add((hashName + "ValueCode7"), tbValueCodes40Code3UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueAmount7"), tbValueCodes40Amount3UB92.Text);
             }
             if(tbValueCodes40Code4UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "ValueCodeQual8"), "BE");
-                submitterHashtable.Add((hashName + "ValueCode8"), tbValueCodes40Code4UB92.Text);
-                submitterHashtable.Add((hashName + "ValueAmount8"), tbValueCodes40Amount4UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueCodeQual8"), "BE");
+                claimDataHashtable.Add((hashName + "ValueCode8"), tbValueCodes40Code4UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueAmount8"), tbValueCodes40Amount4UB92.Text);
             }
             if(tbValueCodes41Code1UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "ValueCodeQual9"), "BE");
-                submitterHashtable.Add((hashName + "ValueCode9"), tbValueCodes41Code1UB92.Text);
-                submitterHashtable.Add((hashName + "ValueAmount9"), tbValueCodes41Amount1UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueCodeQual9"), "BE");
+                claimDataHashtable.Add((hashName + "ValueCode9"), tbValueCodes41Code1UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueAmount9"), tbValueCodes41Amount1UB92.Text);
             }
             if(tbValueCodes41Code2UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "ValueCodeQual10"), "BE");
-                submitterHashtable.Add((hashName + "ValueCode10"), tbValueCodes41Code2UB92.Text);
-                submitterHashtable.Add((hashName + "ValueAmount10"), tbValueCodes41Amount2UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueCodeQual10"), "BE");
+                claimDataHashtable.Add((hashName + "ValueCode10"), tbValueCodes41Code2UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueAmount10"), tbValueCodes41Amount2UB92.Text);
             }
             if(tbValueCodes41Code3UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "ValueCodeQual11"), "BE");
-                submitterHashtable.Add((hashName + "ValueCode11"), tbValueCodes41Code3UB92.Text);
-                submitterHashtable.Add((hashName + "ValueAmount11"), tbValueCodes41Amount3UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueCodeQual11"), "BE");
+                claimDataHashtable.Add((hashName + "ValueCode11"), tbValueCodes41Code3UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueAmount11"), tbValueCodes41Amount3UB92.Text);
             }
             if(tbValueCodes41Code4UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "ValueCodeQual12"), "BE");
-                submitterHashtable.Add((hashName + "ValueCode12"), tbValueCodes41Code4UB92.Text);
-                submitterHashtable.Add((hashName + "ValueAmount12"), tbValueCodes41Amount4UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueCodeQual12"), "BE");
+                claimDataHashtable.Add((hashName + "ValueCode12"), tbValueCodes41Code4UB92.Text);
+                claimDataHashtable.Add((hashName + "ValueAmount12"), tbValueCodes41Amount4UB92.Text);
             }
             //CondCd
             if(tbConditionCode24UB92.Text!=string.Empty)
             {
                 // Condition codes are tied to fixed slots the same way: the boxes for fields 24 to
                 // 30 go into slots 1 to 7 and are all sent with qualifier "BG".
-                submitterHashtable.Add((hashName + "ConditionCodeQual1"), "BG");
-                submitterHashtable.Add((hashName + "ConditionCode1"), tbConditionCode24UB92.Text);
+                claimDataHashtable.Add((hashName + "ConditionCodeQual1"), "BG");
+                claimDataHashtable.Add((hashName + "ConditionCode1"), tbConditionCode24UB92.Text);
             }
             if(tbConditionCode25UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "ConditionCodeQual2"), "BG");
-                submitterHashtable.Add((hashName + "ConditionCode2"), tbConditionCode25UB92.Text);
+                claimDataHashtable.Add((hashName + "ConditionCodeQual2"), "BG");
+                claimDataHashtable.Add((hashName + "ConditionCode2"), tbConditionCode25UB92.Text);
             }
             if(tbConditionCode26UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "ConditionCodeQual3"), "BG");
-                submitterHashtable.Add((hashName + "ConditionCode3"), tbConditionCode26UB92.Text);
+                claimDataHashtable.Add((hashName + "ConditionCodeQual3"), "BG");
+                claimDataHashtable.Add((hashName + "ConditionCode3"), tbConditionCode26UB92.Text);
             }
             if(tbConditionCode27UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "ConditionCodeQual4"), "BG");
-                submitterHashtable.Add((hashName + "ConditionCode4"), tbConditionCode27UB92.Text);
+                claimDataHashtable.Add((hashName + "ConditionCodeQual4"), "BG");
+                claimDataHashtable.Add((hashName + "ConditionCode4"), tbConditionCode27UB92.Text);
             }
             if(tbConditionCode28UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "ConditionCodeQual5"), "BG");
-                submitterHashtable.Add((hashName + "ConditionCode5"),tbConditionCode28UB92.Text);
+                claimDataHashtable.Add((hashName + "ConditionCodeQual5"), "BG");
+                claimDataHashtable.Add((hashName + "ConditionCode5"),tbConditionCode28UB92.Text);
             }
             if(tbConditionCode29UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "ConditionCodeQual6"), "BG");
-                submitterHashtable.Add((hashName + "ConditionCode6"),tbConditionCode29UB92.Text);
+                claimDataHashtable.Add((hashName + "ConditionCodeQual6"), "BG");
+                claimDataHashtable.Add((hashName + "ConditionCode6"),tbConditionCode29UB92.Text);
             }
             if(tbConditionCode30UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "ConditionCodeQual7"), "BG");
-                submitterHashtable.Add((hashName + "ConditionCode7"),tbConditionCode30UB92.Text);
+                claimDataHashtable.Add((hashName + "ConditionCodeQual7"), "BG");
+                claimDataHashtable.Add((hashName + "ConditionCode7"),tbConditionCode30UB92.Text);
             }
 
             //QTY /
             l = 0;
-            AddHashtableLoopSegment(ref submitterHashtable,
+            AddHashtableLoopSegment(ref claimDataHashtable,
                                         ref l,
                                         hashName,
                                         "QtyQual",
@@ -1020,21 +1020,21 @@ namespace GALDANEX.ProviderDesktop
                                         DENTAL_SERVICE_LINE_COL_QUANTITY,
                                         tbCOVDUB92.Text);
 
-            AddHashtableLoopSegment(ref submitterHashtable,
+            AddHashtableLoopSegment(ref claimDataHashtable,
                                         ref l,
                                         hashName,
                                         "QtyQual",
                                         "NA",
                                         DENTAL_SERVICE_LINE_COL_QUANTITY,
                                         tbNCDUB92.Text);
-            AddHashtableLoopSegment(ref submitterHashtable,
+            AddHashtableLoopSegment(ref claimDataHashtable,
                                         ref l,
                                         hashName,
                                         "QtyQual",
                                         "CD",
                                         DENTAL_SERVICE_LINE_COL_QUANTITY,
                                         tbCIDUB92.Text);
-            AddHashtableLoopSegment(ref submitterHashtable,
+            AddHashtableLoopSegment(ref claimDataHashtable,
                                         ref l,
                                         hashName,
                                         "QtyQual",
@@ -1046,11 +1046,11 @@ namespace GALDANEX.ProviderDesktop
             if (_optionControlUb92 == _homeHealthUb92)
             {
                 hashName = "HomeHealthcare-2305_";
-                submitterHashtable.Add((hashName + "DisciplineTypeCode"),
+                claimDataHashtable.Add((hashName + "DisciplineTypeCode"),
                                         ControlManip.GetSafeSelectedValueString(ref _homeHealthUb92.ddlHomeHealthDisciplineTypeUB92));
-                submitterHashtable.Add((hashName + "TotalVisitsRenderedCount"),
+                claimDataHashtable.Add((hashName + "TotalVisitsRenderedCount"),
                                         _homeHealthUb92.tbHomeHealthVisitsPriorUB92.Text);
-                submitterHashtable.Add((hashName + "CertificationPeriodProjectedVisitCount"),
+                claimDataHashtable.Add((hashName + "CertificationPeriodProjectedVisitCount"),
                                         _homeHealthUb92.tbHomeHealthVisitsProjectedUB92.Text);
 
                 var visits = _homeHealthUb92.tbHomeHealthServicesVisitsUB92.Text;
@@ -1067,14 +1067,14 @@ namespace GALDANEX.ProviderDesktop
                 if (visits != String.Empty || servicePeriod != String.Empty || serviceCount != String.Empty ||
                     visitPeriod != String.Empty || numberOfPeriods != String.Empty || frequencyCode != String.Empty || frequencyTimeCode != String.Empty)
                 {
-                    submitterHashtable.Add((hashName + "QuantityQual"), "VS");
-                    submitterHashtable.Add((hashName + "NumberOfVisits"), visits);
-                    submitterHashtable.Add((hashName + "FrequencyPeriod"), servicePeriod);
-                    submitterHashtable.Add((hashName + "FrequencyCount"), serviceCount);
-                    submitterHashtable.Add((hashName + "FrequencyTimePeriod"), visitPeriod);
-                    submitterHashtable.Add((hashName + "NumberOfPeriods"), numberOfPeriods);
-                    submitterHashtable.Add((hashName + "DeliveryDayCode"), frequencyCode);
-                    submitterHashtable.Add((hashName + "DeliveryTimeCode"), frequencyTimeCode);
+                    claimDataHashtable.Add((hashName + "QuantityQual"), "VS");
+                    claimDataHashtable.Add((hashName + "NumberOfVisits"), visits);
+                    claimDataHashtable.Add((hashName + "FrequencyPeriod"), servicePeriod);
+                    claimDataHashtable.Add((hashName + "FrequencyCount"), serviceCount);
+                    claimDataHashtable.Add((hashName + "FrequencyTimePeriod"), visitPeriod);
+                    claimDataHashtable.Add((hashName + "NumberOfPeriods"), numberOfPeriods);
+                    claimDataHashtable.Add((hashName + "DeliveryDayCode"), frequencyCode);
+                    claimDataHashtable.Add((hashName + "DeliveryTimeCode"), frequencyTimeCode);
                 }
                             // hashName goes back to the claim prefix before the treatment codes,
                             // so those keys sit in Claim-2300 and not in the home-health loop.
@@ -1086,63 +1086,63 @@ namespace GALDANEX.ProviderDesktop
                 // Twelve fixed slots with qualifier "TC". An empty box leaves its slot out. These
                 // codes are sent only for home-health claims, because this code is inside that
                 // if-block.
-                submitterHashtable.Add((hashName + "TreatmentCodeQual1"), "TC");
-                submitterHashtable.Add((hashName + "TreatmentCode1"), _homeHealthUb92.tbHomeHealthTreatmentCode1UB92.Text);
+                claimDataHashtable.Add((hashName + "TreatmentCodeQual1"), "TC");
+                claimDataHashtable.Add((hashName + "TreatmentCode1"), _homeHealthUb92.tbHomeHealthTreatmentCode1UB92.Text);
             }
             if (_homeHealthUb92.tbHomeHealthTreatmentCode2UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "TreatmentCodeQual2"), "TC");
-                submitterHashtable.Add((hashName + "TreatmentCode2"), _homeHealthUb92.tbHomeHealthTreatmentCode2UB92.Text);
+                claimDataHashtable.Add((hashName + "TreatmentCodeQual2"), "TC");
+                claimDataHashtable.Add((hashName + "TreatmentCode2"), _homeHealthUb92.tbHomeHealthTreatmentCode2UB92.Text);
             }
             if (_homeHealthUb92.tbHomeHealthTreatmentCode3UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "TreatmentCodeQual3"), "TC");
-                submitterHashtable.Add((hashName + "TreatmentCode3"), _homeHealthUb92.tbHomeHealthTreatmentCode3UB92.Text);
+                claimDataHashtable.Add((hashName + "TreatmentCodeQual3"), "TC");
+                claimDataHashtable.Add((hashName + "TreatmentCode3"), _homeHealthUb92.tbHomeHealthTreatmentCode3UB92.Text);
             }
             if (_homeHealthUb92.tbHomeHealthTreatmentCode4UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "TreatmentCodeQual4"), "TC");
-                submitterHashtable.Add((hashName + "TreatmentCode4"), _homeHealthUb92.tbHomeHealthTreatmentCode4UB92.Text);
+                claimDataHashtable.Add((hashName + "TreatmentCodeQual4"), "TC");
+                claimDataHashtable.Add((hashName + "TreatmentCode4"), _homeHealthUb92.tbHomeHealthTreatmentCode4UB92.Text);
             }
             if (_homeHealthUb92.tbHomeHealthTreatmentCode5UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "TreatmentCodeQual5"), "TC");
-                submitterHashtable.Add((hashName + "TreatmentCode5"), _homeHealthUb92.tbHomeHealthTreatmentCode5UB92.Text);
+                claimDataHashtable.Add((hashName + "TreatmentCodeQual5"), "TC");
+                claimDataHashtable.Add((hashName + "TreatmentCode5"), _homeHealthUb92.tbHomeHealthTreatmentCode5UB92.Text);
             }
             if (_homeHealthUb92.tbHomeHealthTreatmentCode6UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "TreatmentCodeQual6"), "TC");
-                submitterHashtable.Add((hashName + "TreatmentCode6"), _homeHealthUb92.tbHomeHealthTreatmentCode6UB92.Text);
+                claimDataHashtable.Add((hashName + "TreatmentCodeQual6"), "TC");
+                claimDataHashtable.Add((hashName + "TreatmentCode6"), _homeHealthUb92.tbHomeHealthTreatmentCode6UB92.Text);
             }
             if (_homeHealthUb92.tbHomeHealthTreatmentCode7UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "TreatmentCodeQual7"), "TC");
-                submitterHashtable.Add((hashName + "TreatmentCode7"), _homeHealthUb92.tbHomeHealthTreatmentCode7UB92.Text);
+                claimDataHashtable.Add((hashName + "TreatmentCodeQual7"), "TC");
+                claimDataHashtable.Add((hashName + "TreatmentCode7"), _homeHealthUb92.tbHomeHealthTreatmentCode7UB92.Text);
             }
             if (_homeHealthUb92.tbHomeHealthTreatmentCode8UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "TreatmentCodeQual8"), "TC");
-                submitterHashtable.Add((hashName + "TreatmentCode8"), _homeHealthUb92.tbHomeHealthTreatmentCode8UB92.Text);
+                claimDataHashtable.Add((hashName + "TreatmentCodeQual8"), "TC");
+                claimDataHashtable.Add((hashName + "TreatmentCode8"), _homeHealthUb92.tbHomeHealthTreatmentCode8UB92.Text);
             }
             if (_homeHealthUb92.tbHomeHealthTreatmentCode9UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "TreatmentCodeQual9"), "TC");
-                submitterHashtable.Add((hashName + "TreatmentCode9"), _homeHealthUb92.tbHomeHealthTreatmentCode9UB92.Text);
+                claimDataHashtable.Add((hashName + "TreatmentCodeQual9"), "TC");
+                claimDataHashtable.Add((hashName + "TreatmentCode9"), _homeHealthUb92.tbHomeHealthTreatmentCode9UB92.Text);
             }
             if (_homeHealthUb92.tbHomeHealthTreatmentCode10UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "TreatmentCodeQual10"), "TC");
-                submitterHashtable.Add((hashName + "TreatmentCode10"), _homeHealthUb92.tbHomeHealthTreatmentCode10UB92.Text);
+                claimDataHashtable.Add((hashName + "TreatmentCodeQual10"), "TC");
+                claimDataHashtable.Add((hashName + "TreatmentCode10"), _homeHealthUb92.tbHomeHealthTreatmentCode10UB92.Text);
             }
             if (_homeHealthUb92.tbHomeHealthTreatmentCode11UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "TreatmentCodeQual11"), "TC");
-                submitterHashtable.Add((hashName + "TreatmentCode11"), _homeHealthUb92.tbHomeHealthTreatmentCode11UB92.Text);
+                claimDataHashtable.Add((hashName + "TreatmentCodeQual11"), "TC");
+                claimDataHashtable.Add((hashName + "TreatmentCode11"), _homeHealthUb92.tbHomeHealthTreatmentCode11UB92.Text);
             }
             if (_homeHealthUb92.tbHomeHealthTreatmentCode12UB92.Text!=string.Empty)
             {
-                submitterHashtable.Add((hashName + "TreatmentCodeQual12"), "TC");
-                submitterHashtable.Add((hashName + "TreatmentCode12"), _homeHealthUb92.tbHomeHealthTreatmentCode12UB92.Text);
+                claimDataHashtable.Add((hashName + "TreatmentCodeQual12"), "TC");
+                claimDataHashtable.Add((hashName + "TreatmentCode12"), _homeHealthUb92.tbHomeHealthTreatmentCode12UB92.Text);
             }
                 
             }
@@ -1152,54 +1152,54 @@ namespace GALDANEX.ProviderDesktop
             hashName = "AttendingProvider-2310A_";
             // The attending physician's last name is also the chosen provider's. The operating and
             // other physician names are copied as typed.
-            submitterHashtable.Add((hashName + "LastName"), ChosenProvider(ref ddlAttendingPhysLastInstitutional).Last);
-            submitterHashtable.Add((hashName + "FirstName"), tbAttendingPhysicianFirstNameUB92.Text);
-            submitterHashtable.Add((hashName + "MiddleName"), tbAttendingPhysicianMiddleInitialUB92.Text);
-            submitterHashtable.Add((hashName + "SuffixName"), tbAttendingPhysicianSuffixUB92.Text);
-            submitterHashtable.Add((hashName + "IdQual"),
+            claimDataHashtable.Add((hashName + "LastName"), ChosenProvider(ref ddlAttendingPhysLastInstitutional).Last);
+            claimDataHashtable.Add((hashName + "FirstName"), tbAttendingPhysicianFirstNameUB92.Text);
+            claimDataHashtable.Add((hashName + "MiddleName"), tbAttendingPhysicianMiddleInitialUB92.Text);
+            claimDataHashtable.Add((hashName + "SuffixName"), tbAttendingPhysicianSuffixUB92.Text);
+            claimDataHashtable.Add((hashName + "IdQual"),
                                     ControlManip.GetSafeSelectedValueString(ref ddlAttendingPhysicianIDUB92));
-            submitterHashtable.Add((hashName + "Id"), tbAttendingPhysicianIDUB92.Text);
-            submitterHashtable.Add((hashName + "RefIdQual"),
+            claimDataHashtable.Add((hashName + "Id"), tbAttendingPhysicianIDUB92.Text);
+            claimDataHashtable.Add((hashName + "RefIdQual"),
                                     ControlManip.GetSafeSelectedValueString(ref ddlAttendingPhysicianSecondaryIDUB92));
-            submitterHashtable.Add((hashName + "RefId"), tbAttendingPhysicianSecondaryIDUB92.Text);
+            claimDataHashtable.Add((hashName + "RefId"), tbAttendingPhysicianSecondaryIDUB92.Text);
             // Only the attending loop carries a taxonomy code.
-            submitterHashtable.Add((hashName + "AttendingTaxonomyCode"), tbAttendingTaxonomyCodeInstitutional.Text);
+            claimDataHashtable.Add((hashName + "AttendingTaxonomyCode"), tbAttendingTaxonomyCodeInstitutional.Text);
 
             hashName = "OperatingProvider-2310B_";
-            submitterHashtable.Add((hashName + "LastName"), tbSurgeonLastNameUB92.Text);
+            claimDataHashtable.Add((hashName + "LastName"), tbSurgeonLastNameUB92.Text);
 
-            submitterHashtable.Add((hashName + "FirstName"), tbSurgeonFirstNameUB92.Text);
-            submitterHashtable.Add((hashName + "MiddleName"), tbSurgeonMiddleInitialUB92.Text);
-            submitterHashtable.Add((hashName + "SuffixName"), tbSurgeonSuffixUB92.Text);
-            submitterHashtable.Add((hashName + "IdQual"), ControlManip.GetSafeSelectedValueString(ref ddlSurgeonIDUB92));
-            submitterHashtable.Add((hashName + "Id"), tbSurgeonIDUB92.Text);
-            submitterHashtable.Add((hashName + "RefIdQual"),
+            claimDataHashtable.Add((hashName + "FirstName"), tbSurgeonFirstNameUB92.Text);
+            claimDataHashtable.Add((hashName + "MiddleName"), tbSurgeonMiddleInitialUB92.Text);
+            claimDataHashtable.Add((hashName + "SuffixName"), tbSurgeonSuffixUB92.Text);
+            claimDataHashtable.Add((hashName + "IdQual"), ControlManip.GetSafeSelectedValueString(ref ddlSurgeonIDUB92));
+            claimDataHashtable.Add((hashName + "Id"), tbSurgeonIDUB92.Text);
+            claimDataHashtable.Add((hashName + "RefIdQual"),
                                             ControlManip.GetSafeSelectedValueString(ref ddlSurgeonSecondaryIDUB92));
-            submitterHashtable.Add((hashName + "RefId"), tbSurgeonSecondaryIDUB92.Text);
+            claimDataHashtable.Add((hashName + "RefId"), tbSurgeonSecondaryIDUB92.Text);
 
             hashName = "OtherProvider-2310C_";
 
-            submitterHashtable.Add((hashName + "LastName"), tbOtherPhysicianLastNameUB92.Text);
-            submitterHashtable.Add((hashName + "FirstName"), tbOtherPhysicianFirstNameUB92.Text);
-            submitterHashtable.Add((hashName + "MiddleName"), tbOtherPhysicianMiddleInitialUB92.Text);
-            submitterHashtable.Add((hashName + "SuffixName"), tbOtherPhysicianSuffixUB92.Text);
-            submitterHashtable.Add((hashName + "IdQual"),
+            claimDataHashtable.Add((hashName + "LastName"), tbOtherPhysicianLastNameUB92.Text);
+            claimDataHashtable.Add((hashName + "FirstName"), tbOtherPhysicianFirstNameUB92.Text);
+            claimDataHashtable.Add((hashName + "MiddleName"), tbOtherPhysicianMiddleInitialUB92.Text);
+            claimDataHashtable.Add((hashName + "SuffixName"), tbOtherPhysicianSuffixUB92.Text);
+            claimDataHashtable.Add((hashName + "IdQual"),
                                     ControlManip.GetSafeSelectedValueString(ref ddlOtherPhysicianIDUB92));
-            submitterHashtable.Add((hashName + "Id"), tbOtherPhysicianIDUB92.Text);
-            submitterHashtable.Add((hashName + "RefIdQual"),
+            claimDataHashtable.Add((hashName + "Id"), tbOtherPhysicianIDUB92.Text);
+            claimDataHashtable.Add((hashName + "RefIdQual"),
                                     ControlManip.GetSafeSelectedValueString(ref ddlOtherPhysicianSecondaryIDUB92));
-            submitterHashtable.Add((hashName + "RefId"), tbOtherPhysicianSecondaryIDUB92.Text);
+            claimDataHashtable.Add((hashName + "RefId"), tbOtherPhysicianSecondaryIDUB92.Text);
             
             // The service facility keys are always added, even when the facility fields are empty.
             hashName = "Facility-2310E_";
-            submitterHashtable.Add((hashName + "OrganizationName"), tbServiceFacilityNameUB92.Text);
-            submitterHashtable.Add((hashName + "IdQual"),
+            claimDataHashtable.Add((hashName + "OrganizationName"), tbServiceFacilityNameUB92.Text);
+            claimDataHashtable.Add((hashName + "IdQual"),
                                         ControlManip.GetSafeSelectedValueString(ref ddlServiceFacilityIdTypeUB92));
-            submitterHashtable.Add((hashName + "Id"), tbServiceFacilityIdUB92.Text);
-            submitterHashtable.Add((hashName + "AddressLine1"), tbServiceFacilityAddressUB92.Text);
-            submitterHashtable.Add((hashName + "City"), tbServiceFacilityCityUB92.Text);
-            submitterHashtable.Add((hashName + "State"), ControlManip.GetSafeSelectedValueString(ref ddlServiceFacilityStateUB92));
-            submitterHashtable.Add((hashName + "PostalCode"), tbServiceFacilityZipUB92.Text);
+            claimDataHashtable.Add((hashName + "Id"), tbServiceFacilityIdUB92.Text);
+            claimDataHashtable.Add((hashName + "AddressLine1"), tbServiceFacilityAddressUB92.Text);
+            claimDataHashtable.Add((hashName + "City"), tbServiceFacilityCityUB92.Text);
+            claimDataHashtable.Add((hashName + "State"), ControlManip.GetSafeSelectedValueString(ref ddlServiceFacilityStateUB92));
+            claimDataHashtable.Add((hashName + "PostalCode"), tbServiceFacilityZipUB92.Text);
             // COB..
             if (cbCOBInstitutional.Checked)
             {
@@ -1207,123 +1207,123 @@ namespace GALDANEX.ProviderDesktop
                 hashName = "OtherSubscriber-2320_";
                 // The same responsibility value chose this payer's own InsuranceSequence near the
                 // start of the method.
-                submitterHashtable.Add((hashName + "PayerResponsibilitySequence"),
+                claimDataHashtable.Add((hashName + "PayerResponsibilitySequence"),
                                         ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubRespSeq));
-                submitterHashtable.Add((hashName + "RelationshipCode"),
+                claimDataHashtable.Add((hashName + "RelationshipCode"),
                                         ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubRelationship));
-                submitterHashtable.Add((hashName + "InsuredPolicyNumber"), _cobUb92.tbCobOtherInsSubPolicyNum.Text);
-                submitterHashtable.Add((hashName + "InsuredPlanName"), _cobUb92.tbCobOtherInsSubPlanName.Text);
-                submitterHashtable.Add((hashName + "InsuranceTypeCode"), "");
-                submitterHashtable.Add((hashName + "ClaimFilingIndicatorCode"),
+                claimDataHashtable.Add((hashName + "InsuredPolicyNumber"), _cobUb92.tbCobOtherInsSubPolicyNum.Text);
+                claimDataHashtable.Add((hashName + "InsuredPlanName"), _cobUb92.tbCobOtherInsSubPlanName.Text);
+                claimDataHashtable.Add((hashName + "InsuranceTypeCode"), "");
+                claimDataHashtable.Add((hashName + "ClaimFilingIndicatorCode"),
                                         ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubClaimIndicator));
 
                 //AdjustmentGroup / CAS
-                submitterHashtable.Add((hashName + "CAS1GroupCode"), _cobUb92.ClaimAdjustmentPanel.tbCAS1GroupCode.Text);
+                claimDataHashtable.Add((hashName + "CAS1GroupCode"), _cobUb92.ClaimAdjustmentPanel.tbCAS1GroupCode.Text);
                 // Five adjustment groups, each with six reason, amount and quantity slots, are
                 // copied as text for every slot whether it is filled or empty. For example, group
                 // 3, reason 2 gives the keys CAS3ReasonCode2, CAS3Amount2 and CAS3Quantity2.
-                submitterHashtable.Add((hashName + "CAS1ReasonCode1"), _cobUb92.ClaimAdjustmentPanel.tbCAS1RC1.Text);
-                submitterHashtable.Add((hashName + "CAS1Amount1"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Amt1.Text);
-                submitterHashtable.Add((hashName + "CAS1Quantity1"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Qty1.Text);
-                submitterHashtable.Add((hashName + "CAS1ReasonCode2"), _cobUb92.ClaimAdjustmentPanel.tbCAS1RC2.Text);
-                submitterHashtable.Add((hashName + "CAS1Amount2"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Amt2.Text);
-                submitterHashtable.Add((hashName + "CAS1Quantity2"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Qty2.Text);
-                submitterHashtable.Add((hashName + "CAS1ReasonCode3"), _cobUb92.ClaimAdjustmentPanel.tbCAS1RC3.Text);
-                submitterHashtable.Add((hashName + "CAS1Amount3"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Amt3.Text);
-                submitterHashtable.Add((hashName + "CAS1Quantity3"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Qty3.Text);
-                submitterHashtable.Add((hashName + "CAS1ReasonCode4"), _cobUb92.ClaimAdjustmentPanel.tbCAS1RC4.Text);
-                submitterHashtable.Add((hashName + "CAS1Amount4"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Amt4.Text);
-                submitterHashtable.Add((hashName + "CAS1Quantity4"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Qty4.Text);
-                submitterHashtable.Add((hashName + "CAS1ReasonCode5"), _cobUb92.ClaimAdjustmentPanel.tbCAS1RC5.Text);
-                submitterHashtable.Add((hashName + "CAS1Amount5"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Amt5.Text);
-                submitterHashtable.Add((hashName + "CAS1Quantity5"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Qty5.Text);
-                submitterHashtable.Add((hashName + "CAS1ReasonCode6"), _cobUb92.ClaimAdjustmentPanel.tbCAS1RC6.Text);
-                submitterHashtable.Add((hashName + "CAS1Amount6"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Amt6.Text);
-                submitterHashtable.Add((hashName + "CAS1Quantity6"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Qty6.Text);
+                claimDataHashtable.Add((hashName + "CAS1ReasonCode1"), _cobUb92.ClaimAdjustmentPanel.tbCAS1RC1.Text);
+                claimDataHashtable.Add((hashName + "CAS1Amount1"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Amt1.Text);
+                claimDataHashtable.Add((hashName + "CAS1Quantity1"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Qty1.Text);
+                claimDataHashtable.Add((hashName + "CAS1ReasonCode2"), _cobUb92.ClaimAdjustmentPanel.tbCAS1RC2.Text);
+                claimDataHashtable.Add((hashName + "CAS1Amount2"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Amt2.Text);
+                claimDataHashtable.Add((hashName + "CAS1Quantity2"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Qty2.Text);
+                claimDataHashtable.Add((hashName + "CAS1ReasonCode3"), _cobUb92.ClaimAdjustmentPanel.tbCAS1RC3.Text);
+                claimDataHashtable.Add((hashName + "CAS1Amount3"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Amt3.Text);
+                claimDataHashtable.Add((hashName + "CAS1Quantity3"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Qty3.Text);
+                claimDataHashtable.Add((hashName + "CAS1ReasonCode4"), _cobUb92.ClaimAdjustmentPanel.tbCAS1RC4.Text);
+                claimDataHashtable.Add((hashName + "CAS1Amount4"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Amt4.Text);
+                claimDataHashtable.Add((hashName + "CAS1Quantity4"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Qty4.Text);
+                claimDataHashtable.Add((hashName + "CAS1ReasonCode5"), _cobUb92.ClaimAdjustmentPanel.tbCAS1RC5.Text);
+                claimDataHashtable.Add((hashName + "CAS1Amount5"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Amt5.Text);
+                claimDataHashtable.Add((hashName + "CAS1Quantity5"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Qty5.Text);
+                claimDataHashtable.Add((hashName + "CAS1ReasonCode6"), _cobUb92.ClaimAdjustmentPanel.tbCAS1RC6.Text);
+                claimDataHashtable.Add((hashName + "CAS1Amount6"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Amt6.Text);
+                claimDataHashtable.Add((hashName + "CAS1Quantity6"), _cobUb92.ClaimAdjustmentPanel.tbCAS1Qty6.Text);
 
-                submitterHashtable.Add((hashName + "CAS2GroupCode"), _cobUb92.ClaimAdjustmentPanel.tbCAS2GroupCode.Text);
-                submitterHashtable.Add((hashName + "CAS2ReasonCode1"), _cobUb92.ClaimAdjustmentPanel.tbCAS2RC1.Text);
-                submitterHashtable.Add((hashName + "CAS2Amount1"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Amt1.Text);
-                submitterHashtable.Add((hashName + "CAS2Quantity1"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Qty1.Text);
-                submitterHashtable.Add((hashName + "CAS2ReasonCode2"), _cobUb92.ClaimAdjustmentPanel.tbCAS2RC2.Text);
-                submitterHashtable.Add((hashName + "CAS2Amount2"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Amt2.Text);
-                submitterHashtable.Add((hashName + "CAS2Quantity2"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Qty2.Text);
-                submitterHashtable.Add((hashName + "CAS2ReasonCode3"), _cobUb92.ClaimAdjustmentPanel.tbCAS2RC3.Text);
-                submitterHashtable.Add((hashName + "CAS2Amount3"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Amt3.Text);
-                submitterHashtable.Add((hashName + "CAS2Quantity3"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Qty3.Text);
-                submitterHashtable.Add((hashName + "CAS2ReasonCode4"), _cobUb92.ClaimAdjustmentPanel.tbCAS2RC4.Text);
-                submitterHashtable.Add((hashName + "CAS2Amount4"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Amt4.Text);
-                submitterHashtable.Add((hashName + "CAS2Quantity4"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Qty4.Text);
-                submitterHashtable.Add((hashName + "CAS2ReasonCode5"), _cobUb92.ClaimAdjustmentPanel.tbCAS2RC5.Text);
-                submitterHashtable.Add((hashName + "CAS2Amount5"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Amt5.Text);
-                submitterHashtable.Add((hashName + "CAS2Quantity5"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Qty5.Text);
-                submitterHashtable.Add((hashName + "CAS2ReasonCode6"), _cobUb92.ClaimAdjustmentPanel.tbCAS2RC6.Text);
-                submitterHashtable.Add((hashName + "CAS2Amount6"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Amt6.Text);
-                submitterHashtable.Add((hashName + "CAS2Quantity6"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Qty6.Text);
+                claimDataHashtable.Add((hashName + "CAS2GroupCode"), _cobUb92.ClaimAdjustmentPanel.tbCAS2GroupCode.Text);
+                claimDataHashtable.Add((hashName + "CAS2ReasonCode1"), _cobUb92.ClaimAdjustmentPanel.tbCAS2RC1.Text);
+                claimDataHashtable.Add((hashName + "CAS2Amount1"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Amt1.Text);
+                claimDataHashtable.Add((hashName + "CAS2Quantity1"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Qty1.Text);
+                claimDataHashtable.Add((hashName + "CAS2ReasonCode2"), _cobUb92.ClaimAdjustmentPanel.tbCAS2RC2.Text);
+                claimDataHashtable.Add((hashName + "CAS2Amount2"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Amt2.Text);
+                claimDataHashtable.Add((hashName + "CAS2Quantity2"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Qty2.Text);
+                claimDataHashtable.Add((hashName + "CAS2ReasonCode3"), _cobUb92.ClaimAdjustmentPanel.tbCAS2RC3.Text);
+                claimDataHashtable.Add((hashName + "CAS2Amount3"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Amt3.Text);
+                claimDataHashtable.Add((hashName + "CAS2Quantity3"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Qty3.Text);
+                claimDataHashtable.Add((hashName + "CAS2ReasonCode4"), _cobUb92.ClaimAdjustmentPanel.tbCAS2RC4.Text);
+                claimDataHashtable.Add((hashName + "CAS2Amount4"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Amt4.Text);
+                claimDataHashtable.Add((hashName + "CAS2Quantity4"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Qty4.Text);
+                claimDataHashtable.Add((hashName + "CAS2ReasonCode5"), _cobUb92.ClaimAdjustmentPanel.tbCAS2RC5.Text);
+                claimDataHashtable.Add((hashName + "CAS2Amount5"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Amt5.Text);
+                claimDataHashtable.Add((hashName + "CAS2Quantity5"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Qty5.Text);
+                claimDataHashtable.Add((hashName + "CAS2ReasonCode6"), _cobUb92.ClaimAdjustmentPanel.tbCAS2RC6.Text);
+                claimDataHashtable.Add((hashName + "CAS2Amount6"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Amt6.Text);
+                claimDataHashtable.Add((hashName + "CAS2Quantity6"), _cobUb92.ClaimAdjustmentPanel.tbCAS2Qty6.Text);
 
-                submitterHashtable.Add((hashName + "CAS3GroupCode"), _cobUb92.ClaimAdjustmentPanel.tbCAS3GroupCode.Text);
-                submitterHashtable.Add((hashName + "CAS3ReasonCode1"), _cobUb92.ClaimAdjustmentPanel.tbCAS3RC1.Text);
-                submitterHashtable.Add((hashName + "CAS3Amount1"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Amt1.Text);
-                submitterHashtable.Add((hashName + "CAS3Quantity1"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Qty1.Text);
-                submitterHashtable.Add((hashName + "CAS3ReasonCode2"), _cobUb92.ClaimAdjustmentPanel.tbCAS3RC2.Text);
-                submitterHashtable.Add((hashName + "CAS3Amount2"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Amt2.Text);
-                submitterHashtable.Add((hashName + "CAS3Quantity2"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Qty2.Text);
-                submitterHashtable.Add((hashName + "CAS3ReasonCode3"), _cobUb92.ClaimAdjustmentPanel.tbCAS3RC3.Text);
-                submitterHashtable.Add((hashName + "CAS3Amount3"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Amt3.Text);
-                submitterHashtable.Add((hashName + "CAS3Quantity3"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Qty3.Text);
-                submitterHashtable.Add((hashName + "CAS3ReasonCode4"), _cobUb92.ClaimAdjustmentPanel.tbCAS3RC4.Text);
-                submitterHashtable.Add((hashName + "CAS3Amount4"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Amt4.Text);
-                submitterHashtable.Add((hashName + "CAS3Quantity4"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Qty4.Text);
-                submitterHashtable.Add((hashName + "CAS3ReasonCode5"), _cobUb92.ClaimAdjustmentPanel.tbCAS3RC5.Text);
-                submitterHashtable.Add((hashName + "CAS3Amount5"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Amt5.Text);
-                submitterHashtable.Add((hashName + "CAS3Quantity5"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Qty5.Text);
-                submitterHashtable.Add((hashName + "CAS3ReasonCode6"), _cobUb92.ClaimAdjustmentPanel.tbCAS3RC6.Text);
-                submitterHashtable.Add((hashName + "CAS3Amount6"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Amt6.Text);
-                submitterHashtable.Add((hashName + "CAS3Quantity6"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Qty6.Text);
+                claimDataHashtable.Add((hashName + "CAS3GroupCode"), _cobUb92.ClaimAdjustmentPanel.tbCAS3GroupCode.Text);
+                claimDataHashtable.Add((hashName + "CAS3ReasonCode1"), _cobUb92.ClaimAdjustmentPanel.tbCAS3RC1.Text);
+                claimDataHashtable.Add((hashName + "CAS3Amount1"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Amt1.Text);
+                claimDataHashtable.Add((hashName + "CAS3Quantity1"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Qty1.Text);
+                claimDataHashtable.Add((hashName + "CAS3ReasonCode2"), _cobUb92.ClaimAdjustmentPanel.tbCAS3RC2.Text);
+                claimDataHashtable.Add((hashName + "CAS3Amount2"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Amt2.Text);
+                claimDataHashtable.Add((hashName + "CAS3Quantity2"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Qty2.Text);
+                claimDataHashtable.Add((hashName + "CAS3ReasonCode3"), _cobUb92.ClaimAdjustmentPanel.tbCAS3RC3.Text);
+                claimDataHashtable.Add((hashName + "CAS3Amount3"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Amt3.Text);
+                claimDataHashtable.Add((hashName + "CAS3Quantity3"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Qty3.Text);
+                claimDataHashtable.Add((hashName + "CAS3ReasonCode4"), _cobUb92.ClaimAdjustmentPanel.tbCAS3RC4.Text);
+                claimDataHashtable.Add((hashName + "CAS3Amount4"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Amt4.Text);
+                claimDataHashtable.Add((hashName + "CAS3Quantity4"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Qty4.Text);
+                claimDataHashtable.Add((hashName + "CAS3ReasonCode5"), _cobUb92.ClaimAdjustmentPanel.tbCAS3RC5.Text);
+                claimDataHashtable.Add((hashName + "CAS3Amount5"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Amt5.Text);
+                claimDataHashtable.Add((hashName + "CAS3Quantity5"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Qty5.Text);
+                claimDataHashtable.Add((hashName + "CAS3ReasonCode6"), _cobUb92.ClaimAdjustmentPanel.tbCAS3RC6.Text);
+                claimDataHashtable.Add((hashName + "CAS3Amount6"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Amt6.Text);
+                claimDataHashtable.Add((hashName + "CAS3Quantity6"), _cobUb92.ClaimAdjustmentPanel.tbCAS3Qty6.Text);
 
-                submitterHashtable.Add((hashName + "CAS4GroupCode"), _cobUb92.ClaimAdjustmentPanel.tbCAS4GroupCode.Text);
-                submitterHashtable.Add((hashName + "CAS4ReasonCode1"), _cobUb92.ClaimAdjustmentPanel.tbCAS4RC1.Text);
-                submitterHashtable.Add((hashName + "CAS4Amount1"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Amt1.Text);
-                submitterHashtable.Add((hashName + "CAS4Quantity1"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Qty1.Text);
-                submitterHashtable.Add((hashName + "CAS4ReasonCode2"), _cobUb92.ClaimAdjustmentPanel.tbCAS4RC2.Text);
-                submitterHashtable.Add((hashName + "CAS4Amount2"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Amt2.Text);
-                submitterHashtable.Add((hashName + "CAS4Quantity2"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Qty2.Text);
-                submitterHashtable.Add((hashName + "CAS4ReasonCode3"), _cobUb92.ClaimAdjustmentPanel.tbCAS4RC3.Text);
-                submitterHashtable.Add((hashName + "CAS4Amount3"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Amt3.Text);
-                submitterHashtable.Add((hashName + "CAS4Quantity3"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Qty3.Text);
-                submitterHashtable.Add((hashName + "CAS4ReasonCode4"), _cobUb92.ClaimAdjustmentPanel.tbCAS4RC4.Text);
-                submitterHashtable.Add((hashName + "CAS4Amount4"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Amt4.Text);
-                submitterHashtable.Add((hashName + "CAS4Quantity4"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Qty4.Text);
-                submitterHashtable.Add((hashName + "CAS4ReasonCode5"), _cobUb92.ClaimAdjustmentPanel.tbCAS4RC5.Text);
-                submitterHashtable.Add((hashName + "CAS4Amount5"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Amt5.Text);
-                submitterHashtable.Add((hashName + "CAS4Quantity5"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Qty5.Text);
-                submitterHashtable.Add((hashName + "CAS4ReasonCode6"), _cobUb92.ClaimAdjustmentPanel.tbCAS4RC6.Text);
-                submitterHashtable.Add((hashName + "CAS4Amount6"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Amt6.Text);
-                submitterHashtable.Add((hashName + "CAS4Quantity6"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Qty6.Text);
+                claimDataHashtable.Add((hashName + "CAS4GroupCode"), _cobUb92.ClaimAdjustmentPanel.tbCAS4GroupCode.Text);
+                claimDataHashtable.Add((hashName + "CAS4ReasonCode1"), _cobUb92.ClaimAdjustmentPanel.tbCAS4RC1.Text);
+                claimDataHashtable.Add((hashName + "CAS4Amount1"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Amt1.Text);
+                claimDataHashtable.Add((hashName + "CAS4Quantity1"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Qty1.Text);
+                claimDataHashtable.Add((hashName + "CAS4ReasonCode2"), _cobUb92.ClaimAdjustmentPanel.tbCAS4RC2.Text);
+                claimDataHashtable.Add((hashName + "CAS4Amount2"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Amt2.Text);
+                claimDataHashtable.Add((hashName + "CAS4Quantity2"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Qty2.Text);
+                claimDataHashtable.Add((hashName + "CAS4ReasonCode3"), _cobUb92.ClaimAdjustmentPanel.tbCAS4RC3.Text);
+                claimDataHashtable.Add((hashName + "CAS4Amount3"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Amt3.Text);
+                claimDataHashtable.Add((hashName + "CAS4Quantity3"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Qty3.Text);
+                claimDataHashtable.Add((hashName + "CAS4ReasonCode4"), _cobUb92.ClaimAdjustmentPanel.tbCAS4RC4.Text);
+                claimDataHashtable.Add((hashName + "CAS4Amount4"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Amt4.Text);
+                claimDataHashtable.Add((hashName + "CAS4Quantity4"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Qty4.Text);
+                claimDataHashtable.Add((hashName + "CAS4ReasonCode5"), _cobUb92.ClaimAdjustmentPanel.tbCAS4RC5.Text);
+                claimDataHashtable.Add((hashName + "CAS4Amount5"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Amt5.Text);
+                claimDataHashtable.Add((hashName + "CAS4Quantity5"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Qty5.Text);
+                claimDataHashtable.Add((hashName + "CAS4ReasonCode6"), _cobUb92.ClaimAdjustmentPanel.tbCAS4RC6.Text);
+                claimDataHashtable.Add((hashName + "CAS4Amount6"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Amt6.Text);
+                claimDataHashtable.Add((hashName + "CAS4Quantity6"), _cobUb92.ClaimAdjustmentPanel.tbCAS4Qty6.Text);
 
-                submitterHashtable.Add((hashName + "CAS5GroupCode"), _cobUb92.ClaimAdjustmentPanel.tbCAS5GroupCode.Text);
-                submitterHashtable.Add((hashName + "CAS5ReasonCode1"), _cobUb92.ClaimAdjustmentPanel.tbCAS5RC1.Text);
-                submitterHashtable.Add((hashName + "CAS5Amount1"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Amt1.Text);
-                submitterHashtable.Add((hashName + "CAS5Quantity1"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Qty1.Text);
-                submitterHashtable.Add((hashName + "CAS5ReasonCode2"), _cobUb92.ClaimAdjustmentPanel.tbCAS5RC2.Text);
-                submitterHashtable.Add((hashName + "CAS5Amount2"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Amt2.Text);
-                submitterHashtable.Add((hashName + "CAS5Quantity2"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Qty2.Text);
-                submitterHashtable.Add((hashName + "CAS5ReasonCode3"), _cobUb92.ClaimAdjustmentPanel.tbCAS5RC3.Text);
-                submitterHashtable.Add((hashName + "CAS5Amount3"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Amt3.Text);
-                submitterHashtable.Add((hashName + "CAS5Quantity3"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Qty3.Text);
-                submitterHashtable.Add((hashName + "CAS5ReasonCode4"), _cobUb92.ClaimAdjustmentPanel.tbCAS5RC4.Text);
-                submitterHashtable.Add((hashName + "CAS5Amount4"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Amt4.Text);
-                submitterHashtable.Add((hashName + "CAS5Quantity4"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Qty4.Text);
-                submitterHashtable.Add((hashName + "CAS5ReasonCode5"), _cobUb92.ClaimAdjustmentPanel.tbCAS5RC5.Text);
-                submitterHashtable.Add((hashName + "CAS5Amount5"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Amt5.Text);
-                submitterHashtable.Add((hashName + "CAS5Quantity5"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Qty5.Text);
-                submitterHashtable.Add((hashName + "CAS5ReasonCode6"), _cobUb92.ClaimAdjustmentPanel.tbCAS5RC6.Text);
-                submitterHashtable.Add((hashName + "CAS5Amount6"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Amt6.Text);
-                submitterHashtable.Add((hashName + "CAS5Quantity6"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Qty6.Text);
+                claimDataHashtable.Add((hashName + "CAS5GroupCode"), _cobUb92.ClaimAdjustmentPanel.tbCAS5GroupCode.Text);
+                claimDataHashtable.Add((hashName + "CAS5ReasonCode1"), _cobUb92.ClaimAdjustmentPanel.tbCAS5RC1.Text);
+                claimDataHashtable.Add((hashName + "CAS5Amount1"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Amt1.Text);
+                claimDataHashtable.Add((hashName + "CAS5Quantity1"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Qty1.Text);
+                claimDataHashtable.Add((hashName + "CAS5ReasonCode2"), _cobUb92.ClaimAdjustmentPanel.tbCAS5RC2.Text);
+                claimDataHashtable.Add((hashName + "CAS5Amount2"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Amt2.Text);
+                claimDataHashtable.Add((hashName + "CAS5Quantity2"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Qty2.Text);
+                claimDataHashtable.Add((hashName + "CAS5ReasonCode3"), _cobUb92.ClaimAdjustmentPanel.tbCAS5RC3.Text);
+                claimDataHashtable.Add((hashName + "CAS5Amount3"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Amt3.Text);
+                claimDataHashtable.Add((hashName + "CAS5Quantity3"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Qty3.Text);
+                claimDataHashtable.Add((hashName + "CAS5ReasonCode4"), _cobUb92.ClaimAdjustmentPanel.tbCAS5RC4.Text);
+                claimDataHashtable.Add((hashName + "CAS5Amount4"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Amt4.Text);
+                claimDataHashtable.Add((hashName + "CAS5Quantity4"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Qty4.Text);
+                claimDataHashtable.Add((hashName + "CAS5ReasonCode5"), _cobUb92.ClaimAdjustmentPanel.tbCAS5RC5.Text);
+                claimDataHashtable.Add((hashName + "CAS5Amount5"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Amt5.Text);
+                claimDataHashtable.Add((hashName + "CAS5Quantity5"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Qty5.Text);
+                claimDataHashtable.Add((hashName + "CAS5ReasonCode6"), _cobUb92.ClaimAdjustmentPanel.tbCAS5RC6.Text);
+                claimDataHashtable.Add((hashName + "CAS5Amount6"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Amt6.Text);
+                claimDataHashtable.Add((hashName + "CAS5Quantity6"), _cobUb92.ClaimAdjustmentPanel.tbCAS5Qty6.Text);
 
                 //Group Amounts
                 l = 0;
-                AddHashtableLoopSegment(ref submitterHashtable,
+                AddHashtableLoopSegment(ref claimDataHashtable,
                                             ref l,
                                             hashName,
                                             "AmountQual",
@@ -1331,7 +1331,7 @@ namespace GALDANEX.ProviderDesktop
                                             "Amount",
                                             _cobUb92.tbCobClaimAmtPayerPriorPmt.Text);
 
-                AddHashtableLoopSegment(ref submitterHashtable,
+                AddHashtableLoopSegment(ref claimDataHashtable,
                                             ref l,
                                             hashName,
                                             "AmountQual",
@@ -1339,7 +1339,7 @@ namespace GALDANEX.ProviderDesktop
                                             "AllowedAmount",
                                             _cobUb92.tbCobClaimAmtTotalAllowedAmt.Text);
 
-                AddHashtableLoopSegment(ref submitterHashtable,
+                AddHashtableLoopSegment(ref claimDataHashtable,
                                             ref l,
                                             hashName,
                                             "AmountQual",
@@ -1347,7 +1347,7 @@ namespace GALDANEX.ProviderDesktop
                                             "Amount",
                                             _cobUb92.tbCobClaimAmtTotalCharges.Text);
                 
-                AddHashtableLoopSegment(ref submitterHashtable,
+                AddHashtableLoopSegment(ref claimDataHashtable,
                                             ref l,
                                             hashName,
                                             "AmountQual",
@@ -1355,7 +1355,7 @@ namespace GALDANEX.ProviderDesktop
                                             "Amount",
                                             _cobUb92.tbCobClaimAmtDiagnosticOutlierAmt.Text);
 
-                AddHashtableLoopSegment(ref submitterHashtable,
+                AddHashtableLoopSegment(ref claimDataHashtable,
                                             ref l,
                                             hashName,
                                             "AmountQual",
@@ -1363,7 +1363,7 @@ namespace GALDANEX.ProviderDesktop
                                             "Amount",
                                             _cobUb92.tbCobClaimAmtTotalMedicarePaidAmt.Text);
 
-                AddHashtableLoopSegment(ref submitterHashtable,
+                AddHashtableLoopSegment(ref claimDataHashtable,
                                             ref l,
                                             hashName,
                                             "AmountQual",
@@ -1371,7 +1371,7 @@ namespace GALDANEX.ProviderDesktop
                                             "Amount",
                                             _cobUb92.tbCobClaimAmtMedicarePaidAmt100.Text);
 
-                AddHashtableLoopSegment(ref submitterHashtable,
+                AddHashtableLoopSegment(ref claimDataHashtable,
                                             ref l,
                                             hashName,
                                             "AmountQual",
@@ -1379,7 +1379,7 @@ namespace GALDANEX.ProviderDesktop
                                             "Amount",
                                             _cobUb92.tbCobClaimAmtMedicarePaidAmt80.Text);
 
-                AddHashtableLoopSegment(ref submitterHashtable,
+                AddHashtableLoopSegment(ref claimDataHashtable,
                                            ref l,
                                            hashName,
                                            "AmountQual",
@@ -1387,7 +1387,7 @@ namespace GALDANEX.ProviderDesktop
                                            "Amount",
                                            _cobUb92.tbCobClaimAmtMedicareAPaidAmt.Text);
 
-                AddHashtableLoopSegment(ref submitterHashtable,
+                AddHashtableLoopSegment(ref claimDataHashtable,
                                            ref l,
                                            hashName,
                                            "AmountQual",
@@ -1395,7 +1395,7 @@ namespace GALDANEX.ProviderDesktop
                                            "Amount",
                                            _cobUb92.tbCobClaimAmtMedicareBPaidAmt.Text);
 
-                AddHashtableLoopSegment(ref submitterHashtable,
+                AddHashtableLoopSegment(ref claimDataHashtable,
                                     ref l,
                                     hashName,
                                     "AmountQual",
@@ -1403,7 +1403,7 @@ namespace GALDANEX.ProviderDesktop
                                     "Amount",
                                     _cobUb92.tbCobClaimAmtTotalNonCoveredAmt.Text);
 
-                AddHashtableLoopSegment(ref submitterHashtable,
+                AddHashtableLoopSegment(ref claimDataHashtable,
                                     ref l,
                                     hashName,
                                     "AmountQual",
@@ -1413,12 +1413,12 @@ namespace GALDANEX.ProviderDesktop
 
                 //OtherSubscriberInformation-2320 segments (sbr 02, 09, 12)
                 //Insured's Other Relevant Info
-                submitterHashtable.Add((hashName + "BirthDate"), ConvertToX12Date(_cobUb92.tbCobOtherInsSubDOB.Text));
-                submitterHashtable.Add((hashName + "Gender"), ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubGender));
-                submitterHashtable.Add((hashName + "BenefitsAssignmentInd"),
+                claimDataHashtable.Add((hashName + "BirthDate"), ConvertToX12Date(_cobUb92.tbCobOtherInsSubDOB.Text));
+                claimDataHashtable.Add((hashName + "Gender"), ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubGender));
+                claimDataHashtable.Add((hashName + "BenefitsAssignmentInd"),
                                         ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubBenefits));
-                submitterHashtable.Add((hashName + "PatientSignatureCode"), "");
-                submitterHashtable.Add((hashName + "ReleaseOfInformationCode"),
+                claimDataHashtable.Add((hashName + "PatientSignatureCode"), "");
+                claimDataHashtable.Add((hashName + "ReleaseOfInformationCode"),
                                         ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubRelease));
 
                 // Inpatient and outpatient adjudication fields are alternatives: only one set of
@@ -1429,95 +1429,95 @@ namespace GALDANEX.ProviderDesktop
                 {
                     if ((_cobUb92.tbCobInpatientCoveredVisits.Text != string.Empty) || (_cobUb92.tbCobRemarkCode1.Text != string.Empty))
                     {
-                        submitterHashtable.Add((hashName + "CustomConditionFlagMIA"), "1");
+                        claimDataHashtable.Add((hashName + "CustomConditionFlagMIA"), "1");
                     }
 
-                    submitterHashtable.Add((hashName + "CoveredDaysOrVisits"), _cobUb92.tbCobInpatientCoveredVisits.Text);
-                    submitterHashtable.Add((hashName + "LifeReserveDaysCount"), _cobUb92.tbCobInpatientReserveDays.Text);
-                    submitterHashtable.Add((hashName + "LifetimePsychiatricDaysCount"), _cobUb92.tbCobInpatientPsychDays.Text);
-                    submitterHashtable.Add((hashName + "ClaimDrgAmount"), _cobUb92.tbCobInpatientClaimDrgAmt.Text);
+                    claimDataHashtable.Add((hashName + "CoveredDaysOrVisits"), _cobUb92.tbCobInpatientCoveredVisits.Text);
+                    claimDataHashtable.Add((hashName + "LifeReserveDaysCount"), _cobUb92.tbCobInpatientReserveDays.Text);
+                    claimDataHashtable.Add((hashName + "LifetimePsychiatricDaysCount"), _cobUb92.tbCobInpatientPsychDays.Text);
+                    claimDataHashtable.Add((hashName + "ClaimDrgAmount"), _cobUb92.tbCobInpatientClaimDrgAmt.Text);
                     // For inpatient, remark code 1 goes into RemarkCode and codes 2 to 5 into
                     // InPatientRemarkCode1 to 4. For outpatient, codes 1 to 5 go into
                     // OutPatientRemarkCode1 to 5 with the same numbers.
-                    submitterHashtable.Add((hashName + "RemarkCode"), _cobUb92.tbCobRemarkCode1.Text);
-                    submitterHashtable.Add((hashName + "ClaimDispShareAmount"), _cobUb92.tbCobInpatientDispropAmt.Text);
-                    submitterHashtable.Add((hashName + "ClaimMspPassthruAmount"), _cobUb92.tbCobInpatientMspPassThruAmt.Text);
-                    submitterHashtable.Add((hashName + "ClaimPpsCapitalAmount"), _cobUb92.tbCobInpatientPpsCapitalAmt.Text);
-                    submitterHashtable.Add((hashName + "PpsCapitalFspDrgAmount"), _cobUb92.tbCobInpatientPpsCapFspDrgAmt.Text);
-                    submitterHashtable.Add((hashName + "PpsCapitalHspDrgAmount"), _cobUb92.tbCobInpatientPpsCapHspDrgAmt.Text);
-                    submitterHashtable.Add((hashName + "PpsCapitalDshDrgAmount"), _cobUb92.tbCobInpatientPpsCapDshDrgAmt.Text);
-                    submitterHashtable.Add((hashName + "OldCapitalAmount"), _cobUb92.tbCobInpatientOldCapAmt.Text);
-                    submitterHashtable.Add((hashName + "PpsCapitalImeAmount"), _cobUb92.tbCobInpatientPpsCapImeAmt.Text);
-                    submitterHashtable.Add((hashName + "PpsOperatingHospitalDrgAmount"), _cobUb92.tbCobInpatientPpsHospitalDrgAmt.Text);
-                    submitterHashtable.Add((hashName + "CostReportDayCount"), _cobUb92.tbCobInpatientCostDay.Text);
-                    submitterHashtable.Add((hashName + "PpsOperatingFederalDrgAmount"), _cobUb92.tbCobInpatientPpsFedDrgAmt.Text);
-                    submitterHashtable.Add((hashName + "ClaimPpsCapitalOutlierAmount"), _cobUb92.tbCobInpatientPpsCapOutlierAmt.Text);
-                    submitterHashtable.Add((hashName + "ClaimIndirectTeachingAmount"), _cobUb92.tbCobInpatientTeachingAmt.Text);
-                    submitterHashtable.Add((hashName + "InPatientNonpayableProfComponentAmount"), _cobUb92.tbCobInpatientNonpayableAmt.Text);
-                    submitterHashtable.Add((hashName + "InPatientRemarkCode1"), _cobUb92.tbCobRemarkCode2.Text);
-                    submitterHashtable.Add((hashName + "InPatientRemarkCode2"), _cobUb92.tbCobRemarkCode3.Text);
-                    submitterHashtable.Add((hashName + "InPatientRemarkCode3"), _cobUb92.tbCobRemarkCode4.Text);
-                    submitterHashtable.Add((hashName + "InPatientRemarkCode4"), _cobUb92.tbCobRemarkCode5.Text);
-                    submitterHashtable.Add((hashName + "PpsCapitalExceptionAmount"), _cobUb92.tbCobInpatientPpsCapExcAmt.Text);
+                    claimDataHashtable.Add((hashName + "RemarkCode"), _cobUb92.tbCobRemarkCode1.Text);
+                    claimDataHashtable.Add((hashName + "ClaimDispShareAmount"), _cobUb92.tbCobInpatientDispropAmt.Text);
+                    claimDataHashtable.Add((hashName + "ClaimMspPassthruAmount"), _cobUb92.tbCobInpatientMspPassThruAmt.Text);
+                    claimDataHashtable.Add((hashName + "ClaimPpsCapitalAmount"), _cobUb92.tbCobInpatientPpsCapitalAmt.Text);
+                    claimDataHashtable.Add((hashName + "PpsCapitalFspDrgAmount"), _cobUb92.tbCobInpatientPpsCapFspDrgAmt.Text);
+                    claimDataHashtable.Add((hashName + "PpsCapitalHspDrgAmount"), _cobUb92.tbCobInpatientPpsCapHspDrgAmt.Text);
+                    claimDataHashtable.Add((hashName + "PpsCapitalDshDrgAmount"), _cobUb92.tbCobInpatientPpsCapDshDrgAmt.Text);
+                    claimDataHashtable.Add((hashName + "OldCapitalAmount"), _cobUb92.tbCobInpatientOldCapAmt.Text);
+                    claimDataHashtable.Add((hashName + "PpsCapitalImeAmount"), _cobUb92.tbCobInpatientPpsCapImeAmt.Text);
+                    claimDataHashtable.Add((hashName + "PpsOperatingHospitalDrgAmount"), _cobUb92.tbCobInpatientPpsHospitalDrgAmt.Text);
+                    claimDataHashtable.Add((hashName + "CostReportDayCount"), _cobUb92.tbCobInpatientCostDay.Text);
+                    claimDataHashtable.Add((hashName + "PpsOperatingFederalDrgAmount"), _cobUb92.tbCobInpatientPpsFedDrgAmt.Text);
+                    claimDataHashtable.Add((hashName + "ClaimPpsCapitalOutlierAmount"), _cobUb92.tbCobInpatientPpsCapOutlierAmt.Text);
+                    claimDataHashtable.Add((hashName + "ClaimIndirectTeachingAmount"), _cobUb92.tbCobInpatientTeachingAmt.Text);
+                    claimDataHashtable.Add((hashName + "InPatientNonpayableProfComponentAmount"), _cobUb92.tbCobInpatientNonpayableAmt.Text);
+                    claimDataHashtable.Add((hashName + "InPatientRemarkCode1"), _cobUb92.tbCobRemarkCode2.Text);
+                    claimDataHashtable.Add((hashName + "InPatientRemarkCode2"), _cobUb92.tbCobRemarkCode3.Text);
+                    claimDataHashtable.Add((hashName + "InPatientRemarkCode3"), _cobUb92.tbCobRemarkCode4.Text);
+                    claimDataHashtable.Add((hashName + "InPatientRemarkCode4"), _cobUb92.tbCobRemarkCode5.Text);
+                    claimDataHashtable.Add((hashName + "PpsCapitalExceptionAmount"), _cobUb92.tbCobInpatientPpsCapExcAmt.Text);
                 }
                 else
                 {
                     if ((_cobUb92.tbCobOutpatientReimbRate.Text != string.Empty) || (_cobUb92.tbCobRemarkCode1.Text != string.Empty))
                     {
-                        submitterHashtable.Add((hashName + "CustomConditionFlagMOA"), "1");
+                        claimDataHashtable.Add((hashName + "CustomConditionFlagMOA"), "1");
                     }
-                    submitterHashtable.Add((hashName + "ReimbursementRate"), _cobUb92.tbCobOutpatientReimbRate.Text);
-                    submitterHashtable.Add((hashName + "ClaimHcpcsPayableAmount"), _cobUb92.tbCobOutpatientHcpcsAmt.Text);
-                    submitterHashtable.Add((hashName + "OutPatientRemarkCode1"), _cobUb92.tbCobRemarkCode1.Text);
-                    submitterHashtable.Add((hashName + "OutPatientRemarkCode2"), _cobUb92.tbCobRemarkCode2.Text);
-                    submitterHashtable.Add((hashName + "OutPatientRemarkCode3"), _cobUb92.tbCobRemarkCode3.Text);
-                    submitterHashtable.Add((hashName + "OutPatientRemarkCode4"), _cobUb92.tbCobRemarkCode4.Text);
-                    submitterHashtable.Add((hashName + "OutPatientRemarkCode5"), _cobUb92.tbCobRemarkCode5.Text);
-                    submitterHashtable.Add((hashName + "ClaimEsrdPaymentAmount"), _cobUb92.tbCobOutpatientEsrdPmtCnt.Text);
-                    submitterHashtable.Add((hashName + "OutPatientNonpayableProfComponentAmount"), _cobUb92.tbCobOutpatientNonpayableAmt.Text);
+                    claimDataHashtable.Add((hashName + "ReimbursementRate"), _cobUb92.tbCobOutpatientReimbRate.Text);
+                    claimDataHashtable.Add((hashName + "ClaimHcpcsPayableAmount"), _cobUb92.tbCobOutpatientHcpcsAmt.Text);
+                    claimDataHashtable.Add((hashName + "OutPatientRemarkCode1"), _cobUb92.tbCobRemarkCode1.Text);
+                    claimDataHashtable.Add((hashName + "OutPatientRemarkCode2"), _cobUb92.tbCobRemarkCode2.Text);
+                    claimDataHashtable.Add((hashName + "OutPatientRemarkCode3"), _cobUb92.tbCobRemarkCode3.Text);
+                    claimDataHashtable.Add((hashName + "OutPatientRemarkCode4"), _cobUb92.tbCobRemarkCode4.Text);
+                    claimDataHashtable.Add((hashName + "OutPatientRemarkCode5"), _cobUb92.tbCobRemarkCode5.Text);
+                    claimDataHashtable.Add((hashName + "ClaimEsrdPaymentAmount"), _cobUb92.tbCobOutpatientEsrdPmtCnt.Text);
+                    claimDataHashtable.Add((hashName + "OutPatientNonpayableProfComponentAmount"), _cobUb92.tbCobOutpatientNonpayableAmt.Text);
                 }
 
                 //OtherSubscriber-2330A
                 hashName = "OtherSubscriberName-2330A_";
 
-                submitterHashtable.Add((hashName + "LastName"), _cobUb92.tbCobOtherInsSubLastName.Text);
-                submitterHashtable.Add((hashName + "FirstName"), _cobUb92.tbCobOtherInsSubFirstName.Text);
-                submitterHashtable.Add((hashName + "MiddleName"), _cobUb92.tbCobOtherInsSubMiddleName.Text);
-                submitterHashtable.Add((hashName + "SuffixName"), _cobUb92.tbCobOtherInsSubSuffixName.Text);
-                submitterHashtable.Add((hashName + "IdQual"),
+                claimDataHashtable.Add((hashName + "LastName"), _cobUb92.tbCobOtherInsSubLastName.Text);
+                claimDataHashtable.Add((hashName + "FirstName"), _cobUb92.tbCobOtherInsSubFirstName.Text);
+                claimDataHashtable.Add((hashName + "MiddleName"), _cobUb92.tbCobOtherInsSubMiddleName.Text);
+                claimDataHashtable.Add((hashName + "SuffixName"), _cobUb92.tbCobOtherInsSubSuffixName.Text);
+                claimDataHashtable.Add((hashName + "IdQual"),
                                         ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubIdType));
-                submitterHashtable.Add((hashName + "Id"), _cobUb92.tbCobOtherInsSubId.Text);
+                claimDataHashtable.Add((hashName + "Id"), _cobUb92.tbCobOtherInsSubId.Text);
 
-                submitterHashtable.Add((hashName + "AddressLine1"), _cobUb92.tbOtherInsSubAddress.Text);
-                submitterHashtable.Add((hashName + "City"), _cobUb92.tbCobOtherInsSubCity.Text);
-                submitterHashtable.Add((hashName + "State"),
+                claimDataHashtable.Add((hashName + "AddressLine1"), _cobUb92.tbOtherInsSubAddress.Text);
+                claimDataHashtable.Add((hashName + "City"), _cobUb92.tbCobOtherInsSubCity.Text);
+                claimDataHashtable.Add((hashName + "State"),
                                         ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubState));
-                submitterHashtable.Add((hashName + "PostalCode"), _cobUb92.tbCobOtherInsSubZip.Text);
+                claimDataHashtable.Add((hashName + "PostalCode"), _cobUb92.tbCobOtherInsSubZip.Text);
 
-                submitterHashtable.Add((hashName + "RefIdQual"),
+                claimDataHashtable.Add((hashName + "RefIdQual"),
                                         ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubSecondaryInfo));
-                submitterHashtable.Add((hashName + "RefId"), _cobUb92.tbCobOtherInsSubSecondaryID.Text);
+                claimDataHashtable.Add((hashName + "RefId"), _cobUb92.tbCobOtherInsSubSecondaryID.Text);
 
                 //OtherPayer-2320 Name-2330B REF/REF/REF/REF
                 hashName = "OtherPayer-2330B_";
-                submitterHashtable.Add((hashName + "OrganizationName"), _cobUb92.tbCobOtherInsSubPayerName.Text);
-                submitterHashtable.Add((hashName + "IdQual"),
+                claimDataHashtable.Add((hashName + "OrganizationName"), _cobUb92.tbCobOtherInsSubPayerName.Text);
+                claimDataHashtable.Add((hashName + "IdQual"),
                                                 ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubPayerIdType));
-                submitterHashtable.Add((hashName + "Id"), _cobUb92.tbCobOtherInsSubPayerId.Text);
+                claimDataHashtable.Add((hashName + "Id"), _cobUb92.tbCobOtherInsSubPayerId.Text);
 
                 // ConvertToX12Date is called on the adjudication date text even when it is empty.
-                submitterHashtable.Add((hashName + "AdjudicationDate"), ConvertToX12Date(_cobUb92.tbCobClaimAmtAdjDate.Text));
+                claimDataHashtable.Add((hashName + "AdjudicationDate"), ConvertToX12Date(_cobUb92.tbCobClaimAmtAdjDate.Text));
 
                 //Other Payer Secondary Ids
                 k = 0;
-                AddHashtableLoopSegment(ref submitterHashtable,
+                AddHashtableLoopSegment(ref claimDataHashtable,
                                         ref k,
                                         hashName,
                                         "RefIdQual",
                                         ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubPayerSecondaryIdType),
                                         "RefId",
                                         _cobUb92.tbCobOtherInsSubPayerSecondaryId.Text);
-                AddHashtableLoopSegment(ref submitterHashtable,
+                AddHashtableLoopSegment(ref claimDataHashtable,
                                         ref k,
                                         hashName,
                                         "RefIdQual",
@@ -1527,43 +1527,43 @@ namespace GALDANEX.ProviderDesktop
 
                 //OtherPayerPatientInformation-2330C NM1/REF
                 hashName = "OtherPayerPatient-2330C_";
-                submitterHashtable.Add((hashName + "OrganizationName"), "");
-                submitterHashtable.Add((hashName + "IdQual"),
+                claimDataHashtable.Add((hashName + "OrganizationName"), "");
+                claimDataHashtable.Add((hashName + "IdQual"),
                                         ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubPayerPatientMemberIdType));
-                submitterHashtable.Add((hashName + "Id"), _cobUb92.tbCobOtherInsSubPayerPatientMemberIdType.Text);
+                claimDataHashtable.Add((hashName + "Id"), _cobUb92.tbCobOtherInsSubPayerPatientMemberIdType.Text);
                 // The 2330C reference reuses the payer secondary-id type and value already sent as
                 // the first 2330B reference.
-                submitterHashtable.Add((hashName + "RefIdQual"),
+                claimDataHashtable.Add((hashName + "RefIdQual"),
                                         ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubPayerSecondaryIdType));
-                submitterHashtable.Add((hashName + "RefId"), _cobUb92.tbCobOtherInsSubPayerSecondaryId.Text);
+                claimDataHashtable.Add((hashName + "RefId"), _cobUb92.tbCobOtherInsSubPayerSecondaryId.Text);
 
                 //OtherPayerAttendingProvider-2330D NM1/REF
                 hashName = "OtherPayerAttendingProvider-2330D_";
-                submitterHashtable.Add((hashName + "EntityTypeQual"),
+                claimDataHashtable.Add((hashName + "EntityTypeQual"),
                                         ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubPayerAttendingProvType));
-                submitterHashtable.Add((hashName + "RefIdQual"),
+                claimDataHashtable.Add((hashName + "RefIdQual"),
                                         ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubPayerAttendingProvIdType));
-                submitterHashtable.Add((hashName + "RefId"), _cobUb92.tbCobOtherInsSubPayerAttendingProvId.Text);
+                claimDataHashtable.Add((hashName + "RefId"), _cobUb92.tbCobOtherInsSubPayerAttendingProvId.Text);
 
                 //OtherPayerOperatingPhysician-2330E NM1/REF
                 hashName = "OtherPayerOperatingProvider-2330E_";
-                submitterHashtable.Add((hashName + "RefIdQual"),
+                claimDataHashtable.Add((hashName + "RefIdQual"),
                                         ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubPayerOperatingProvIdType));
-                submitterHashtable.Add((hashName + "RefId"), _cobUb92.tbCobOtherInsSubPayerOperatingProvId.Text);
+                claimDataHashtable.Add((hashName + "RefId"), _cobUb92.tbCobOtherInsSubPayerOperatingProvId.Text);
 
                 //OtherPayerOtherProvider-2330F NM1/REF
                 hashName = "OtherPayerOtherProvider-2330F_";
-                submitterHashtable.Add((hashName + "EntityTypeQual"),
+                claimDataHashtable.Add((hashName + "EntityTypeQual"),
                                         ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubPayerProvType));
-                submitterHashtable.Add((hashName + "RefIdQual"),
+                claimDataHashtable.Add((hashName + "RefIdQual"),
                                         ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubPayerProvIdType));
-                submitterHashtable.Add((hashName + "RefId"), _cobUb92.tbCobOtherInsSubPayerProvId.Text);
+                claimDataHashtable.Add((hashName + "RefId"), _cobUb92.tbCobOtherInsSubPayerProvId.Text);
 
                 //OtherPayerServiceFacility-2330H NM1
                 hashName = "OtherPayerServiceLocation-2330H_";
-                submitterHashtable.Add((hashName + "RefIdQual"),
+                claimDataHashtable.Add((hashName + "RefIdQual"),
                                         ControlManip.GetSafeSelectedValueString(ref _cobUb92.ddlCobOtherInsSubPayerFacilityIdType));
-                submitterHashtable.Add((hashName + "RefId"), _cobUb92.tbCobOtherInsSubPayerFacilityId.Text);
+                claimDataHashtable.Add((hashName + "RefId"), _cobUb92.tbCobOtherInsSubPayerFacilityId.Text);
             }
 
             //***********************
@@ -1767,13 +1767,13 @@ namespace GALDANEX.ProviderDesktop
             hashName = "Claim-2300_";
             // The total is stored as a decimal, not text, unlike the other amounts in this table.
             // It is written after all rows have been summed.
-            submitterHashtable.Add((hashName + "TotalClaimChargeAmount"), totalChargeAmount);
+            claimDataHashtable.Add((hashName + "TotalClaimChargeAmount"), totalChargeAmount);
 
             // These three Adds run last, so mainHash is changed only if every earlier step
             // succeeded. A failure before this point leaves mainHash unchanged, although the
             // control number has already been advanced.
             mainHash.Add("header", envelopHashtable);
-            mainHash.Add("detail", submitterHashtable);
+            mainHash.Add("detail", claimDataHashtable);
             mainHash.Add("serviceline", serviceLineHash);
         }
 
