@@ -1603,16 +1603,16 @@ namespace GALDANEX.ProviderDesktop
                 // Paperwork element in FormSubmission, to FormOutput, to Export.
                 if (dgv42to48UB92.Rows[i].Cells[UB92_SERVICE_LINE_COL_PAPERWORK_ATTACHMENT].Value != null)
                 {
-                    var worksheets = (PaperworkAttachment[]) dgv42to48UB92.Rows[i].Cells[UB92_SERVICE_LINE_COL_PAPERWORK_ATTACHMENT].Value;
+                    var paperworkAttachments = (PaperworkAttachment[]) dgv42to48UB92.Rows[i].Cells[UB92_SERVICE_LINE_COL_PAPERWORK_ATTACHMENT].Value;
 
-                    for (var pkwLoop = 0; pkwLoop < worksheets.Length; pkwLoop++)
+                    for (var pkwLoop = 0; pkwLoop < paperworkAttachments.Length; pkwLoop++)
                     {
                         var pkwControlNumber = Convert.ToString(pkwLoop + 1);
-                        serviceLineHashtable[i].Add((hashName + "PwkTypeCode" + pkwControlNumber) , worksheets[pkwLoop].ReportTypeCode);
+                        serviceLineHashtable[i].Add((hashName + "PwkTypeCode" + pkwControlNumber) , paperworkAttachments[pkwLoop].ReportTypeCode);
 
-                        serviceLineHashtable[i].Add((hashName + "PwkTransmissionCode" + pkwControlNumber), worksheets[pkwLoop].TransmissionMethodCode);
+                        serviceLineHashtable[i].Add((hashName + "PwkTransmissionCode" + pkwControlNumber), paperworkAttachments[pkwLoop].TransmissionMethodCode);
                         
-                        var attachmentControlNumber = worksheets[pkwLoop].ControlNumber;
+                        var attachmentControlNumber = paperworkAttachments[pkwLoop].ControlNumber;
 
                         // The AC qualifier and the id are added only when the attachment has a
                         // control number.
