@@ -183,12 +183,12 @@ namespace GALDANEX.ProviderDesktop
             // date alone is dropped.
             if (this.tbServiceStarted276.Text != string.Empty)
             {
-                string strPeriodDelegate = ConvertToX12Date(this.tbServiceStarted276.Text);
+                string strServicePeriod = ConvertToX12Date(this.tbServiceStarted276.Text);
                 if (this.tbServiceEnded276.Text != string.Empty)
                 {
-                    strPeriodDelegate = strPeriodDelegate + '-' +
+                    strServicePeriod = strServicePeriod + '-' +
                         ConvertToX12Date(this.tbServiceEnded276.Text);
-                    detail.Add(strTag + "ClaimServiceDate", strPeriodDelegate);
+                    detail.Add(strTag + "ClaimServiceDate", strServicePeriod);
                 }
             }
 
@@ -209,25 +209,25 @@ namespace GALDANEX.ProviderDesktop
                 serviceLineSegment.Add(strTag + "ServiceCount", ControlManip.DataGridGetValue(ref dgv276E, i, DATAGRID_276_EXTENDED_COLUMN_QUANTITY));
                 serviceLineSegment.Add(strTag + "RefIdQual", "FJ");
                 serviceLineSegment.Add(strTag + "RefId", (i + 1).ToString());
-                string strPeriodDelegate = ControlManip.DataGridGetValue(ref dgv276E, i, DATAGRID_276_EXTENDED_COLUMN_FROM_DATE);
-                string strPeriodDelegate2 = ControlManip.DataGridGetValue(ref dgv276E, i, DATAGRID_276_EXTENDED_COLUMN_TO_DATE);
-                if (strPeriodDelegate != string.Empty)
+                string strServicePeriod = ControlManip.DataGridGetValue(ref dgv276E, i, DATAGRID_276_EXTENDED_COLUMN_FROM_DATE);
+                string strServiceToDate = ControlManip.DataGridGetValue(ref dgv276E, i, DATAGRID_276_EXTENDED_COLUMN_TO_DATE);
+                if (strServicePeriod != string.Empty)
                 {
-                    strPeriodDelegate = ConvertToX12Date(strPeriodDelegate);
-                    if (strPeriodDelegate2 != string.Empty)
+                    strServicePeriod = ConvertToX12Date(strServicePeriod);
+                    if (strServiceToDate != string.Empty)
                     {
-                        strPeriodDelegate = strPeriodDelegate + '-' +
-                            ConvertToX12Date(strPeriodDelegate2);
+                        strServicePeriod = strServicePeriod + '-' +
+                            ConvertToX12Date(strServiceToDate);
                     }
                     else
                     {
                         // A missing to-date repeats the from-date, so a single day is still sent
                         // as a range, e.g. "20240105-20240105".
-                        strPeriodDelegate = strPeriodDelegate + '-' + strPeriodDelegate;
+                        strServicePeriod = strServicePeriod + '-' + strServicePeriod;
                     }
 
                     serviceLineSegment.Add(strTag + "DateQual", "472");
-                    serviceLineSegment.Add(strTag + "DatePeriod", strPeriodDelegate);
+                    serviceLineSegment.Add(strTag + "DatePeriod", strServicePeriod);
                 }
 
                 serviceLine.Add((i + 1).ToString(), serviceLineSegment);
