@@ -173,8 +173,8 @@ namespace GALDANEX.ProviderDesktop
 					{
 						TextBox tbx = (TextBox)gbNationalDrugCode.Controls[name];
 						//..Only for digits.
-						ValidateControl vcEncounterWeight = new ValidateControl(ref tbx, string.Empty, ValidateControl.Attrib.DigitOnly);
-						vg.Add(vcEncounterWeight);
+						ValidateControl vcNationalDrugCode = new ValidateControl(ref tbx, string.Empty, ValidateControl.Attrib.DigitOnly);
+						vg.Add(vcNationalDrugCode);
 
 					}
 				}
