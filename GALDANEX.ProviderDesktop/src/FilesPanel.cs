@@ -399,16 +399,16 @@ namespace GALDANEX.ProviderDesktop
                 #region read upload tn
 
                 X12FileInfo xfi = new X12FileInfo(file);
-                string uploaders = string.Empty;
+                string uploader = string.Empty;
                 // The uploader shows the payer name when the sender TPN matches a payer. Otherwise
                 // it shows the TPN in brackets, or stays empty when there is no TPN.
                 Payer p = PayerDao.Load(xfi.SenderTPN);
                 if (p != null && p.Name != string.Empty)
                 {
-                    uploaders = p.Name;
+                    uploader = p.Name;
                 }
                 else if (xfi.SenderTPN != string.Empty)
-                { uploaders = "[" + xfi.SenderTPN + "]"; }
+                { uploader = "[" + xfi.SenderTPN + "]"; }
 
                 // The full path goes in the last column, after the display columns.
                 LocalFileDataGridView.Rows.Add(
@@ -416,7 +416,7 @@ namespace GALDANEX.ProviderDesktop
                     xfi.FileSize,
                     xfi.FileDateTime,
                     xfi.FileType,
-                    uploaders,
+                    uploader,
                     file
                     );
                 #endregion
