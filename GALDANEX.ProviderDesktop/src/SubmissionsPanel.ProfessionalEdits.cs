@@ -125,7 +125,6 @@ namespace GALDANEX.ProviderDesktop
 			// current date.
 			if (rbConditionEmploymentYesHCFA1500.Checked || rbConditionAccidentAutoHCFA1500.Checked || rbConditionAccidentOtherHCFA1500.Checked)
 			{
-				// Issue 10924
 				if (ddlDateOfCurrentHCFA1500.SelectedValue.ToString().Trim() == string.Empty)
 				{
 					SetFormError(ref oInsuredDataGroup, ref ddlDateOfCurrentHCFA1500, "DATE is required.");
