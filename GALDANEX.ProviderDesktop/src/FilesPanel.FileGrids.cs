@@ -43,9 +43,7 @@ namespace GALDANEX.ProviderDesktop
         }
         private string ParseFileName( string filename )
         {
-            string fn = filename;
-
-            string[] ss = fn.Split( '_' );
+            string[] ss = filename.Split( '_' );
 
             // Only names with at least three underscore-separated parts are parsed, e.g.
             // "a_b_c_d.x12" gives "c"; any other name comes back unchanged.

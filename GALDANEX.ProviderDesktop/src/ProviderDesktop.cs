@@ -515,9 +515,7 @@ namespace GALDANEX.ProviderDesktop.Classes.Helpers
         {
             try
             {
-                string controlXml = GetControlXML(mainControl, useControlTypeMatch);
-
-                return controlXml;
+                return GetControlXML(mainControl, useControlTypeMatch);
             }
             catch (Exception ex)
             {

@@ -937,8 +937,7 @@ private void BuildProfessionalHashtable(ref Hashtable mainHash)
                 // line exists, its id matches and it has a non-blank adjudication date.
                 if (this.cbCOBProfessional.Checked == true)
                 {
-                    int index = intI;
-                    string id = Convert.ToString(index + 1);
+                    string id = Convert.ToString(intI + 1);
                     GALDANEX.ProviderDesktop.Classes.Beo.CobProfessionalServiceLine currentLine = this._CobPanelHCFA1500.GetServiceLine(id);
                     //If there are adjudication entries for this line number.
                     if (currentLine != null && currentLine.LineNumber == id && currentLine.AdjudicationDate.Trim() != string.Empty)
