@@ -109,7 +109,7 @@ namespace GALDANEX.ProviderDesktop
             // separate patient loop further down.
             if (
                     String.Compare(ControlManip.GetSafeSelectedValueString(ref ddlPatientRelationshipUB92), 
-                                        RELATIONSHIPCODE_SELF, true) == 0)
+                                        RELATIONSHIPCODE_SELF, true) == STRING_COMAPRE_RESULT_SAME)
             {
                 relationshipCode = "0";
             }

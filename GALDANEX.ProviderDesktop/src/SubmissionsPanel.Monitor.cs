@@ -85,7 +85,7 @@ namespace GALDANEX.ProviderDesktop
 				{
 					foreach (FilesExtension extension in directory.Extensions)
 					{
-						if (extension.fk_type == null || string.Compare(extension.fk_type.Type, MONITOR_FILE_TYPE_X12, true) != 0 || !Directory.Exists(directory.Directory))
+						if (extension.fk_type == null || string.Compare(extension.fk_type.Type, MONITOR_FILE_TYPE_X12, true) != STRING_COMAPRE_RESULT_SAME || !Directory.Exists(directory.Directory))
 						{
 							continue;
 						}

@@ -71,7 +71,7 @@ private void BuildProfessionalHashtable(ref Hashtable mainHash)
             // subscriber is the patient, so no 2000C/2010CA loop is written. "1" means a separate
             // patient loop follows. The same flag later decides where birth date, gender and
             // patient weight are written.
-            if (String.Compare(ControlManip.GetSafeSelectedValueString(ref this.ddlPatientRelationshipHCFA1500), RELATIONSHIPCODE_SELF, true) == 0)
+            if (String.Compare(ControlManip.GetSafeSelectedValueString(ref this.ddlPatientRelationshipHCFA1500), RELATIONSHIPCODE_SELF, true) == STRING_COMAPRE_RESULT_SAME)
             {
                 patientRelationship = "0";
             }

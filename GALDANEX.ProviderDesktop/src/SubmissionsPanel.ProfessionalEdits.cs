@@ -492,7 +492,7 @@ namespace GALDANEX.ProviderDesktop
 			// facility name is given. Any 80 or 90 procedure prefix or modifier on any line
 			// requires the facility. If there is none, the facility is still required when outside
 			// lab is Yes.
-			if (string.Compare(oPayer.Domain, MEDICARE_B, true) == 0 && tbFacilityLastNameHCFA1500.Text == string.Empty)
+			if (string.Compare(oPayer.Domain, MEDICARE_B, true) == STRING_COMAPRE_RESULT_SAME && tbFacilityLastNameHCFA1500.Text == string.Empty)
 			{
 				if (bHasMedicarePatientSignatureSourceAllowedMod)
 				{

@@ -28,7 +28,7 @@ namespace GALDANEX.ProviderDesktop
             }
             // The comparison ignores case. The safe getter is used so that a missing selection
             // does not throw when it is read.
-            if (string.Compare(ControlManip.GetSafeSelectedValueString(ref this.ddlPatientRelationshipUB92), RELATIONSHIPCODE_SELF, true) == 0)
+            if (string.Compare(ControlManip.GetSafeSelectedValueString(ref this.ddlPatientRelationshipUB92), RELATIONSHIPCODE_SELF, true) == STRING_COMAPRE_RESULT_SAME)
             {
                 sRelationship = "0"; // patient is the insured
             }
@@ -333,7 +333,7 @@ namespace GALDANEX.ProviderDesktop
             isCOB = rbBillingFormOptionCOB.Checked;
             // This reads the relationship before it is overwritten further down. The value chosen
             // here decides whether the subscriber copies the patient or gets its own sample data.
-            if (string.Compare(ControlManip.GetSafeSelectedValueString(ref this.ddlOtherSubscriberRelationshipDental), RELATIONSHIPCODE_SELF, true) == 0)
+            if (string.Compare(ControlManip.GetSafeSelectedValueString(ref this.ddlOtherSubscriberRelationshipDental), RELATIONSHIPCODE_SELF, true) == STRING_COMAPRE_RESULT_SAME)
             {
                 sRelationship = "0"; // patient is the insured
             }
