@@ -71,7 +71,7 @@ private void BuildProfessionalHashtable(ref Hashtable mainHash)
             // subscriber is the patient, so no 2000C/2010CA loop is written. "1" means a separate
             // patient loop follows. The same flag later decides where birth date, gender and
             // patient weight are written.
-            if (String.Compare(ControlManip.GetSafeSelectedValueString(ref this.ddlPatientRelationshipHCFA1500), RELATIONSHIPCODE_SELF, true) == 0)
+            if (String.Compare(ControlManip.GetSafeSelectedValueString(ref this.ddlPatientRelationshipHCFA1500), RELATIONSHIPCODE_SELF, true) == STRING_COMAPRE_RESULT_SAME)
             {
                 patientRelationship = "0";
             }
@@ -937,8 +937,7 @@ private void BuildProfessionalHashtable(ref Hashtable mainHash)
                 // line exists, its id matches and it has a non-blank adjudication date.
                 if (this.cbCOBProfessional.Checked == true)
                 {
-                    int index = intI;
-                    string id = Convert.ToString(index + 1);
+                    string id = Convert.ToString(intI + 1);
                     GALDANEX.ProviderDesktop.Classes.Beo.CobProfessionalServiceLine currentLine = this._CobPanelHCFA1500.GetServiceLine(id);
                     //If there are adjudication entries for this line number.
                     if (currentLine != null && currentLine.LineNumber == id && currentLine.AdjudicationDate.Trim() != string.Empty)
