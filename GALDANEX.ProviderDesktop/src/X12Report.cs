@@ -1043,15 +1043,9 @@ namespace GALDANEX.ProviderDesktop
                     throw new Exception("Cannot load rules file: " + ruleFilename);
                 }
             }
-            catch (Exception ex)
-            {
-                // Errors are stored in errMsg and passed on to the caller, so conversion or
-                // transform errors are reported.
-                errMsg = ex.Message;
-                throw;
-            }
             finally
             {
+                // Conversion and transform errors pass on to the caller, after this cleanup.
                 // The cleanup reads the file paths from atomicTrans, so an exception thrown before
                 // they are set would fail here with a null reference.
                 if (File.Exists(atomicTrans.XMLFile.FullName))
