@@ -638,15 +638,6 @@ namespace GALDANEX.ProviderDesktop.Classes.Helpers
             // names makes CreateElement throw.
             return nodeName.Replace(" ", "").Trim();
         }
-
-        private static string XMLEscapedString(string text)
-        {
-            text = text.Replace("&", "&amp;");
-            text = text.Replace("'", "&apos;");
-            text = text.Replace("\"", "&quot;");
-
-            return text;
-        }
     }
 
 
