@@ -346,7 +346,7 @@ namespace GALDANEX.ProviderDesktop
                     // An empty AutoDown, or one that is not a valid boolean, simply counts as
                     // auto-download being off.
                     bool autoDown;
-                    if (Share.ProgramSetting("AutoDown") == String.Empty || !Boolean.TryParse(Share.ProgramSetting("AutoDown"), out autoDown) || !autoDown)
+                    if (!Boolean.TryParse(Share.ProgramSetting("AutoDown"), out autoDown) || !autoDown)
                     {
                         newFileCheckMinutes.Enabled = false;
                     }
