@@ -177,15 +177,7 @@ namespace GALDANEX.DataMigration
                 {
                     MessageBox.Show("Could not locate UHINt 2.0. Please select the install path.");
                     folderBrowserDialog2.ShowDialog();
-                    // Check if the path contains data
-                    if (folderBrowserDialog2.SelectedPath.ToString().Contains("data"))
-                    {
-                        txtDBLocation2.Text = folderBrowserDialog2.SelectedPath + "\\";
-                    }
-                    else
-                    {
-                        txtDBLocation2.Text = folderBrowserDialog2.SelectedPath.ToString() + "\\";
-                    }
+                    txtDBLocation2.Text = folderBrowserDialog2.SelectedPath + "\\";
                 }
 
                 Registry.LocalMachine.Flush();
