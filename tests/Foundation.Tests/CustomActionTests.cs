@@ -10,8 +10,7 @@ using Xunit;
 
 public class CustomActionTests
 {
-	// Does the Windows Installer's part: the context with the parameters the action reads, then
-	// Install and Commit. The folder dialog is answered with OK on its first folder, the desktop.
+	// The folder dialog is answered with OK on its first folder, the desktop.
 	[Theory]
 	[InlineData(typeof(GALDANEX.FileIO.WorkFile), "WelriVia.dll")]
 	[InlineData(typeof(GALDANEX.Starling.AtomicTransaction.AtomicTransaction), "EvsaFen.dll")]
@@ -21,10 +20,6 @@ public class CustomActionTests
 		File.WriteAllText(target + dll, "library");
 		File.WriteAllText(target + "setup.tmp", "");
 		Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", shared);
-		Installer action = (Installer)Activator.CreateInstance(part.Assembly.GetType("DaltaBex.CustomAction"));
-		action.Context = new InstallContext();
-		action.Context.Parameters["check1"] = "1";
-		action.Context.Parameters["targetdir"] = target;
 		Thread answer = new Thread(() =>
 		{
 			for (int i = 0; i < 200 && Application.OpenForms.Count == 0; i++) Thread.Sleep(100);
@@ -37,9 +32,7 @@ public class CustomActionTests
 			}));
 		});
 		answer.Start();
-		IDictionary state = new Hashtable();
-		action.Install(state);
-		action.Commit(state);
+		InstallAndCommit(part, "1", target);
 		answer.Join();
 		Assert.Equal("library", File.ReadAllText(Path.Combine(shared, dll)));
 		Assert.False(File.Exists(target + dll));
@@ -54,13 +47,19 @@ public class CustomActionTests
 	{
 		string target = TestRun.TempDir() + "/";
 		File.WriteAllText(target + dll, "library");
+		InstallAndCommit(part, "0", target);
+		Assert.Equal("library", File.ReadAllText(target + dll));
+	}
+
+	// The installer's part: the context with the parameters the action reads, then Install and Commit.
+	static void InstallAndCommit(Type part, string check1, string target)
+	{
 		Installer action = (Installer)Activator.CreateInstance(part.Assembly.GetType("DaltaBex.CustomAction"));
 		action.Context = new InstallContext();
-		action.Context.Parameters["check1"] = "0";
+		action.Context.Parameters["check1"] = check1;
 		action.Context.Parameters["targetdir"] = target;
 		IDictionary state = new Hashtable();
 		action.Install(state);
 		action.Commit(state);
-		Assert.Equal("library", File.ReadAllText(target + dll));
 	}
 }
