@@ -484,12 +484,13 @@ public string TextFileSpecification
 				}
 
 				// This packs out control characters, which keeps the fixed ISA offsets valid when
-				// line breaks appear inside the header. Positions 106 to 108 are copied unchanged
-				// because the segment terminator there may itself be a control character.
+				// line breaks appear inside the header. Positions 105 to 107 are copied unchanged
+				// because the segment terminator there may itself be a control character; when it
+				// is, the rest is copied unchanged too, so the GS segment keeps its terminator.
 				k=1;
 				for (i=1;i<complete200.Length;i++)
 				{
-					if (k<106 || k>108)
+					if (k<105 || (k>107 && complete200[105]>31))
 					{
 						if (complete200[i]>31)
 						{
@@ -533,6 +534,12 @@ public string TextFileSpecification
 				}
 
 				tran.segmentTerminator = tran.segmentTerminator.TrimEnd('G','S');
+				// A terminator that is itself a line break, LF or CR LF, is emptied by the trims
+				// above, so it is taken as it stands.
+				if (tran.segmentTerminator == string.Empty)
+				{
+					tran.segmentTerminator = ISA.Substring(105, ISA[106] < ' ' ? 2 : 1);
+				}
 
 				// The fourth character of "ISA*" is the element separator.
 				tran.elementSeperator = firstFour[3].ToString();
@@ -629,8 +636,11 @@ public string TextFileSpecification
 			fin.Close();
 			}
 
-			//Remove newlines and carriage returns
-			tran.wholeFile = String.Join("", tran.wholeFile.Split( new char [] {'\n', '\r'} ));
+			//Remove newlines and carriage returns, unless they end the X12 segments
+			if (tran.fileType != FileType.X12 || tran.segmentTerminator.Trim() != string.Empty)
+			{
+				tran.wholeFile = String.Join("", tran.wholeFile.Split( new char [] {'\n', '\r'} ));
+			}
 
 			if (tran.wantDetail)
 			{

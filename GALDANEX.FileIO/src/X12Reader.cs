@@ -67,7 +67,8 @@ public class X12Reader
 		lastST = 0;
 
 		// The first 106 characters other than CR and LF are taken as the ISA, so SegmentTerminator
-		// is known before any segment is read.
+		// is known before any segment is read. The terminator's place, the 106th, takes a CR or LF
+		// as well, since it may be the terminator.
 		char[] fixedSeg = new char[106];
 		int stopCount = 0, fsIter = 0, nextChar = 0;
 		bool scanForISA = true;
@@ -82,7 +83,7 @@ public class X12Reader
 				nextChar = fin.Read();
 			}
 			stopCount++;
-			if ( (nextChar != '\x0d') && (nextChar != '\x0a') )
+			if ( ((nextChar != '\x0d') && (nextChar != '\x0a')) || fsIter == 105 )
 			{
 				fixedSeg[fsIter] = (char)nextChar;
 				fsIter++;

@@ -47,6 +47,18 @@ public class FileIOTests
 		Assert.False(claims.TestUsage);
 		Assert.Equal("004010X098A1", claims.TranVersion);
 		Assert.Equal(2, claims.CountCLM);
+
+		// Segments that end with a line feed alone: it is the terminator, for the reader too.
+		string lf = Path.Combine(TestRun.TempDir(), "lf.x12");
+		File.WriteAllText(lf, File.ReadAllText(TestRun.Data("837.x12")).Replace("~", ""));
+		WorkFile lines = new WorkFile(lf);
+		lines.Analyze();
+		Assert.Equal("\n", lines.SegmentTerminator);
+		Assert.Equal("004010X098A1", lines.TranVersion);
+		Assert.Equal(2, lines.CountCLM);
+		X12Reader reader = new X12Reader(File.ReadAllText(lf));
+		while (reader.GetNextSegment() != null) { }
+		Assert.Equal(File.ReadAllLines(lf).Length - 1, reader.SegmentCount);
 	}
 
 	[Fact]
