@@ -738,12 +738,11 @@ namespace GALDANEX.Starling.AtomicTransaction{
 			if(RuleFile == null){
 				throw new FileNotFoundException("Rulefile not set");
 			}
-			// A string-mode acknowledgement has no string before the first run, so this check
-			// throws unless an output file was set.
-			if(FunctionalAcknowledgementFile == null && functionalAcknowledgementSring == null){
+			// In string mode the outputs go to strings, so no output file is needed.
+			if(FunctionalAcknowledgementFile == null && !isStringFunctionalAcknowledgement){
 				throw new FileNotFoundException("997 file not set");
 			}
-			if(XMLFile == null){
+			if(XMLFile == null && !isStringXML){
 				throw new FileNotFoundException("XML file not set");
 			}
 			
@@ -1353,6 +1352,7 @@ namespace GALDANEX.Starling.AtomicTransaction{
 				x12Writer.WriteSegment("ST");
 				x12Writer.WriteElement("997");
 				x12Writer.WriteElement(x12Reader.ISALoop.InterchangeControlNumber);
+				ackSegCnt = 1;
 			}catch(Exception e){
 				log.LogEntry("*** Error: Writing ST "+e.Message);
 			}
@@ -1367,6 +1367,7 @@ namespace GALDANEX.Starling.AtomicTransaction{
 				x12Writer.WriteSegment("AK1");
 				x12Writer.WriteElement("HC");
 				x12Writer.WriteElement(x12Reader.GSLoop.FunctionalGroupControlNumber);
+				ackSegCnt++;
 			}catch(Exception e){
 				log.LogEntry("*** Error: Writing AK1 "+e.Message);
 			}
@@ -1379,6 +1380,7 @@ namespace GALDANEX.Starling.AtomicTransaction{
 				x12Writer.WriteSegment("AK2");
 				x12Writer.WriteElement(x12Reader.STLoop.TransactionSetIdentifierCode);
 				x12Writer.WriteElement(x12Reader.STLoop.TransactionSetControlNumber);
+				ackSegCnt++;
 			}catch(Exception e){
 				log.LogEntry("*** Error: Writing AK2 "+e.Message);
 			}
@@ -1431,7 +1433,8 @@ namespace GALDANEX.Starling.AtomicTransaction{
 				    log.LogEntry("Writing SE.");
 			    }
 				x12Writer.WriteSegment("SE");
-				x12Writer.WriteElement(x12Reader.ISALoop.GSCount.ToString());
+				// The segments from ST, counted as they are written, and the SE itself.
+				x12Writer.WriteElement((ackSegCnt + 1).ToString());
 				x12Writer.WriteElement(x12Reader.ISALoop.InterchangeControlNumber);
 			}catch(Exception e){
 				log.LogEntry("*** Error: Writing GE "+e.Message);
@@ -1475,7 +1478,7 @@ namespace GALDANEX.Starling.AtomicTransaction{
 			    log.LogEntry("Writing IEA.");
 				x12Writer.WriteSegment("IEA");
 				x12Writer.WriteElement(x12Reader.ISALoop.GSCount.ToString());
-				x12Writer.WriteElement(x12Reader.ISALoop.InterchangeControlNumber);
+				x12Writer.WriteElement(currentISACtrlNum);
 			}catch(Exception e){
 				log.LogEntry("*** Error: Writing IEA "+e.Message);
 			}

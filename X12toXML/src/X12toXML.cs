@@ -123,10 +123,8 @@ namespace GALDANEX
 			if(at.RulesLoadedSuccessfully)
 			{
 				at.GenerateXml();
+				Console.WriteLine("XML File generated correctly at: " + xmlFile);
 			}
-
-			// This message is printed even when the rules did not load and no XML was generated.
-			Console.WriteLine("XML File generated correctly at: " + xmlFile);
 		}
 	}
 }

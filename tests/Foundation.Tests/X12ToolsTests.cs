@@ -1,6 +1,7 @@
 using System.Diagnostics;
 using System.IO;
 using System.Xml;
+using GALDANEX.Starling.AtomicTransaction;
 using Xunit;
 
 public class X12ToolsTests
@@ -29,6 +30,18 @@ public class X12ToolsTests
 		Assert.Contains("AK2*270*0001~", ack);
 		Assert.Contains("AK5*A~", ack);
 		Assert.DoesNotContain("AK3", ack);
+		// SE counts ST to SE, and IEA repeats the ISA's control number.
+		Assert.Contains("SE*6*", ack);
+		Assert.Contains("IEA*1*" + ack.Substring(90, 9) + "~", ack);
+	}
+
+	[Fact]
+	public void StringInputGivesXmlAndAcknowledgementAsStrings()
+	{
+		AtomicTransaction at = new AtomicTransaction(new FileInfo(TestRun.Rules), File.ReadAllText(TestRun.Data("270.x12")), new FileInfo(Path.Combine(TestRun.TempDir(), "log.txt")));
+		Assert.True(at.GenerateXml());
+		Assert.Contains("AK5*A~", at.FunctionalAcknowledgementString);
+		Assert.Contains("NM101_EntityIdentifierCode=\"IL\"", at.XMLString);
 	}
 
 	[Fact]
@@ -57,6 +70,7 @@ public class X12ToolsTests
 		string x12 = Copy(dir, "in.x12");
 		TestRun.Mono(X12toXML, "in.x12 norules.txt log.txt", dir, out output);
 		Assert.StartsWith("Rule file not found", output);
+		Assert.DoesNotContain("generated correctly", output);
 		Assert.False(File.Exists(Path.Combine(dir, "in.xml")));
 	}
 
