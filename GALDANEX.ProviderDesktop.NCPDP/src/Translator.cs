@@ -5,6 +5,7 @@ using System.IO;
 using System.Xml;
 using System.Xml.Xsl;
 using System.Xml.XPath;
+using System.Text.RegularExpressions;
 using Chive.Apoc;
 
 namespace GALDANEX.ProviderDesktop.NCPDP
@@ -69,15 +70,15 @@ namespace GALDANEX.ProviderDesktop.NCPDP
             _segmentSeparator = delimiters[8];
 
             // A space in the release position means no release character. '\0' is stored so that
-            // no real text character matches it. The value is kept but not used while splitting,
-            // so escaped separators still split.
+            // no real text character matches it. A separator after the release character is data:
+            // Split passes over it and Unescape drops the release character from the value.
             if (_releaseIndicator == ' ')
                 _releaseIndicator = '\0';
 
             //------------------------------------------------
             // Split up the segments of the file
             //------------------------------------------------
-            List<string> data = new List<string>(ncpdp.Split(_segmentSeparator));
+            List<string> data = new List<string>(Split(ncpdp, _segmentSeparator));
             data.RemoveAt(0);
 
             //------------------------------------------------
@@ -92,7 +93,7 @@ namespace GALDANEX.ProviderDesktop.NCPDP
                     //------------------------------------------------
                     // Get the next table of data
                     //------------------------------------------------
-                    string[] tableData = ncpdpLine.Split(_dataElementSeparator);
+                    string[] tableData = Split(ncpdpLine, _dataElementSeparator);
 
                     //------------------------------------------------
                     // Format as drug loop if needed
@@ -143,14 +144,14 @@ namespace GALDANEX.ProviderDesktop.NCPDP
                             // that has more than one component writes sub-elements named like
                             // DRU.3.1 and DRU.3.2, so repeated components produce duplicate names
                             // under the same field.
-                            string[] compositeData = tableData[ii].Split(_repetitionsSeparator);
+                            string[] compositeData = Split(tableData[ii], _repetitionsSeparator);
 
                             //------------------------------------------------
                             // Loop through all composite data 
                             //------------------------------------------------
                             foreach (string compositeElement in compositeData)
                             {
-                                string[] simpleData = compositeElement.Split(_compositeElementSeparator);
+                                string[] simpleData = Split(compositeElement, _compositeElementSeparator);
                                 if (simpleData.Length > 1)
                                 {
                                     //------------------------------------------------
@@ -159,7 +160,7 @@ namespace GALDANEX.ProviderDesktop.NCPDP
                                     for (int jj = 0; jj < simpleData.Length; jj++)
                                     {
                                         string simpleName = string.Format("{0}.{1:n0}", elementName, jj + 1);
-                                        xWriter.WriteElementString(simpleName, simpleData[jj]);
+                                        xWriter.WriteElementString(simpleName, Unescape(simpleData[jj]));
                                     }
                                 }
                                 else
@@ -167,7 +168,7 @@ namespace GALDANEX.ProviderDesktop.NCPDP
                                     //------------------------------------------------
                                     // Write data element
                                     //------------------------------------------------
-                                    xWriter.WriteValue(compositeElement);
+                                    xWriter.WriteValue(Unescape(compositeElement));
                                 }
                             }
                         }
@@ -181,6 +182,36 @@ namespace GALDANEX.ProviderDesktop.NCPDP
             xWriter.Close();
 
             return strW.ToString();
+        }
+
+        /// <summary>
+        /// Splits the text at each separator that the release character does not escape; the
+        /// release characters stay in the parts until Unescape.
+        /// </summary>
+        private string[] Split(string text, char separator)
+        {
+            List<string> parts = new List<string>();
+            int start = 0;
+            for (int i = 0; i < text.Length; i++)
+            {
+                if (text[i] == _releaseIndicator)
+                {
+                    i++;
+                }
+                else if (text[i] == separator)
+                {
+                    parts.Add(text.Substring(start, i - start));
+                    start = i + 1;
+                }
+            }
+            parts.Add(text.Substring(start));
+            return parts.ToArray();
+        }
+
+        /// <summary>The value with each release character dropped and the character after it kept.</summary>
+        private string Unescape(string value)
+        {
+            return Regex.Replace(value, Regex.Escape(_releaseIndicator.ToString()) + "(.)", "$1", RegexOptions.Singleline);
         }
 
         public string Run()
@@ -258,8 +289,14 @@ namespace GALDANEX.ProviderDesktop.NCPDP
             //------------------------------------------------
             // Make some PDF out of the input XML specified above
             //------------------------------------------------            
-            apoc.Render(strR, outFile);
-            outFile.Close();
+            try
+            {
+                apoc.Render(strR, outFile);
+            }
+            finally
+            {
+                outFile.Close();
+            }
             strR.Close();
             strR = null;
             

@@ -89,5 +89,10 @@ public class TranslatorTests
 		// A repetition of one component writes that repetition, not the whole field again.
 		Assert.Equal("ABC", xml.SelectSingleNode("/NCPDP/DrugLoop[3]/DRU/DRU.3").InnerText);
 		Assert.Equal(2, xml.SelectNodes("/NCPDP/DrugLoop[1]/DRU/DRU.4/DRU.4.2").Count);
+
+		// Separators after the release character, here /, are data.
+		xml.LoadXml(new Translator().ToXML(Rxhres.Replace("\r\n", "").Replace("ORTEGA", "O/'BRIEN/+JR")));
+		Assert.Equal("O'BRIEN+JR", xml.SelectSingleNode("/NCPDP/PTT/PTT.3/PTT.3.1").InnerText);
+		Assert.Equal("LUIS", xml.SelectSingleNode("/NCPDP/PTT/PTT.3/PTT.3.2").InnerText);
 	}
 }
