@@ -11,7 +11,7 @@ namespace Fenvaza.FrameworkEDI
         /// </summary>
         protected CTypeObjAccessible* m_pAccessibleObject;
         protected Boolean m_bDispose;
-        protected Int32 m_iGchHandle;
+        protected IntPtr m_iGchHandle;
 
         public CManagedStub()
         {
@@ -21,10 +21,8 @@ namespace Fenvaza.FrameworkEDI
             // Dispose frees it.
             GCHandle gcHandle = GCHandle.Alloc(this);
 
-            IntPtr ptr = (IntPtr)gcHandle;
-            // The handle is stored as a 32-bit integer, so ToInt32 throws OverflowException if the
-            // handle value does not fit in 32 bits.
-            m_iGchHandle = ptr.ToInt32();
+            // The handle is stored at full width, so a 64-bit process keeps it whole.
+            m_iGchHandle = (IntPtr)gcHandle;
         }
 
         public virtual void Dispose()
@@ -45,8 +43,7 @@ namespace Fenvaza.FrameworkEDI
                 // leaves the handle allocated and still marks the object disposed.
                 if(fDisposing)
                 {
-                    IntPtr ptr = new IntPtr(m_iGchHandle);
-                    GCHandle gcHandle = (GCHandle)ptr;
+                    GCHandle gcHandle = (GCHandle)m_iGchHandle;
                     gcHandle.Free();
                 }
 

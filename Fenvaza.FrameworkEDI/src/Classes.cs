@@ -678,22 +678,21 @@ namespace Fenvaza.FrameworkEDI
         }
     }
     /// <summary>
-    /// MAPI settings. Its members have no access modifier and are therefore private, so outside
-    /// code cannot reach them. Dispose here hides the base Dispose instead of overriding it.
+    /// MAPI settings.
     /// </summary>
     public class ediMapiCfg : CManagedStub
     {
-        void Dispose()
+        public override void Dispose()
         {
             base.Dispose(true, 1);
             GC.SuppressFinalize(this);
         }
 
-        ediMapiCfg()
+        public ediMapiCfg()
         {
         }
 
-        unsafe MapiAddressTypeConstants AddressType
+        public unsafe MapiAddressTypeConstants AddressType
         {
             get
             {
@@ -729,7 +728,7 @@ namespace Fenvaza.FrameworkEDI
             }
         }
 
-        unsafe bool EnableAllowOthers
+        public unsafe bool EnableAllowOthers
         {
             [return: MarshalAs(UnmanagedType.U1)]
             get
@@ -771,7 +770,7 @@ namespace Fenvaza.FrameworkEDI
             }
         }
 
-        unsafe bool EnableExpicitProfile
+        public unsafe bool EnableExpicitProfile
         {
             [return: MarshalAs(UnmanagedType.U1)]
             get
@@ -811,7 +810,7 @@ namespace Fenvaza.FrameworkEDI
             }
         }
 
-        unsafe bool EnableForceDownload
+        public unsafe bool EnableForceDownload
         {
             [return: MarshalAs(UnmanagedType.U1)]
             get
@@ -851,7 +850,7 @@ namespace Fenvaza.FrameworkEDI
             }
         }
 
-        unsafe bool EnableNewSession
+        public unsafe bool EnableNewSession
         {
             [return: MarshalAs(UnmanagedType.U1)]
             get
@@ -891,7 +890,7 @@ namespace Fenvaza.FrameworkEDI
             }
         }
 
-        unsafe bool EnableNtService
+        public unsafe bool EnableNtService
         {
             [return: MarshalAs(UnmanagedType.U1)]
             get
@@ -931,7 +930,7 @@ namespace Fenvaza.FrameworkEDI
             }
         }
 
-        unsafe bool EnableTimeoutShort
+        public unsafe bool EnableTimeoutShort
         {
             [return: MarshalAs(UnmanagedType.U1)]
             get
@@ -971,7 +970,7 @@ namespace Fenvaza.FrameworkEDI
             }
         }
 
-        unsafe bool EnableUseDefault
+        public unsafe bool EnableUseDefault
         {
             [return: MarshalAs(UnmanagedType.U1)]
             get

@@ -22,7 +22,7 @@ internal partial class Module
 		EngineObject.Delete(p0);
 	}
 
-	public static unsafe CInternalDocument* tn(CInternalDocument* p0, int gcHandle)
+	public static unsafe CInternalDocument* tn(CInternalDocument* p0, IntPtr gcHandle)
 	{
 		return (CInternalDocument*)Document.Create(p0);
 	}
