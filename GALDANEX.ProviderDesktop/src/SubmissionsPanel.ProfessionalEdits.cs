@@ -285,11 +285,10 @@ namespace GALDANEX.ProviderDesktop
 				}
 				if (DataGridGetValue(ref dgv24HCFA1500, iServiceCount, HCFA1500_SERVICE_LINE_COL_POS) != string.Empty)
 				{
-					// The code is read as a 16-bit number. Text that is not numeric, or is outside
-					// the Int16 range, throws instead of flagging the cell. "5" and "05" both
-					// parse to 5.
-					int iPOS = Convert.ToInt16(DataGridGetValue(ref dgv24HCFA1500, iServiceCount, HCFA1500_SERVICE_LINE_COL_POS));
-					if (iPOS < 1 || iPOS > 99)
+					// The code is read as a 16-bit number; text that is not one is flagged like a
+					// code out of range. "5" and "05" both parse to 5.
+					short iPOS;
+					if (!Int16.TryParse(DataGridGetValue(ref dgv24HCFA1500, iServiceCount, HCFA1500_SERVICE_LINE_COL_POS), out iPOS) || iPOS < 1 || iPOS > 99)
 					{
 						DataGridSetFormError(ref dgv24HCFA1500, iServiceCount, HCFA1500_SERVICE_LINE_COL_POS, "PLACE OF SERVICE CODES must be between 01 and 99");
 						bReturn = false;

@@ -327,6 +327,7 @@ public class SubmissionsPanelTests : IDisposable
 	[InlineData("Procedure", "9921", "PROCEDURE CODE must be valid")]
 	[InlineData("Modifier1", "2", "PROCEDURE MODIFIER CODE must be valid")]
 	[InlineData("POS", "0", "PLACE OF SERVICE CODES must be between 01 and 99")]
+	[InlineData("POS", "1A", "PLACE OF SERVICE CODES must be between 01 and 99")]
 	[InlineData("DXCode1", "3", "DIAGNOSIS CODE must be a valid code")]
 	[InlineData("DXCode1", "1X", "Invalid Diagnosis Code Pointer: X")]
 	[InlineData("DaysUnits", "0", "UNIT COUNT must be greater than zero")]
