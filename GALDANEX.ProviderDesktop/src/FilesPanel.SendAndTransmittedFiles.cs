@@ -530,8 +530,14 @@ namespace GALDANEX.ProviderDesktop
         {
             try
             {
-                // cancel the transmitted files update thread if running
+                // cancel the transmitted files update thread if running, and let it stop before
+                // the rows it reads are rebuilt and it is started again
                 if (transmittedFilesWorker.IsBusy) transmittedFilesWorker.CancelAsync();
+                while (transmittedFilesWorker.IsBusy)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
 
                 // setup the display
                 SetupDgvSentFile();

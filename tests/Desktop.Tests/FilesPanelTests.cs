@@ -222,6 +222,8 @@ public class FilesPanelTests : IDisposable
             Field<TextBox>(panel, "tbAddressSend").Text = "PAYER01";
             Call(panel, "sendButton_Click");
             Wait(Field<BackgroundWorker>(panel, "sendFilesWorker"));
+            // A second Refresh while the first one's status check still runs.
+            Call(panel, "refreshBtn_Click");
             Call(panel, "refreshBtn_Click");
             Wait(Field<BackgroundWorker>(panel, "transmittedFilesWorker"));
             foreach (DataGridViewRow row in sent.Rows)
@@ -246,6 +248,7 @@ public class FilesPanelTests : IDisposable
         Assert.Equal("PAYER01", resendTo);
         Assert.Equal(new[] { "claim.x12 UP: Queued for routing.", "claim.x12 UP: Queued for routing.", "claim.x12.done UP: Queued for routing." }, again.OrderBy(row => row));
         Assert.Equal(0, rowsAfterRemove);
+        Assert.DoesNotContain(shown, text => text.Contains("Failed to fill file list"));
     }
 
     // The router's files are listed and downloaded, each with its .metadata when not X12, X12
