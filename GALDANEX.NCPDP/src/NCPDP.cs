@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Text.RegularExpressions;
 
 namespace GALDANEX
 {
@@ -86,7 +87,7 @@ namespace GALDANEX
         /// <returns>Array of element</returns>
         public string[] Elements(string segment)
         {
-            return segment.Split(this.elementSeparator);
+            return Split(segment, this.elementSeparator);
         }
 
         /// <summary>Get component by element</summary>
@@ -94,7 +95,7 @@ namespace GALDANEX
         /// <returns>Array of component</returns>
         public string[] Component(string element)
         {
-            return element.Split(this.componentSeparator);
+            return Split(element, this.componentSeparator);
         }
 
         /// <summary>Get value from field code</summary>
@@ -120,15 +121,15 @@ namespace GALDANEX
                     // element. For example, "UIH-1.4" on element "A:B:C:D" returns "D".
                     if (segEleComponent > 0)
                     {
-                        string[] arrayComponent = arrayElement[segElement].Split(this.componentSeparator);
+                        string[] arrayComponent = Split(arrayElement[segElement], this.componentSeparator);
                         if (arrayComponent.Length >= segEleComponent)
                         {
-                            fieldValue = arrayComponent[segEleComponent - 1].ToString();
+                            fieldValue = Unescape(arrayComponent[segEleComponent - 1].ToString());
                         }
                     }
                     else
                     {
-                        fieldValue = arrayElement[segElement].ToString();
+                        fieldValue = Unescape(arrayElement[segElement].ToString());
                     }
                 }
             }
@@ -136,6 +137,37 @@ namespace GALDANEX
             {
             }
             return fieldValue;
+        }
+
+        /// <summary>
+        /// Splits the text at each separator that the release character does not escape; the
+        /// release characters stay in the parts until Unescape. A space in the release position
+        /// of the header means no release character.
+        /// </summary>
+        private string[] Split(string text, char separator)
+        {
+            ArrayList parts = new ArrayList();
+            int start = 0;
+            for (int i = 0; i < text.Length; i++)
+            {
+                if (text[i] == this.releaseIndicator && this.releaseIndicator != ' ')
+                {
+                    i++;
+                }
+                else if (text[i] == separator)
+                {
+                    parts.Add(text.Substring(start, i - start));
+                    start = i + 1;
+                }
+            }
+            parts.Add(text.Substring(start));
+            return (string[])parts.ToArray(typeof(string));
+        }
+
+        /// <summary>The value with each release character dropped and the character after it kept.</summary>
+        private string Unescape(string value)
+        {
+            return this.releaseIndicator == ' ' ? value : Regex.Replace(value, Regex.Escape(this.releaseIndicator.ToString()) + "(.)", "$1", RegexOptions.Singleline);
         }
 
         public string ReplaceSepartor(string value)
@@ -171,7 +203,7 @@ namespace GALDANEX
                 // A line may hold several segments, each ending with the segment separator. Every
                 // segment longer than three characters, the header included, is stored; its first
                 // three characters are the segment ID.
-                foreach (string seg in l.Split(this.segmentSeparator))
+                foreach (string seg in Split(l, this.segmentSeparator))
                 if (seg.Length > 3)
                 {
                     segno++;

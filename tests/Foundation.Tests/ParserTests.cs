@@ -41,6 +41,12 @@ public class ParserTests
 		string path = Path.Combine(TestRun.TempDir(), "lines.txt");
 		File.WriteAllText(path, File.ReadAllText(TestRun.Data("rxhres.txt")).Replace("'", "'\n"));
 		Assert.Equal("TRACE1", new NCPDP(new FileInfo(path)).GetValue("UIH-3"));
+
+		// Separators after the release character, here /, are data.
+		File.WriteAllText(path, File.ReadAllText(TestRun.Data("rxhres.txt")).Replace("DOE:", "O/'BRIEN/+JR:"));
+		NCPDP escaped = new NCPDP(new FileInfo(path));
+		Assert.Equal("O'BRIEN+JR", escaped.GetValue("PTT-3.1"));
+		Assert.Equal("JANE", escaped.GetValue("PTT-3.2"));
 	}
 
 	[Fact]
