@@ -617,12 +617,13 @@ namespace GALDANEX.ProviderDesktop
         }
 
         /// <summary>
-        /// A fresh Patient is built from the controls. The SSN comes from the model because the SSN
-        /// box may hold only the masked form.
+        /// A fresh Patient is built from the controls, keeping the stored patient's key. The SSN
+        /// comes from the model because the SSN box may hold only the masked form.
         /// </summary>
         private void LoadDataForReturn()
         {
             Patient patient = new Patient();
+            patient.ID = PatientSubscriber.Patient.ID;
 
             patient.Last = tbPatientLastName.Text;
             patient.First = tbPatientFirstName.Text;

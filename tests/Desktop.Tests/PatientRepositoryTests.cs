@@ -142,15 +142,20 @@ public class PatientRepositoryTests
         stored.Patient.State = "UT";
         PatientDao.Save(stored.Patient);
         string shown = null;
+        int returned = 0;
         Run(() =>
         {
             PatientDemographicRepository edit = new PatientDemographicRepository(stored.ID);
             edit.Show();
             shown = Convert.ToString(((ComboBox)Get(edit, "ddlPatientState")).SelectedValue);
             Call(edit, "btnSaveContinue_Click");
+            // What ShowDialog hands back when the dialog closes keeps the patient's key.
+            edit.GetType().GetMethod("LoadDataForReturn", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(edit, null);
+            returned = ((PatientSubscriberRelationship)edit.GetType().GetField("_currentPatientSubscriber", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(edit)).Patient.ID;
         }, Answer);
 
         Assert.Equal("UT", shown);
+        Assert.Equal(stored.Patient.ID, returned);
         Assert.Equal("UT", PatientDao.Load(stored.Patient.ID).State);
     }
 
