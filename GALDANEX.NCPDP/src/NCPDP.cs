@@ -141,8 +141,7 @@ namespace GALDANEX
 
         /// <summary>
         /// Splits the text at each separator that the release character does not escape; the
-        /// release characters stay in the parts until Unescape. A space in the release position
-        /// of the header means no release character.
+        /// release characters stay in the parts until Unescape.
         /// </summary>
         private string[] Split(string text, char separator)
         {
@@ -150,7 +149,7 @@ namespace GALDANEX
             int start = 0;
             for (int i = 0; i < text.Length; i++)
             {
-                if (text[i] == this.releaseIndicator && this.releaseIndicator != ' ')
+                if (text[i] == this.releaseIndicator)
                 {
                     i++;
                 }
@@ -167,7 +166,7 @@ namespace GALDANEX
         /// <summary>The value with each release character dropped and the character after it kept.</summary>
         private string Unescape(string value)
         {
-            return this.releaseIndicator == ' ' ? value : Regex.Replace(value, Regex.Escape(this.releaseIndicator.ToString()) + "(.)", "$1", RegexOptions.Singleline);
+            return Regex.Replace(value, Regex.Escape(this.releaseIndicator.ToString()) + "(.)", "$1", RegexOptions.Singleline);
         }
 
         public string ReplaceSepartor(string value)
@@ -241,6 +240,9 @@ namespace GALDANEX
                     elementSeparator = Convert.ToChar(headerSegment.Substring(HEADER_ELEMENT_SEPARATOR_POS - 1, 1));
                     decimal_notation = Convert.ToChar(headerSegment.Substring(HEADER_DECIMAL_NOTATION_POS - 1, 1));
                     releaseIndicator = Convert.ToChar(headerSegment.Substring(HEADER_RELEASE_INDICATOR_POS - 1, 1));
+                    // A space means no release character; '\0' matches no character of the text.
+                    if (releaseIndicator == ' ')
+                        releaseIndicator = '\0';
                     repetitionSeparator = Convert.ToChar(headerSegment.Substring(HEADER_REPETITION_SEPARATOR_POS - 1, 1));
                     segmentSeparator = Convert.ToChar(headerSegment.Substring(HEADER_SEGMENT_SEPARATOR_POS - 1, 1));
                 }
