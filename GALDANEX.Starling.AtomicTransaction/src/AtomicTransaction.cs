@@ -95,6 +95,7 @@ namespace GALDANEX.Starling.AtomicTransaction{
 		private string currentISACtrlNum = string.Empty;
 		private System.Random rand;
 		private bool errorFlag;
+		private bool setErrorFlag;
 		private int ackSegCnt = 0;
 		private string currentLoop = "";
 		public AtomicTransaction(){
@@ -1212,9 +1213,10 @@ namespace GALDANEX.Starling.AtomicTransaction{
 				x12Writer.WriteElement(lastName);
 				x12Writer.WriteElement(((int)e.Error).ToString());	
 				ackSegCnt++;
-				// Any AK3 or AK4 sets errorFlag, which makes AK5 and AK9 report rejection and
-				// makes GenerateXml return false.
+				// Any AK3 or AK4 sets errorFlag, which makes AK9 report rejection and makes
+				// GenerateXml return false, and setErrorFlag, which makes this set's AK5 report it.
 				errorFlag = true;
+				setErrorFlag = true;
 			}catch(Exception exc) {
 			    log.LogEntry("*** Error: Writing AK3 "+exc.Message);
 			}
@@ -1279,6 +1281,7 @@ namespace GALDANEX.Starling.AtomicTransaction{
 				}
 				ackSegCnt++;
 				errorFlag = true;
+				setErrorFlag = true;
 			}catch(Exception exc) {
 				log.LogEntry("*** Error: Writing AK4 "+exc.Message);
 			}
@@ -1381,13 +1384,14 @@ namespace GALDANEX.Starling.AtomicTransaction{
 				x12Writer.WriteElement(x12Reader.STLoop.TransactionSetIdentifierCode);
 				x12Writer.WriteElement(x12Reader.STLoop.TransactionSetControlNumber);
 				ackSegCnt++;
+				setErrorFlag = false;
 			}catch(Exception e){
 				log.LogEntry("*** Error: Writing AK2 "+e.Message);
 			}
 		}
 		private void Write997AK5(){
 			try{
-				if(errorFlag){
+				if(setErrorFlag){
 				    log.LogEntry("Functional Acknowledgement indicates input file was rejected.");
 					x12Writer.WriteSegment("AK5");
 					x12Writer.WriteElement("R");

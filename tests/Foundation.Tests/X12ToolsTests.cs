@@ -48,13 +48,17 @@ public class X12ToolsTests
 	public void BadPurposeCodeGivesRejectingAcknowledgementWithItsPosition()
 	{
 		string dir = TestRun.TempDir();
-		string x12 = Copy(dir, "bad.x12", File.ReadAllText(TestRun.Data("270.x12")).Replace("BHT*0022*13", "BHT*0022*XX"));
+		// A bad set, then a clean one in the same group.
+		string text = File.ReadAllText(TestRun.Data("270.x12"));
+		string set = text.Substring(text.IndexOf("ST*"), text.IndexOf("GE*") - text.IndexOf("ST*"));
+		string x12 = Copy(dir, "bad.x12", text.Replace(set, set.Replace("BHT*0022*13", "BHT*0022*XX") + set.Replace("*0001~", "*0002~")).Replace("GE*1*", "GE*2*"));
 		string ack = Path.Combine(dir, "out.997"), xml = Path.Combine(dir, "out.xml"), output;
 		TestRun.Mono(X12toXML, string.Join(" ", "\"" + x12 + "\"", "\"" + TestRun.Rules + "\"", "\"" + Path.Combine(dir, "log.txt") + "\"", "\"" + ack + "\"", "\"" + xml + "\""), dir, out output);
-		string text = File.ReadAllText(ack);
+		text = File.ReadAllText(ack);
 		Assert.Contains("AK3*BHT*2*transaction*8~", text);
 		Assert.Contains("AK4*2*353*6*XX~", text);
 		Assert.Contains("AK5*R~", text);
+		Assert.Contains("AK2*270*0002~\nAK5*A~", text.Replace("\r", ""));
 		Assert.Contains("AK9*R*1*1*0~", text);
 		Assert.True(File.Exists(xml));
 	}
